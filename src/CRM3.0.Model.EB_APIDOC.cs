@@ -1,4 +1,3 @@
-using EB_CORE.DBEngine;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,6 @@ using System.Diagnostics.Contracts;
 using System.Runtime.Serialization;
 
 using EB_CORE;
-using EB_CORE.Json;
 
 namespace CRM3_0.Model
 {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using EB_CORE;
-using EB_CORE.Utility;
-using CRM3_0.Utility;
 namespace CRM3_0.Model
 {
     [EB_CORE.Table(Comment = "支付宝对账单表", SearchWays = EB_CORE.SearchColumnWays.Equals, TableName = "EB_ALIPAY_STATEMENT", IsView = false, PKs = new string[] { "EB_ID" })]

@@ -108,7 +108,7 @@ namespace CRM3_0.Model
 			     // UpdatePropertiesEnum is null until the first assignment. After that, each
 			     // setter ORs in its flag. Setting EB_DIMENSION_ID and then EB_CUBE_ID gives 1 | 8
 			     // = 9.
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DIMENSION_ID; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_DIMENSION_ID;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DIMENSION_ID; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DIMENSION_ID;
 			     // A field is marked as changed even when the new value equals the old one. The
 			     // Contains check only keeps each name in the list once.
 			     if (!updateProperties.Contains("EB_DIMENSION_ID"))
@@ -131,7 +131,7 @@ namespace CRM3_0.Model
 		    get{ return eb_field_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_FIELD; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_FIELD;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_FIELD; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_FIELD;
 			     if (!updateProperties.Contains("EB_FIELD"))
 			     {
 			         updateProperties.Add("EB_FIELD");
@@ -152,7 +152,7 @@ namespace CRM3_0.Model
 		    get{ return eb_desc_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DESC; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_DESC;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DESC; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DESC;
 			     if (!updateProperties.Contains("EB_DESC"))
 			     {
 			         updateProperties.Add("EB_DESC");
@@ -173,7 +173,7 @@ namespace CRM3_0.Model
 		    get{ return eb_cube_id_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CUBE_ID; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_CUBE_ID;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CUBE_ID; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CUBE_ID;
 			     if (!updateProperties.Contains("EB_CUBE_ID"))
 			     {
 			         updateProperties.Add("EB_CUBE_ID");
@@ -194,7 +194,7 @@ namespace CRM3_0.Model
 		    get{ return eb_dimension_sql_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DIMENSION_SQL; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_DIMENSION_SQL;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DIMENSION_SQL; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DIMENSION_SQL;
 			     if (!updateProperties.Contains("EB_DIMENSION_SQL"))
 			     {
 			         updateProperties.Add("EB_DIMENSION_SQL");
@@ -215,7 +215,7 @@ namespace CRM3_0.Model
 		    get{ return eb_special_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_SPECIAL; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_SPECIAL;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_SPECIAL; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SPECIAL;
 			     if (!updateProperties.Contains("EB_SPECIAL"))
 			     {
 			         updateProperties.Add("EB_SPECIAL");
@@ -235,7 +235,7 @@ namespace CRM3_0.Model
 		    get{ return eb_lastmodifyby_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFYBY; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFYBY; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;
 			     if (!updateProperties.Contains("EB_LASTMODIFYBY"))
 			     {
 			         updateProperties.Add("EB_LASTMODIFYBY");
@@ -253,7 +253,7 @@ namespace CRM3_0.Model
 		    get{ return eb_createby_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CREATEBY; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CREATEBY; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;
 			     if (!updateProperties.Contains("EB_CREATEBY"))
 			     {
 			         updateProperties.Add("EB_CREATEBY");
@@ -273,7 +273,7 @@ namespace CRM3_0.Model
 		    get{ return eb_lastmodify_datetime_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFY_DATETIME; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFY_DATETIME; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;
 			     if (!updateProperties.Contains("EB_LASTMODIFY_DATETIME"))
 			     {
 			         updateProperties.Add("EB_LASTMODIFY_DATETIME");
@@ -291,7 +291,7 @@ namespace CRM3_0.Model
 		    get{ return eb_create_datetime_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;
 			     if (!updateProperties.Contains("EB_CREATE_DATETIME"))
 			     {
 			         updateProperties.Add("EB_CREATE_DATETIME");

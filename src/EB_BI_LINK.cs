@@ -87,7 +87,7 @@ namespace CRM3_0.Model
 			set 
 			{ 
 			     // The first assignment replaces null with this flag. Later assignments OR it in.
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CUBE_ID; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_CUBE_ID;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CUBE_ID; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CUBE_ID;
 			     // A field is recorded as changed on every assignment, even when the value is
 			     // unchanged. Each name is listed at most once.
 			     if (!updateProperties.Contains("EB_CUBE_ID"))
@@ -110,7 +110,7 @@ namespace CRM3_0.Model
 		    get{ return eb_link_sql_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LINK_SQL; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_LINK_SQL;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LINK_SQL; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LINK_SQL;
 			     if (!updateProperties.Contains("EB_LINK_SQL"))
 			     {
 			         updateProperties.Add("EB_LINK_SQL");
@@ -131,7 +131,7 @@ namespace CRM3_0.Model
 		    get{ return eb_fk_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_FK; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_FK;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_FK; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_FK;
 			     if (!updateProperties.Contains("EB_FK"))
 			     {
 			         updateProperties.Add("EB_FK");
@@ -152,7 +152,7 @@ namespace CRM3_0.Model
 		    get{ return eb_desc_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DESC; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_DESC;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_DESC; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DESC;
 			     if (!updateProperties.Contains("EB_DESC"))
 			     {
 			         updateProperties.Add("EB_DESC");
@@ -170,7 +170,7 @@ namespace CRM3_0.Model
 		    get{ return eb_link_json_;}
 			set 
 			{ 
-			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LINK_JSON; else UpdatePropertiesEnum = UpdatePropertiesEnum | PropertiesEnum.EB_LINK_JSON;
+			     if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LINK_JSON; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LINK_JSON;
 			     if (!updateProperties.Contains("EB_LINK_JSON"))
 			     {
 			         updateProperties.Add("EB_LINK_JSON");

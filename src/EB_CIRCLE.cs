@@ -267,7 +267,7 @@ namespace CRM3_0.Model
 
         // Returns each column name as a string, so callers can pass names to GetValue and SetValue
         // without writing literals.
-        public class FieldPro : EB_CORE.SysbaseModelField
+        public class FieldPro : SysbaseModelField
         {
             public FieldPro()
             {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using EB_CORE;
-using EB_CORE.Affairs;
 
 namespace CRM3_0.Model
 {

@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EB_CORE;
-using EB_CORE.Data;
 using System.Collections.Concurrent;
 using System.Runtime.Serialization;
 

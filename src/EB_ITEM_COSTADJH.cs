@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic; 
 using System.Linq; 
 using System.Runtime.Serialization; 
-using EnterpriseBasic.Tools;
-using EnterpriseBasic.DBTool;
 using EB_CORE;
 
 

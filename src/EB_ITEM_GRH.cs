@@ -448,7 +448,7 @@ namespace CRM3_0.Model
         /// <summary>
         /// 对象模型字段
         /// </summary>
-        public new class FieldPro: EB_CORE.SysbaseModelField
+        public new class FieldPro: SysbaseModelField
         {      
         #region Model        
                  /// <summary>

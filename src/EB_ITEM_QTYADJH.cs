@@ -118,7 +118,7 @@ namespace CRM3_0.Model {
                 // later assignments OR more flags into it. Setting the same column twice leaves
                 // the mask unchanged.
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_STORECODE;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_STORECODE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_STORECODE;
                 // The Contains check keeps the list free of duplicates. The list holds each
                 // changed column once, in the order it was first assigned.
                 if (!updateProperties.Contains("XF_STORECODE")) {
@@ -137,7 +137,7 @@ namespace CRM3_0.Model {
             get { return xf_qtyadjno_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_QTYADJNO;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_QTYADJNO;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_QTYADJNO;
                 if (!updateProperties.Contains("XF_QTYADJNO")) {
                     updateProperties.Add("XF_QTYADJNO");
                 }
@@ -155,7 +155,7 @@ namespace CRM3_0.Model {
             get { return xf_txdate_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_TXDATE;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_TXDATE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_TXDATE;
                 if (!updateProperties.Contains("XF_TXDATE")) {
                     updateProperties.Add("XF_TXDATE");
                 }
@@ -172,7 +172,7 @@ namespace CRM3_0.Model {
             get { return xf_adjtype_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_ADJTYPE;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_ADJTYPE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_ADJTYPE;
                 if (!updateProperties.Contains("XF_ADJTYPE")) {
                     updateProperties.Add("XF_ADJTYPE");
                 }
@@ -189,7 +189,7 @@ namespace CRM3_0.Model {
             get { return xf_adjdirection_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_ADJDIRECTION;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_ADJDIRECTION;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_ADJDIRECTION;
                 if (!updateProperties.Contains("XF_ADJDIRECTION")) {
                     updateProperties.Add("XF_ADJDIRECTION");
                 }
@@ -204,7 +204,7 @@ namespace CRM3_0.Model {
             get { return xf_adjtypedesc_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_ADJTYPEDESC;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_ADJTYPEDESC;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_ADJTYPEDESC;
                 if (!updateProperties.Contains("XF_ADJTYPEDESC")) {
                     updateProperties.Add("XF_ADJTYPEDESC");
                 }
@@ -219,7 +219,7 @@ namespace CRM3_0.Model {
             get { return xf_confirmdate_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_CONFIRMDATE;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_CONFIRMDATE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_CONFIRMDATE;
                 if (!updateProperties.Contains("XF_CONFIRMDATE")) {
                     updateProperties.Add("XF_CONFIRMDATE");
                 }
@@ -234,7 +234,7 @@ namespace CRM3_0.Model {
             get { return xf_confirmby_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_CONFIRMBY;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_CONFIRMBY;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_CONFIRMBY;
                 if (!updateProperties.Contains("XF_CONFIRMBY")) {
                     updateProperties.Add("XF_CONFIRMBY");
                 }
@@ -250,7 +250,7 @@ namespace CRM3_0.Model {
             get { return xf_docroutecode_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_DOCROUTECODE;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_DOCROUTECODE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_DOCROUTECODE;
                 if (!updateProperties.Contains("XF_DOCROUTECODE")) {
                     updateProperties.Add("XF_DOCROUTECODE");
                 }
@@ -265,7 +265,7 @@ namespace CRM3_0.Model {
             get { return xf_remarks_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_REMARKS;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_REMARKS;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_REMARKS;
                 if (!updateProperties.Contains("XF_REMARKS")) {
                     updateProperties.Add("XF_REMARKS");
                 }
@@ -280,7 +280,7 @@ namespace CRM3_0.Model {
             get { return xf_isexport_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_ISEXPORT;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_ISEXPORT;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_ISEXPORT;
                 if (!updateProperties.Contains("XF_ISEXPORT")) {
                     updateProperties.Add("XF_ISEXPORT");
                 }
@@ -297,7 +297,7 @@ namespace CRM3_0.Model {
             get { return xf_status_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_STATUS;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_STATUS;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_STATUS;
                 if (!updateProperties.Contains("XF_STATUS")) {
                     updateProperties.Add("XF_STATUS");
                 }
@@ -313,7 +313,7 @@ namespace CRM3_0.Model {
             get { return xf_version_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_VERSION;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_VERSION;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_VERSION;
                 if (!updateProperties.Contains("XF_VERSION")) {
                     updateProperties.Add("XF_VERSION");
                 }
@@ -328,7 +328,7 @@ namespace CRM3_0.Model {
             get { return xf_updatestage_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.XF_UPDATESTAGE;
-                else UpdatePropertiesEnum |= PropertiesEnum.XF_UPDATESTAGE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_UPDATESTAGE;
                 if (!updateProperties.Contains("XF_UPDATESTAGE")) {
                     updateProperties.Add("XF_UPDATESTAGE");
                 }
@@ -343,7 +343,7 @@ namespace CRM3_0.Model {
             get { return eb_create_datetime_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME;
-                else UpdatePropertiesEnum |= PropertiesEnum.EB_CREATE_DATETIME;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;
                 if (!updateProperties.Contains("EB_CREATE_DATETIME")) {
                     updateProperties.Add("EB_CREATE_DATETIME");
                 }
@@ -358,7 +358,7 @@ namespace CRM3_0.Model {
             get { return eb_createby_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_CREATEBY;
-                else UpdatePropertiesEnum |= PropertiesEnum.EB_CREATEBY;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;
                 if (!updateProperties.Contains("EB_CREATEBY")) {
                     updateProperties.Add("EB_CREATEBY");
                 }
@@ -373,7 +373,7 @@ namespace CRM3_0.Model {
             get { return eb_lastmodify_datetime_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFY_DATETIME;
-                else UpdatePropertiesEnum |= PropertiesEnum.EB_LASTMODIFY_DATETIME;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;
                 if (!updateProperties.Contains("EB_LASTMODIFY_DATETIME")) {
                     updateProperties.Add("EB_LASTMODIFY_DATETIME");
                 }
@@ -388,7 +388,7 @@ namespace CRM3_0.Model {
             get { return eb_lastmodifyby_; }
             set {
                 if(UpdatePropertiesEnum == null)UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFYBY;
-                else UpdatePropertiesEnum |= PropertiesEnum.EB_LASTMODIFYBY;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;
                 if (!updateProperties.Contains("EB_LASTMODIFYBY")) {
                     updateProperties.Add("EB_LASTMODIFYBY");
                 }

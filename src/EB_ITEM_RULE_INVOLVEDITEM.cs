@@ -128,7 +128,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.EB_ITEMRULEID;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.EB_ITEMRULEID;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_ITEMRULEID;
 				
 				// The name is added only once, so setting the same field twice leaves a single
 				// entry. Writing a value equal to the current one still marks the field as
@@ -158,7 +158,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_ITEMNO;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_ITEMNO;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_ITEMNO;
 				
 				if (!updateProperties.Contains("XF_ITEMNO"))
                 {
@@ -185,7 +185,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_AMOUNT;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_AMOUNT;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_AMOUNT;
 				
 				if (!updateProperties.Contains("XF_AMOUNT"))
                 {
@@ -212,7 +212,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_BONUS;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_BONUS;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_BONUS;
 				
 				if (!updateProperties.Contains("XF_BONUS"))
                 {
@@ -239,7 +239,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_DISCOUNT;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_DISCOUNT;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_DISCOUNT;
 				
 				if (!updateProperties.Contains("XF_DISCOUNT"))
                 {

@@ -94,7 +94,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.EB_ITEMRULEID;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.EB_ITEMRULEID;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_ITEMRULEID;
 				
 				if (!updateProperties.Contains("EB_ITEMRULEID"))
                 {
@@ -121,7 +121,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.EB_MALLID;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.EB_MALLID;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_MALLID;
 				
 				if (!updateProperties.Contains("EB_MALLID"))
                 {

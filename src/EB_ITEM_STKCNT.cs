@@ -161,7 +161,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_STORECODE;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_STORECODE;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_STORECODE;
 				
 				// Repeated writes keep one entry per field name, so the list holds at most six
 				// names.
@@ -188,7 +188,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_STKNO;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_STKNO;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_STKNO;
 				
 				if (!updateProperties.Contains("XF_STKNO"))
                 {
@@ -213,7 +213,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_SEQUENCE;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_SEQUENCE;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_SEQUENCE;
 				
 				if (!updateProperties.Contains("XF_SEQUENCE"))
                 {
@@ -238,7 +238,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_PLU;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_PLU;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_PLU;
 				
 				if (!updateProperties.Contains("XF_PLU"))
                 {
@@ -265,7 +265,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_ITEMLOTNUM;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_ITEMLOTNUM;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_ITEMLOTNUM;
 				
 				if (!updateProperties.Contains("XF_ITEMLOTNUM"))
                 {
@@ -290,7 +290,7 @@ namespace CRM3_0.Model
 				if(UpdatePropertiesEnum==null)
 				UpdatePropertiesEnum=PropertiesEnum.XF_CNTQTY;
 				else
-				UpdatePropertiesEnum|=PropertiesEnum.XF_CNTQTY;
+				UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_CNTQTY;
 				
 				if (!updateProperties.Contains("XF_CNTQTY"))
                 {

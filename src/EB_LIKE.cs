@@ -93,7 +93,7 @@ namespace CRM3_0.Model
 			set {
                 // First assignment replaces a null flag set; later ones OR in this bit, e.g.
                 // setting EB_TYPE then EB_OPENID gives 1|2 = 3.
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_TYPE; else UpdatePropertiesEnum |= PropertiesEnum.EB_TYPE;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_TYPE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_TYPE;
                 // Name is added once even if the property is set repeatedly, so updateProperties
                 // holds each changed field at most once.
                 if (this.updateProperties.Contains("EB_TYPE") == false) { this.updateProperties.Add("EB_TYPE"); } eb_type_=value;
@@ -108,7 +108,7 @@ namespace CRM3_0.Model
 		public string EB_OPENID
 		{
 			set {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_OPENID; else UpdatePropertiesEnum |= PropertiesEnum.EB_OPENID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_OPENID; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_OPENID;
                 if (this.updateProperties.Contains("EB_OPENID") == false) { this.updateProperties.Add("EB_OPENID"); } eb_openid_=value;
             }
 			get{return eb_openid_;}
@@ -121,7 +121,7 @@ namespace CRM3_0.Model
 		public DateTime EB_CREATE_DATETIME
 		{
 			set {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum |= PropertiesEnum.EB_CREATE_DATETIME;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;
                 if (this.updateProperties.Contains("EB_CREATE_DATETIME") == false) { this.updateProperties.Add("EB_CREATE_DATETIME"); } eb_create_datetime_=value;
             }
 			get{return eb_create_datetime_;}

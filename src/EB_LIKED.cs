@@ -131,7 +131,7 @@ namespace CRM3_0.Model
 			set {
                 // Starts the flag set on the first change and ORs on later ones, so the base model
                 // can tell which fields were touched.
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFYBY; else UpdatePropertiesEnum |= PropertiesEnum.EB_LASTMODIFYBY;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFYBY; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;
                 // Duplicate guard keeps each field name once in updateProperties however often it
                 // is assigned.
                 if (this.updateProperties.Contains("EB_LASTMODIFYBY") == false) { this.updateProperties.Add("EB_LASTMODIFYBY"); } eb_lastmodifyby_=value;
@@ -148,7 +148,7 @@ namespace CRM3_0.Model
 			set {
                 // Same change tracking as the other setters: bit 2 is merged into
                 // UpdatePropertiesEnum and the name recorded once.
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_WECHAT_OPENID; else UpdatePropertiesEnum |= PropertiesEnum.EB_WECHAT_OPENID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_WECHAT_OPENID; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_WECHAT_OPENID;
                 if (this.updateProperties.Contains("EB_WECHAT_OPENID") == false) { this.updateProperties.Add("EB_WECHAT_OPENID"); } eb_wechat_openid_=value;
             }
 			get{return eb_wechat_openid_;}
@@ -161,7 +161,7 @@ namespace CRM3_0.Model
 		public DateTime EB_LASTMODIFY_DATETIME
 		{
 			set {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFY_DATETIME; else UpdatePropertiesEnum |= PropertiesEnum.EB_LASTMODIFY_DATETIME;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFY_DATETIME; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;
                 if (this.updateProperties.Contains("EB_LASTMODIFY_DATETIME") == false) { this.updateProperties.Add("EB_LASTMODIFY_DATETIME"); } eb_lastmodify_datetime_=value;
             }
 			get{return eb_lastmodify_datetime_;}
@@ -184,7 +184,7 @@ namespace CRM3_0.Model
 			// Module codes are stored as strings up to 40 characters, so the numbered list above
 			// is compared as text, not as numbers.
 			set {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_RELATED_MODULE; else UpdatePropertiesEnum |= PropertiesEnum.EB_RELATED_MODULE;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_RELATED_MODULE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_RELATED_MODULE;
                 if (this.updateProperties.Contains("EB_RELATED_MODULE") == false) { this.updateProperties.Add("EB_RELATED_MODULE"); } eb_related_module_=value;
             }
 			get{return eb_related_module_;}
@@ -199,7 +199,7 @@ namespace CRM3_0.Model
 			// EB_RELATED_ID only identifies a row within the module named by EB_RELATED_MODULE;
 			// the two are needed together.
 			set {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_RELATED_ID; else UpdatePropertiesEnum |= PropertiesEnum.EB_RELATED_ID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_RELATED_ID; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_RELATED_ID;
                 if (this.updateProperties.Contains("EB_RELATED_ID") == false) { this.updateProperties.Add("EB_RELATED_ID"); } eb_related_id_=value;
             }
 			get{return eb_related_id_;}
@@ -212,7 +212,7 @@ namespace CRM3_0.Model
 		public DateTime EB_CREATE_DATETIME
 		{
 			set {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum |= PropertiesEnum.EB_CREATE_DATETIME;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;
                 if (this.updateProperties.Contains("EB_CREATE_DATETIME") == false) { this.updateProperties.Add("EB_CREATE_DATETIME"); } eb_create_datetime_=value;
             }
 			get{return eb_create_datetime_;}
@@ -225,7 +225,7 @@ namespace CRM3_0.Model
 		public string EB_CREATEBY
 		{
 			set {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CREATEBY; else UpdatePropertiesEnum |= PropertiesEnum.EB_CREATEBY;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CREATEBY; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;
                 if (this.updateProperties.Contains("EB_CREATEBY") == false) { this.updateProperties.Add("EB_CREATEBY"); } eb_createby_=value;
             }
 			get{return eb_createby_;}

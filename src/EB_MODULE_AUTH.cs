@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Reflection; //加上
 using System.Linq; //加上
 
-using EB_CORE.Framework;
 using EB_CORE; //加上
 
 //模块权限 EB_MODULE_AUTH ,如果表有更新，那么修改或增补请在代码内修改名称，千万不要用到表原有名称。

@@ -28,7 +28,7 @@ namespace CRM3_0.Model
         #region Model
 		// Each property returns its own name as a string. Callers can pass these names to GetValue
 		// and SetValue instead of literals.
-		public class FieldPro : EB_CORE.SysbaseModelField 
+		public class FieldPro : SysbaseModelField 
         { 
 			public string EB_NEW_P_CATEGORY_SORT
             {

@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 
 using System.Runtime.Serialization;
 using EB_CORE;
-using EB_CORE.Assistant;
-using EB_CORE.Base;
 
 namespace CRM3_0.Model
 {

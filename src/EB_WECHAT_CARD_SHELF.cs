@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using EB_CORE.Process;
 using System.Collections.Generic;
 using EB_CORE;
 namespace CRM3_0.Model

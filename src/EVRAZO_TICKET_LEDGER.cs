@@ -5,7 +5,6 @@ namespace CRM3_0.Model
 	using System.Data.Common;
 	using System.Data.SqlClient;
 	using EB_CORE;
-	using EB_CORE.DBHelper;
 	using System.Web;
 	using System.Runtime.Serialization;
 	using System.Linq;

@@ -82,6 +82,31 @@ namespace CRM3_0.Model
             return list;
         }
 
+        /// <summary>
+        /// Update statements keyed on GetPK(2), one per record: SET takes fields when given, else the
+        /// record's assigned columns; ignoreNull leaves out null values, otherwise they are written as NULL.
+        /// </summary>
+        public static List<TransParams> GetUpdateTrans<T>(this IList<T> tlist, List<string> fields, bool ignoreNull) where T : SysbaseModel
+        {
+            List<TransParams> list = new List<TransParams>();
+            if (tlist.Count == 0)
+                return list;
+            TableAttribute attr = (TableAttribute)typeof(T).GetCustomAttributes(typeof(TableAttribute), false).FirstOrDefault();
+            List<string> PKFieldsList = tlist[0].GetPK(2);
+            for (int i = 0; i < tlist.Count; i++)
+            {
+                T now = tlist[i];
+                EX.Error(PKFieldsList.Exists(p => !now.updateProperties.Contains(p)), "必须设置主键的值！");
+                List<string> setlist = (fields != null && fields.Count > 0 ? fields : now.updateProperties).Where(p => p != "EB_CREATEBY" && p != "EB_CREATE_DATETIME" && !(ignoreNull && now.GetValue(p) == null)).ToList();
+                if (setlist.Count == 0)
+                    continue;
+                string strSql = string.Format("update {0} set {1} where {2}", attr.TableName, string.Join(",", setlist.Select(p => p + "=?")), string.Join(" and ", PKFieldsList.Select(p => p + "=?")));
+                List<dsParams> param = NH.getParam(setlist.Concat(PKFieldsList).Select(p => convertValue(now.GetValue(p))).ToArray());
+                list.Add(new TransParams(strSql, param, false, "执行事务更新出现异常！", CommandType.Text));
+            }
+            return list;
+        }
+
 
 
         /// <summary>
@@ -168,7 +193,6 @@ namespace CRM3_0.Model
                 PKFieldsEnum = PKFields;
                 PKFieldsList = PKFieldsEnum.GetStr().Split(',').ToList();
             }
-            string[] PKFieldsArry = PKFieldsEnum.GetStr().Split(',');
             string[] UpdateFieldsArr;
             if (Fields == null)
             {
@@ -183,11 +207,9 @@ namespace CRM3_0.Model
                 UpdateFieldsArr = Fields.GetStr().Split(',');
             }
             var updatelist = UpdateFieldsArr.ToList();
-            // These removals act on a copy that the statement below never reads; the SET list
-            // still comes from UpdateFieldsArr.
             updatelist.Remove("EB_CREATEBY");
             updatelist.Remove("EB_CREATE_DATETIME");
-            string strSql = string.Format("update {0} set {1} where {2}", attr.TableName, string.Join(",", UpdateFieldsArr.Select(p => p + "=?").ToArray()), string.Join(" and ", PKFieldsList.Select(p => p + "=?")));
+            string strSql = string.Format("update {0} set {1} where {2}", attr.TableName, string.Join(",", updatelist.Select(p => p + "=?").ToArray()), string.Join(" and ", PKFieldsList.Select(p => p + "=?")));
             for (int i = 0; i < tlist.Count; i++)
             {
                 T now = tlist[i];
@@ -198,7 +220,7 @@ namespace CRM3_0.Model
                 EX.Error(Fields != null && !updateProperties.HasFlag(Fields), "部分更新字段未绑定值！");
                 // Parameter order is SET values first, then key values, which matches the
                 // placeholders in the statement text. Key values skip convertValue.
-                List<dsParams> param = NH.getParam(new object[] { UpdateFieldsArr.ToList().Select(p => convertValue(now.GetValue(p))).ToArray(), PKFieldsArry.ToList().Select(p => now.GetValue(p)).ToArray() });
+                List<dsParams> param = NH.getParam(new object[] { updatelist.Select(p => convertValue(now.GetValue(p))).ToArray(), PKFieldsList.Select(p => now.GetValue(p)).ToArray() });
                 if (errmsg != null)
                 {
                     list.Add(new TransParams(strSql, param, false, errmsg, CommandType.Text));

@@ -505,7 +505,7 @@ namespace CRM3_0.Model
                     }
                     // The new timestamp is set on the instance and forced into the SET list, so
                     // the next update compares against the value written now.
-                    this.SetValue(lastDateField, DateTime.Now);
+                    this.SetValue(lastDateField, ExtensionMethod.convertValue(DateTime.Now));
                     if (!Fields.Contains(lastDateField)) Fields.Add(lastDateField);
                 }
 

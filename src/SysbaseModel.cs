@@ -1,4 +1,3 @@
-using CRM3_0.Common;
 using EB_CORE;
 using System;
 using System.Collections.Generic;
@@ -90,4 +89,5 @@ namespace CRM3_0.Model
             return ls;
         }
     }
+    public class SysbaseModelField { }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using EB_CORE.Helper;
 using EB_CORE;
 namespace CRM3_0.Model
 {    

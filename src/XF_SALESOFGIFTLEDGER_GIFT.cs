@@ -41,7 +41,7 @@ namespace CRM3_0.Model
 			// Every setter records the change twice: as a flag in UpdatePropertiesEnum and as a
 			// name in updateProperties. The name is added only once, so setting a field again adds
 			// no duplicate, and setting null still counts as a change.
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_ID; else this.UpdatePropertiesEnum |= PropertiesEnum.EB_ID; if(!updateProperties.Contains("EB_ID")) { updateProperties.Add("EB_ID"); }  eb_id_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_ID; if(!updateProperties.Contains("EB_ID")) { updateProperties.Add("EB_ID"); }  eb_id_ = value;   }
 		}
 
         private string xf_type_;
@@ -50,7 +50,7 @@ namespace CRM3_0.Model
 		public string XF_TYPE
 		{
 			get { return xf_type_; }
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TYPE; else this.UpdatePropertiesEnum |= PropertiesEnum.XF_TYPE; if(!updateProperties.Contains("XF_TYPE")) { updateProperties.Add("XF_TYPE"); }  xf_type_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TYPE; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TYPE; if(!updateProperties.Contains("XF_TYPE")) { updateProperties.Add("XF_TYPE"); }  xf_type_ = value;   }
 		}
 
         private string xf_key_;
@@ -61,7 +61,7 @@ namespace CRM3_0.Model
 		public string XF_KEY
 		{
 			get { return xf_key_; }
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_KEY; else this.UpdatePropertiesEnum |= PropertiesEnum.XF_KEY; if(!updateProperties.Contains("XF_KEY")) { updateProperties.Add("XF_KEY"); }  xf_key_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_KEY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_KEY; if(!updateProperties.Contains("XF_KEY")) { updateProperties.Add("XF_KEY"); }  xf_key_ = value;   }
 		}
 
         private string xf_value_;
@@ -72,7 +72,7 @@ namespace CRM3_0.Model
 		public string XF_VALUE
 		{
 			get { return xf_value_; }
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_VALUE; else this.UpdatePropertiesEnum |= PropertiesEnum.XF_VALUE; if(!updateProperties.Contains("XF_VALUE")) { updateProperties.Add("XF_VALUE"); }  xf_value_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_VALUE; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_VALUE; if(!updateProperties.Contains("XF_VALUE")) { updateProperties.Add("XF_VALUE"); }  xf_value_ = value;   }
 		}
 
         private decimal xf_qty_;
@@ -83,7 +83,7 @@ namespace CRM3_0.Model
 			get { return xf_qty_; }
 			// Convert.ToDecimal(null) gives 0 in the set box, so a null value stores zero here and
 			// is not rejected.
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_QTY; else this.UpdatePropertiesEnum |= PropertiesEnum.XF_QTY; if(!updateProperties.Contains("XF_QTY")) { updateProperties.Add("XF_QTY"); }  xf_qty_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_QTY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_QTY; if(!updateProperties.Contains("XF_QTY")) { updateProperties.Add("XF_QTY"); }  xf_qty_ = value;   }
 		}
 
         private string xf_remark_;
@@ -92,7 +92,7 @@ namespace CRM3_0.Model
 		public string XF_REMARK
 		{
 			get { return xf_remark_; }
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_REMARK; else this.UpdatePropertiesEnum |= PropertiesEnum.XF_REMARK; if(!updateProperties.Contains("XF_REMARK")) { updateProperties.Add("XF_REMARK"); }  xf_remark_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_REMARK; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_REMARK; if(!updateProperties.Contains("XF_REMARK")) { updateProperties.Add("XF_REMARK"); }  xf_remark_ = value;   }
 		}
 
         #region ModelField

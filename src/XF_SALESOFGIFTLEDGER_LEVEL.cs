@@ -36,7 +36,7 @@ namespace CRM3_0.Model
 			// Each setter OR-combines its flag into UpdatePropertiesEnum and adds its name to
 			// updateProperties only once. Assigning a value counts as a change even when it equals
 			// the old one.
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_ID; else this.UpdatePropertiesEnum |= PropertiesEnum.EB_ID; if(!updateProperties.Contains("EB_ID")) { updateProperties.Add("EB_ID"); }  eb_id_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_ID; if(!updateProperties.Contains("EB_ID")) { updateProperties.Add("EB_ID"); }  eb_id_ = value;   }
 		}
 
         private string xf_salesofgift_gifttypeid_;
@@ -45,7 +45,7 @@ namespace CRM3_0.Model
 		public string XF_SALESOFGIFT_GIFTTYPEID
 		{
 			get { return xf_salesofgift_gifttypeid_; }
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID; else this.UpdatePropertiesEnum |= PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID; if(!updateProperties.Contains("XF_SALESOFGIFT_GIFTTYPEID")) { updateProperties.Add("XF_SALESOFGIFT_GIFTTYPEID"); }  xf_salesofgift_gifttypeid_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID; if(!updateProperties.Contains("XF_SALESOFGIFT_GIFTTYPEID")) { updateProperties.Add("XF_SALESOFGIFT_GIFTTYPEID"); }  xf_salesofgift_gifttypeid_ = value;   }
 		}
 
         private decimal eb_count_;
@@ -56,7 +56,7 @@ namespace CRM3_0.Model
 			get { return eb_count_; }
 			// Through the set box, a null value converts to 0, so the count cannot stay empty here
 			// even though the column allows null.
-			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_COUNT; else this.UpdatePropertiesEnum |= PropertiesEnum.EB_COUNT; if(!updateProperties.Contains("EB_COUNT")) { updateProperties.Add("EB_COUNT"); }  eb_count_ = value;   }
+			set { if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_COUNT; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_COUNT; if(!updateProperties.Contains("EB_COUNT")) { updateProperties.Add("EB_COUNT"); }  eb_count_ = value;   }
 		}
 
         #region ModelField

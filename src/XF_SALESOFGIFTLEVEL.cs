@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using EB_CORE;
-using EB_CORE.DB;
-using EB_CORE.IMPORT;
 namespace CRM3_0.Model
 {
 	/// <summary>
@@ -84,7 +82,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_LEVELID;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_LEVELID;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_LEVELID;
 						
 						// The Contains check keeps each column name in the list only once, however
 						// often it is set.
@@ -109,7 +107,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_AMOUNT;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_AMOUNT;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_AMOUNT;
 						
 						if(!updateProperties.Contains("XF_AMOUNT"))
 						{
@@ -132,7 +130,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_SALESOFGIFTID;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFTID;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFTID;
 						
 						if(!updateProperties.Contains("XF_SALESOFGIFTID"))
 						{
@@ -155,7 +153,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID;
 						
 						if(!updateProperties.Contains("XF_SALESOFGIFT_GIFTTYPEID"))
 						{
@@ -179,7 +177,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_QTY;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_QTY;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_QTY;
 						
 						if(!updateProperties.Contains("EB_QTY"))
 						{
@@ -202,7 +200,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_QOH;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_QOH;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_QOH;
 						
 						if(!updateProperties.Contains("EB_QOH"))
 						{

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using EB_CORE;
-using EB_CORE.DB;
-using EB_CORE.IMPORT;
 namespace CRM3_0.Model
 {
 	/// <summary>
@@ -65,7 +63,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_SALESOFGIFTID;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFTID;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFTID;
 						
 						if(!updateProperties.Contains("XF_SALESOFGIFTID"))
 						{
@@ -88,7 +86,7 @@ namespace CRM3_0.Model
 				if (UpdatePropertiesEnum == null)
 								UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_STOREID;
 							else
-								UpdatePropertiesEnum = (Enum)( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_STOREID;
+								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_STOREID;
 						
 						if(!updateProperties.Contains("EB_STOREID"))
 						{

@@ -7,7 +7,6 @@ namespace CRM3_0.Model
     using System.Web;
     using System.Linq;
     using EB_CORE;
-    using EB_CORE.DbHelper;
 
     /// <summary>
     /// 销售满赠规则的赠礼类型子表

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using EB_CORE;
-using EB_CORE.Interface;
 
 namespace CRM3_0.Model
 {
@@ -63,7 +62,7 @@ namespace CRM3_0.Model
 		[Column(Seq=1,Comment="VIP号",IsPK=true,Length=80,Default="",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string XF_VIPCODE {get{return xf_vipcode_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_VIPCODE; else UpdatePropertiesEnum|=PropertiesEnum.XF_VIPCODE;if(!updateProperties.Contains("XF_VIPCODE")){
+        public string XF_VIPCODE {get{return xf_vipcode_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_VIPCODE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_VIPCODE;if(!updateProperties.Contains("XF_VIPCODE")){
                         // Every setter follows this pattern. The column's flag is put into
                         // UpdatePropertiesEnum, and its name is added to updateProperties once.
                         // The Contains check keeps the name list free of duplicates, so setting
@@ -80,7 +79,7 @@ namespace CRM3_0.Model
 		[Column(Seq=2,Comment="会员等级",IsPK=false,Length=4,Default="",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string XF_GRADE {get{return xf_grade_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_GRADE; else UpdatePropertiesEnum|=PropertiesEnum.XF_GRADE;if(!updateProperties.Contains("XF_GRADE")){
+        public string XF_GRADE {get{return xf_grade_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_GRADE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_GRADE;if(!updateProperties.Contains("XF_GRADE")){
                         updateProperties.Add("XF_GRADE");
                     }xf_grade_ = value;} }
 		
@@ -92,7 +91,7 @@ namespace CRM3_0.Model
 		[Column(Seq=3,Comment="加入日期",IsPK=false,Length=7,Default="sysdate ",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public DateTime XF_JOINTDATE {get{return xf_jointdate_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_JOINTDATE; else UpdatePropertiesEnum|=PropertiesEnum.XF_JOINTDATE;if(!updateProperties.Contains("XF_JOINTDATE")){
+        public DateTime XF_JOINTDATE {get{return xf_jointdate_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_JOINTDATE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_JOINTDATE;if(!updateProperties.Contains("XF_JOINTDATE")){
                         // The "sysdate " default is column metadata for the database. A new object
                         // in memory still holds DateTime.MinValue until the field is set.
                         updateProperties.Add("XF_JOINTDATE");
@@ -106,7 +105,7 @@ namespace CRM3_0.Model
 		[Column(Seq=4,Comment="失效日期",IsPK=false,Length=7,Default="",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public DateTime XF_EXPIRYDATE {get{return xf_expirydate_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_EXPIRYDATE; else UpdatePropertiesEnum|=PropertiesEnum.XF_EXPIRYDATE;if(!updateProperties.Contains("XF_EXPIRYDATE")){
+        public DateTime XF_EXPIRYDATE {get{return xf_expirydate_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_EXPIRYDATE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_EXPIRYDATE;if(!updateProperties.Contains("XF_EXPIRYDATE")){
                         // The column is NOT NULL and has no default, so an unset value is sent as
                         // DateTime.MinValue. That is a valid DateTime but may be outside what the
                         // database accepts.
@@ -121,7 +120,7 @@ namespace CRM3_0.Model
 		[Column(Seq=5,Comment="备注",IsPK=false,Length=160,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string XF_REMARK {get{return xf_remark_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_REMARK; else UpdatePropertiesEnum|=PropertiesEnum.XF_REMARK;if(!updateProperties.Contains("XF_REMARK")){
+        public string XF_REMARK {get{return xf_remark_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_REMARK; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_REMARK;if(!updateProperties.Contains("XF_REMARK")){
                         updateProperties.Add("XF_REMARK");
                     }xf_remark_ = value;} }
 		
@@ -133,7 +132,7 @@ namespace CRM3_0.Model
 		[Column(Seq=6,Comment="会员卡类型（0：虚拟卡；1：实体卡）",IsPK=false,Length=2,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string XF_VIPCARDTYPE {get{return xf_vipcardtype_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_VIPCARDTYPE; else UpdatePropertiesEnum|=PropertiesEnum.XF_VIPCARDTYPE;if(!updateProperties.Contains("XF_VIPCARDTYPE")){
+        public string XF_VIPCARDTYPE {get{return xf_vipcardtype_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_VIPCARDTYPE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_VIPCARDTYPE;if(!updateProperties.Contains("XF_VIPCARDTYPE")){
                         // The value is stored as free text up to the column length. The 0 and 1
                         // meanings in the comment are not checked here.
                         updateProperties.Add("XF_VIPCARDTYPE");
@@ -147,7 +146,7 @@ namespace CRM3_0.Model
 		[Column(Seq=7,Comment="卡面编号",IsPK=false,Length=200,Default="",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string XF_VIPCARDNO {get{return xf_vipcardno_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_VIPCARDNO; else UpdatePropertiesEnum|=PropertiesEnum.XF_VIPCARDNO;if(!updateProperties.Contains("XF_VIPCARDNO")){
+        public string XF_VIPCARDNO {get{return xf_vipcardno_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_VIPCARDNO; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_VIPCARDNO;if(!updateProperties.Contains("XF_VIPCARDNO")){
                         updateProperties.Add("XF_VIPCARDNO");
                     }xf_vipcardno_ = value;} }
 		
@@ -159,7 +158,7 @@ namespace CRM3_0.Model
 		[Column(Seq=8,Comment="密码",IsPK=false,Length=80,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string XF_PASSWORD {get{return xf_password_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_PASSWORD; else UpdatePropertiesEnum|=PropertiesEnum.XF_PASSWORD;if(!updateProperties.Contains("XF_PASSWORD")){
+        public string XF_PASSWORD {get{return xf_password_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_PASSWORD; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_PASSWORD;if(!updateProperties.Contains("XF_PASSWORD")){
                         // The value is stored and returned exactly as given. This class does no
                         // hashing or masking, and GetValue returns it like any other column.
                         updateProperties.Add("XF_PASSWORD");
@@ -173,7 +172,7 @@ namespace CRM3_0.Model
 		[Column(Seq=9,Comment="最后修改时间",IsPK=false,Length=7,Default="sysdate",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public DateTime EB_LASTMODIFY_DATETIME {get{return eb_lastmodify_datetime_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTMODIFY_DATETIME; else UpdatePropertiesEnum|=PropertiesEnum.EB_LASTMODIFY_DATETIME;if(!updateProperties.Contains("EB_LASTMODIFY_DATETIME")){
+        public DateTime EB_LASTMODIFY_DATETIME {get{return eb_lastmodify_datetime_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTMODIFY_DATETIME; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_LASTMODIFY_DATETIME;if(!updateProperties.Contains("EB_LASTMODIFY_DATETIME")){
                         // As with the join date, the sysdate default applies only in the database.
                         // The property is not filled when the object is created.
                         updateProperties.Add("EB_LASTMODIFY_DATETIME");
@@ -187,7 +186,7 @@ namespace CRM3_0.Model
 		[Column(Seq=10,Comment="创建时间",IsPK=false,Length=7,Default="sysdate",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public DateTime EB_CREATE_DATETIME {get{return eb_create_datetime_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum|=PropertiesEnum.EB_CREATE_DATETIME;if(!updateProperties.Contains("EB_CREATE_DATETIME")){
+        public DateTime EB_CREATE_DATETIME {get{return eb_create_datetime_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_CREATE_DATETIME; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_CREATE_DATETIME;if(!updateProperties.Contains("EB_CREATE_DATETIME")){
                         // Same as above: the default is only in the database, and a new instance
                         // starts at DateTime.MinValue.
                         updateProperties.Add("EB_CREATE_DATETIME");
@@ -201,7 +200,7 @@ namespace CRM3_0.Model
 		[Column(Seq=11,Comment="最后修改人",IsPK=false,Length=40,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_LASTMODIFYBY {get{return eb_lastmodifyby_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTMODIFYBY; else UpdatePropertiesEnum|=PropertiesEnum.EB_LASTMODIFYBY;if(!updateProperties.Contains("EB_LASTMODIFYBY")){
+        public string EB_LASTMODIFYBY {get{return eb_lastmodifyby_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTMODIFYBY; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_LASTMODIFYBY;if(!updateProperties.Contains("EB_LASTMODIFYBY")){
                         updateProperties.Add("EB_LASTMODIFYBY");
                     }eb_lastmodifyby_ = value;} }
 		
@@ -213,7 +212,7 @@ namespace CRM3_0.Model
 		[Column(Seq=12,Comment="创建人",IsPK=false,Length=40,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_CREATEBY {get{return eb_createby_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_CREATEBY; else UpdatePropertiesEnum|=PropertiesEnum.EB_CREATEBY;if(!updateProperties.Contains("EB_CREATEBY")){
+        public string EB_CREATEBY {get{return eb_createby_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_CREATEBY; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_CREATEBY;if(!updateProperties.Contains("EB_CREATEBY")){
                         updateProperties.Add("EB_CREATEBY");
                     }eb_createby_ = value;} }
 		
@@ -225,7 +224,7 @@ namespace CRM3_0.Model
 		[Column(Seq=13,Comment="卡关联编号",IsPK=false,Length=40,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_PARENT_CODE {get{return eb_parent_code_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_PARENT_CODE; else UpdatePropertiesEnum|=PropertiesEnum.EB_PARENT_CODE;if(!updateProperties.Contains("EB_PARENT_CODE")){
+        public string EB_PARENT_CODE {get{return eb_parent_code_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_PARENT_CODE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_PARENT_CODE;if(!updateProperties.Contains("EB_PARENT_CODE")){
                         updateProperties.Add("EB_PARENT_CODE");
                     }eb_parent_code_ = value;} }
 		
@@ -237,7 +236,7 @@ namespace CRM3_0.Model
 		[Column(Seq=14,Comment="开卡商场号",IsPK=false,Length=60,Default="",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_MALLID {get{return eb_mallid_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_MALLID; else UpdatePropertiesEnum|=PropertiesEnum.EB_MALLID;if(!updateProperties.Contains("EB_MALLID")){
+        public string EB_MALLID {get{return eb_mallid_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_MALLID; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_MALLID;if(!updateProperties.Contains("EB_MALLID")){
                         updateProperties.Add("EB_MALLID");
                     }eb_mallid_ = value;} }
 		
@@ -249,7 +248,7 @@ namespace CRM3_0.Model
 		[Column(Seq=15,Comment="俱乐部",IsPK=false,Length=4000,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string XF_CLUB {get{return xf_club_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_CLUB; else UpdatePropertiesEnum|=PropertiesEnum.XF_CLUB;if(!updateProperties.Contains("XF_CLUB")){
+        public string XF_CLUB {get{return xf_club_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_CLUB; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_CLUB;if(!updateProperties.Contains("XF_CLUB")){
                         // At a length of 4000, this is the widest text column in the record. The
                         // length is declared in the attribute and is not enforced by the setter.
                         updateProperties.Add("XF_CLUB");
@@ -263,7 +262,7 @@ namespace CRM3_0.Model
 		[Column(Seq=16,Comment="状态",IsPK=false,Length=2,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_STATUS {get{return eb_status_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_STATUS; else UpdatePropertiesEnum|=PropertiesEnum.EB_STATUS;if(!updateProperties.Contains("EB_STATUS")){
+        public string EB_STATUS {get{return eb_status_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_STATUS; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_STATUS;if(!updateProperties.Contains("EB_STATUS")){
                         updateProperties.Add("EB_STATUS");
                     }eb_status_ = value;} }
 		
@@ -275,7 +274,7 @@ namespace CRM3_0.Model
 		[Column(Seq=17,Comment="消费总金额",IsPK=false,Length=22,Default="0",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_AMOUNT {get{return eb_amount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_AMOUNT; else UpdatePropertiesEnum|=PropertiesEnum.EB_AMOUNT;if(!updateProperties.Contains("EB_AMOUNT")){
+        public decimal EB_AMOUNT {get{return eb_amount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_AMOUNT; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_AMOUNT;if(!updateProperties.Contains("EB_AMOUNT")){
                         // EB_AMOUNT is a decimal with a column default of "0". A null passed
                         // through SetValue also stores 0.
                         updateProperties.Add("EB_AMOUNT");
@@ -289,7 +288,7 @@ namespace CRM3_0.Model
 		[Column(Seq=18,Comment="消费总次数",IsPK=false,Length=22,Default="0",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_COUNT {get{return eb_count_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_COUNT; else UpdatePropertiesEnum|=PropertiesEnum.EB_COUNT;if(!updateProperties.Contains("EB_COUNT")){
+        public decimal EB_COUNT {get{return eb_count_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_COUNT; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_COUNT;if(!updateProperties.Contains("EB_COUNT")){
                         // The count is held as a decimal, not an integer, so a fractional value
                         // from the source is kept rather than truncated.
                         updateProperties.Add("EB_COUNT");
@@ -303,7 +302,7 @@ namespace CRM3_0.Model
 		[Column(Seq=19,Comment="VIP号前缀 ",IsPK=false,Length=40,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_EXTEND_VIPCODE {get{return eb_extend_vipcode_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_EXTEND_VIPCODE; else UpdatePropertiesEnum|=PropertiesEnum.EB_EXTEND_VIPCODE;if(!updateProperties.Contains("EB_EXTEND_VIPCODE")){
+        public string EB_EXTEND_VIPCODE {get{return eb_extend_vipcode_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_EXTEND_VIPCODE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_EXTEND_VIPCODE;if(!updateProperties.Contains("EB_EXTEND_VIPCODE")){
                         updateProperties.Add("EB_EXTEND_VIPCODE");
                     }eb_extend_vipcode_ = value;} }
 		
@@ -315,7 +314,7 @@ namespace CRM3_0.Model
 		[Column(Seq=20,Comment="生效日期",IsPK=false,Length=7,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public DateTime XF_EFFECTDATE {get{return xf_effectdate_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_EFFECTDATE; else UpdatePropertiesEnum|=PropertiesEnum.XF_EFFECTDATE;if(!updateProperties.Contains("XF_EFFECTDATE")){
+        public DateTime XF_EFFECTDATE {get{return xf_effectdate_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_EFFECTDATE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.XF_EFFECTDATE;if(!updateProperties.Contains("XF_EFFECTDATE")){
                         // The column allows NULL, but the property is a non-nullable DateTime. A
                         // null passed through SetValue arrives as DateTime.MinValue, not as a
                         // missing value.
@@ -330,7 +329,7 @@ namespace CRM3_0.Model
 		[Column(Seq=21,Comment="是否冻结",IsPK=false,Length=2,Default="0",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_ISFREEZE {get{return eb_isfreeze_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_ISFREEZE; else UpdatePropertiesEnum|=PropertiesEnum.EB_ISFREEZE;if(!updateProperties.Contains("EB_ISFREEZE")){
+        public string EB_ISFREEZE {get{return eb_isfreeze_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_ISFREEZE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_ISFREEZE;if(!updateProperties.Contains("EB_ISFREEZE")){
                         // This is a string flag with a column default of "0". The code here stores
                         // whatever string it is given and does not check it.
                         updateProperties.Add("EB_ISFREEZE");
@@ -344,7 +343,7 @@ namespace CRM3_0.Model
 		[Column(Seq=22,Comment="月金额",IsPK=false,Length=22,Default="0 ",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_MONTHAMOUNT {get{return eb_monthamount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_MONTHAMOUNT; else UpdatePropertiesEnum|=PropertiesEnum.EB_MONTHAMOUNT;if(!updateProperties.Contains("EB_MONTHAMOUNT")){
+        public decimal EB_MONTHAMOUNT {get{return eb_monthamount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_MONTHAMOUNT; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_MONTHAMOUNT;if(!updateProperties.Contains("EB_MONTHAMOUNT")){
                         // The monthly and daily totals below are plain stored values. Nothing in
                         // this class resets or adds them up.
                         updateProperties.Add("EB_MONTHAMOUNT");
@@ -358,7 +357,7 @@ namespace CRM3_0.Model
 		[Column(Seq=23,Comment="月积分",IsPK=false,Length=22,Default="0 ",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_MONTHBONUS {get{return eb_monthbonus_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_MONTHBONUS; else UpdatePropertiesEnum|=PropertiesEnum.EB_MONTHBONUS;if(!updateProperties.Contains("EB_MONTHBONUS")){
+        public decimal EB_MONTHBONUS {get{return eb_monthbonus_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_MONTHBONUS; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_MONTHBONUS;if(!updateProperties.Contains("EB_MONTHBONUS")){
                         updateProperties.Add("EB_MONTHBONUS");
                     }eb_monthbonus_ = value;} }
 		
@@ -370,7 +369,7 @@ namespace CRM3_0.Model
 		[Column(Seq=24,Comment="日金额",IsPK=false,Length=22,Default="0 ",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_DAYAMOUNT {get{return eb_dayamount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_DAYAMOUNT; else UpdatePropertiesEnum|=PropertiesEnum.EB_DAYAMOUNT;if(!updateProperties.Contains("EB_DAYAMOUNT")){
+        public decimal EB_DAYAMOUNT {get{return eb_dayamount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_DAYAMOUNT; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_DAYAMOUNT;if(!updateProperties.Contains("EB_DAYAMOUNT")){
                         updateProperties.Add("EB_DAYAMOUNT");
                     }eb_dayamount_ = value;} }
 		
@@ -382,7 +381,7 @@ namespace CRM3_0.Model
 		[Column(Seq=25,Comment="日积分",IsPK=false,Length=22,Default="0 ",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_DAYBONUS {get{return eb_daybonus_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_DAYBONUS; else UpdatePropertiesEnum|=PropertiesEnum.EB_DAYBONUS;if(!updateProperties.Contains("EB_DAYBONUS")){
+        public decimal EB_DAYBONUS {get{return eb_daybonus_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_DAYBONUS; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_DAYBONUS;if(!updateProperties.Contains("EB_DAYBONUS")){
                         updateProperties.Add("EB_DAYBONUS");
                     }eb_daybonus_ = value;} }
 		
@@ -394,7 +393,7 @@ namespace CRM3_0.Model
 		[Column(Seq=26,Comment="最后消费日期",IsPK=false,Length=7,Default="NULL ",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public DateTime EB_LASTCONSUME_DATETIME {get{return eb_lastconsume_datetime_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTCONSUME_DATETIME; else UpdatePropertiesEnum|=PropertiesEnum.EB_LASTCONSUME_DATETIME;if(!updateProperties.Contains("EB_LASTCONSUME_DATETIME")){
+        public DateTime EB_LASTCONSUME_DATETIME {get{return eb_lastconsume_datetime_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTCONSUME_DATETIME; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_LASTCONSUME_DATETIME;if(!updateProperties.Contains("EB_LASTCONSUME_DATETIME")){
                         // Although the column allows NULL, the property is a non-nullable
                         // DateTime. A null passed through SetValue is stored as DateTime.MinValue,
                         // which code reading this value has to tell apart from a real date.
@@ -409,7 +408,7 @@ namespace CRM3_0.Model
 		[Column(Seq=27,Comment="该等级下消费的金额",IsPK=false,Length=22,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_EFFECTAMOUNT {get{return eb_effectamount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_EFFECTAMOUNT; else UpdatePropertiesEnum|=PropertiesEnum.EB_EFFECTAMOUNT;if(!updateProperties.Contains("EB_EFFECTAMOUNT")){
+        public decimal EB_EFFECTAMOUNT {get{return eb_effectamount_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_EFFECTAMOUNT; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_EFFECTAMOUNT;if(!updateProperties.Contains("EB_EFFECTAMOUNT")){
                         // The column allows NULL, but the property is a non-nullable decimal. A
                         // null passed through SetValue becomes 0, so "no amount yet" and "zero
                         // spent" look the same here.
@@ -424,7 +423,7 @@ namespace CRM3_0.Model
 		[Column(Seq=28,Comment="资料来源（0：微信注册  1：现场注册）",IsPK=false,Length=100,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_SOURCE_CODE {get{return eb_source_code_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_SOURCE_CODE; else UpdatePropertiesEnum|=PropertiesEnum.EB_SOURCE_CODE;if(!updateProperties.Contains("EB_SOURCE_CODE")){
+        public string EB_SOURCE_CODE {get{return eb_source_code_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_SOURCE_CODE; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_SOURCE_CODE;if(!updateProperties.Contains("EB_SOURCE_CODE")){
                         // Like XF_VIPCARDTYPE, the codes listed in the comment are not checked in
                         // this class.
                         updateProperties.Add("EB_SOURCE_CODE");
@@ -438,7 +437,7 @@ namespace CRM3_0.Model
 		[Column(Seq=29,Comment="该等级下获取的积分",IsPK=false,Length=22,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public decimal EB_EFFECTBONUS {get{return eb_effectbonus_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_EFFECTBONUS; else UpdatePropertiesEnum|=PropertiesEnum.EB_EFFECTBONUS;if(!updateProperties.Contains("EB_EFFECTBONUS")){
+        public decimal EB_EFFECTBONUS {get{return eb_effectbonus_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_EFFECTBONUS; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_EFFECTBONUS;if(!updateProperties.Contains("EB_EFFECTBONUS")){
                         // The column allows NULL, but the property is a non-nullable decimal. A
                         // null passed through SetValue becomes 0.
                         updateProperties.Add("EB_EFFECTBONUS");
@@ -452,7 +451,7 @@ namespace CRM3_0.Model
 		[Column(Seq=30,Comment="商圈号",IsPK=true,Length=40,Default="",NullAble=false)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_CIRCLEID {get{return eb_circleid_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_CIRCLEID; else UpdatePropertiesEnum|=PropertiesEnum.EB_CIRCLEID;if(!updateProperties.Contains("EB_CIRCLEID")){
+        public string EB_CIRCLEID {get{return eb_circleid_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_CIRCLEID; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_CIRCLEID;if(!updateProperties.Contains("EB_CIRCLEID")){
                         // EB_CIRCLEID is the second half of the primary key. Changing it on a
                         // loaded record marks a key column as changed, like any other column.
                         updateProperties.Add("EB_CIRCLEID");
@@ -466,7 +465,7 @@ namespace CRM3_0.Model
 		[Column(Seq=31,Comment="最后消费店铺ID",IsPK=false,Length=40,Default="",NullAble=true)]
         [DataMember]
         [DesignatedColumnAttribute]
-        public string EB_LASTCONSUME_STOREID {get{return eb_lastconsume_storeid_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTCONSUME_STOREID; else UpdatePropertiesEnum|=PropertiesEnum.EB_LASTCONSUME_STOREID;if(!updateProperties.Contains("EB_LASTCONSUME_STOREID")){
+        public string EB_LASTCONSUME_STOREID {get{return eb_lastconsume_storeid_;}set{if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_LASTCONSUME_STOREID; else UpdatePropertiesEnum=(PropertiesEnum)UpdatePropertiesEnum|PropertiesEnum.EB_LASTCONSUME_STOREID;if(!updateProperties.Contains("EB_LASTCONSUME_STOREID")){
                         updateProperties.Add("EB_LASTCONSUME_STOREID");
                     }eb_lastconsume_storeid_ = value;} }
 		
