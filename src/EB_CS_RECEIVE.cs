@@ -481,7 +481,7 @@ namespace CRM3_0.Model
 		// The keys are the column names used by GetValue and GetFieldList, and their order is the
 		// order that GetFieldList returns. Each lambda reads the property getter, so reading never
 		// marks a column as changed.
-		private Dictionary<string, Func<EB_CS_RECEIVE,object>> _getbox = new Dictionary<String, Func<EB_CS_RECEIVE, object>>(){
+		private static Dictionary<string, Func<EB_CS_RECEIVE,object>> _getbox = new Dictionary<String, Func<EB_CS_RECEIVE, object>>(){
 			{ "EB_RECEIVE_CODE", m=>m.EB_RECEIVE_CODE },
 			{ "EB_GIFT", m=>m.EB_GIFT },
 			{ "EB_FOUND_DATETIME", m=>m.EB_FOUND_DATETIME },
@@ -508,7 +508,7 @@ namespace CRM3_0.Model
 		// still marked as changed. String columns keep null as null. A value that cannot be
 		// converted throws FormatException or InvalidCastException before the setter runs, so the
 		// column stays unmarked.
-		private Dictionary<string, Action<EB_CS_RECEIVE,object>> _setbox = new Dictionary<String, Action<EB_CS_RECEIVE, object>>(){
+		private static Dictionary<string, Action<EB_CS_RECEIVE,object>> _setbox = new Dictionary<String, Action<EB_CS_RECEIVE, object>>(){
 			{ "EB_RECEIVE_CODE", (m,v)=>m.EB_RECEIVE_CODE =  v==null?(string  )null:Convert.ToString(v)  },
 			{ "EB_GIFT", (m,v)=>m.EB_GIFT =  v==null?(string  )null:Convert.ToString(v)  },
 			{ "EB_FOUND_DATETIME", (m,v)=>m.EB_FOUND_DATETIME = Convert.ToDateTime(v)  },
