@@ -726,7 +726,7 @@ namespace CRM3_0.Model
         // The keys of this dictionary are the full column list returned by GetFieldList, so a
         // column added to the class must be added here, to _setbox, to FieldPro and to
         // PropertiesEnum with the same name.
-        readonly Dictionary<string, Func<EB_CS_RENT, object>> _getbox = new Dictionary<string, Func<EB_CS_RENT, object>> {
+        static readonly Dictionary<string, Func<EB_CS_RENT, object>> _getbox = new Dictionary<string, Func<EB_CS_RENT, object>> {
                 {"EB_CUSTOMER_NAME",m=>m.EB_CUSTOMER_NAME},
                 {"EB_CUSTOMER_ID",m=>m.EB_CUSTOMER_ID},
                 {"EB_CUSTOMER_CONTACT",m=>m.EB_CUSTOMER_CONTACT},
@@ -767,7 +767,7 @@ namespace CRM3_0.Model
         // stored as that default and still marked as changed. A value that cannot be converted
         // throws FormatException or InvalidCastException before the setter runs, leaving the
         // record and its change tracking untouched.
-        readonly Dictionary<string, Action<EB_CS_RENT, object>> _setbox = new Dictionary<string, Action<EB_CS_RENT, object>> {
+        static readonly Dictionary<string, Action<EB_CS_RENT, object>> _setbox = new Dictionary<string, Action<EB_CS_RENT, object>> {
                 {"EB_CUSTOMER_NAME",(m,v)=>m.EB_CUSTOMER_NAME=v==null?null:Convert.ToString(v) },
                 {"EB_CUSTOMER_ID",(m,v)=>m.EB_CUSTOMER_ID=v==null?null:Convert.ToString(v) },
                 {"EB_CUSTOMER_CONTACT",(m,v)=>m.EB_CUSTOMER_CONTACT=v==null?null:Convert.ToString(v) },
