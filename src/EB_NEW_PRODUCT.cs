@@ -263,9 +263,8 @@ namespace CRM3_0.Model
 
         #region method
         // Getters return boxed values. Decimal and DateTime columns always give a non-null object,
-        // even when never assigned. This table is built per instance, so every record carries its
-        // own copy.
-        Dictionary<string, Func<EB_NEW_PRODUCT, object>> _getbox = new Dictionary<string, Func<EB_NEW_PRODUCT, object>>()
+        // even when never assigned. This table is built once and shared by every record.
+        static Dictionary<string, Func<EB_NEW_PRODUCT, object>> _getbox = new Dictionary<string, Func<EB_NEW_PRODUCT, object>>()
         {
 
             {"EB_NEW_PRODUCT_IMG_DETAIL",m=>m.EB_NEW_PRODUCT_IMG_DETAIL},
@@ -285,7 +284,7 @@ namespace CRM3_0.Model
         // turns null into 0 or DateTime.MinValue and throws FormatException on text it cannot
         // parse. A conversion failure throws before the property setter runs, so no change flag is
         // set.
-        Dictionary<string, Action<EB_NEW_PRODUCT, object>> _setbox = new Dictionary<string, Action<EB_NEW_PRODUCT, object>>()
+        static Dictionary<string, Action<EB_NEW_PRODUCT, object>> _setbox = new Dictionary<string, Action<EB_NEW_PRODUCT, object>>()
         {
 
             {"EB_NEW_PRODUCT_IMG_DETAIL",(m,v)=>m.EB_NEW_PRODUCT_IMG_DETAIL=v==null?null:Convert.ToString(v) },
