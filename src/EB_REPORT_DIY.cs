@@ -296,7 +296,7 @@ namespace CRM3_0.Model
 
         // Each key must be spelled exactly as its property. A name found in FieldPro but not here
         // makes GetValue throw.
-        private Dictionary<string, Func<EB_REPORT_DIY, object>> _getbox=new Dictionary<string, Func<EB_REPORT_DIY,object>>{
+        private static Dictionary<string, Func<EB_REPORT_DIY, object>> _getbox=new Dictionary<string, Func<EB_REPORT_DIY,object>>{
 		{"EB_REPORT_ID", m=>m.EB_REPORT_ID} ,
 		{"EB_REPORT_DESC", m=>m.EB_REPORT_DESC} ,
 		{"EB_METHOD_ID", m=>m.EB_METHOD_ID} ,
@@ -310,7 +310,7 @@ namespace CRM3_0.Model
         // Null stays null for the string columns. The two date columns go through
         // Convert.ToDateTime, which gives MinValue for null and throws on values it cannot
         // convert. Every entry marks the column as updated through its setter.
-        private Dictionary<string, Action<EB_REPORT_DIY, Object>> _setbox = new Dictionary<string, Action<EB_REPORT_DIY, object>>{
+        private static Dictionary<string, Action<EB_REPORT_DIY, Object>> _setbox = new Dictionary<string, Action<EB_REPORT_DIY, object>>{
 		{"EB_REPORT_ID", (m,v)=>m.EB_REPORT_ID=(v==null? null:Convert.ToString(v))} ,
 		{"EB_REPORT_DESC", (m,v)=>m.EB_REPORT_DESC=(v==null? null:Convert.ToString(v))} ,
 		{"EB_METHOD_ID", (m,v)=>m.EB_METHOD_ID=(v==null? null:Convert.ToString(v))} ,
