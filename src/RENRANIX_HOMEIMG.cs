@@ -270,13 +270,13 @@ namespace CRM3_0.Model
         // Keys must match the column names in FieldPro and PropertiesEnum exactly, since GetValue
         // and SetValue look up by that string and GetFieldList returns these keys in insertion
         // order.
-        Dictionary<string, Func<RENRANIX_HOMEIMG, object>> _getbox = new Dictionary<string, Func<RENRANIX_HOMEIMG, object>>()
+        static Dictionary<string, Func<RENRANIX_HOMEIMG, object>> _getbox = new Dictionary<string, Func<RENRANIX_HOMEIMG, object>>()
         {{"EB_HOMEIMG_ID", m => m.EB_HOMEIMG_ID},{"EB_IMG_URL", m => m.EB_IMG_URL},{"EB_MALL_ID", m => m.EB_MALL_ID},{"EB_CREATEBY", m => m.EB_CREATEBY},{"EB_CREATE_DATETIME", m => m.EB_CREATE_DATETIME},{"EB_LASTMODIFY_DATETIME", m => m.EB_LASTMODIFY_DATETIME},{"EB_LASTMODIFYBY", m => m.EB_LASTMODIFYBY},
         };
         // Nulls pass through as null for string columns, but Convert.ToDateTime(null) yields
         // DateTime.MinValue, so clearing a date by name stores MinValue rather than null; an
         // unknown field name throws KeyNotFoundException.
-        Dictionary<string, Action<RENRANIX_HOMEIMG, object>> _setbox = new Dictionary<string, Action<RENRANIX_HOMEIMG, object>>()
+        static Dictionary<string, Action<RENRANIX_HOMEIMG, object>> _setbox = new Dictionary<string, Action<RENRANIX_HOMEIMG, object>>()
         {{"EB_HOMEIMG_ID", (m, v) => m.EB_HOMEIMG_ID =v==null?null:Convert.ToString(v,null)},{"EB_IMG_URL", (m, v) => m.EB_IMG_URL =v==null?null:Convert.ToString(v,null)},{"EB_MALL_ID", (m, v) => m.EB_MALL_ID =v==null?null:Convert.ToString(v,null)},{"EB_CREATEBY", (m, v) => m.EB_CREATEBY =v==null?null:Convert.ToString(v,null)},{"EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME =Convert.ToDateTime(v)},{"EB_LASTMODIFY_DATETIME", (m, v) => m.EB_LASTMODIFY_DATETIME =Convert.ToDateTime(v)},{"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY =v==null?null:Convert.ToString(v,null)},
         };
         }
