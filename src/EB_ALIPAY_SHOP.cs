@@ -172,8 +172,7 @@ namespace CRM3_0.Model
             // strings.
             Field = new FieldPro();
             // The list must exist before any property setter runs, because every setter calls
-            // Contains and Add on it. A setter used before this line (for example, during
-            // deserialization that skips the constructor) would hit a null list.
+            // Contains and Add on it. A setter used before this line would hit a null list.
             updateProperties = new List<string>();
         }
         

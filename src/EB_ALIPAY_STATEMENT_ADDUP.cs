@@ -14,8 +14,6 @@ namespace CRM3_0.Model
     {
         // Runs before any property is set. The setters add to updateProperties, so it must exist
         // before the first assignment or the setter throws NullReferenceException.
-        // DataContractSerializer builds instances without running constructors or field
-        // initializers.
         public EB_ALIPAY_STATEMENT_ADDUP()
         {
             // Lets the shared base code read the change flags of this model as PropertiesEnum

@@ -18,8 +18,7 @@ namespace CRM3_0.Model
 	{
 		// The constructor prepares the change-tracking state that every setter relies on.
 		// updateProperties must exist before any property is assigned, or the Contains call in a
-		// setter throws. That includes assignments made during deserialization if the constructor
-		// is skipped.
+		// setter throws. That includes assignments made during deserialization.
 		public EB_DMTABLE_DATE(){ EnumType =typeof(PropertiesEnum); Field=new FieldPro(); updateProperties = new List<string>();}
 		// Returns a new list on each call, so callers may change it without affecting the model.
 		// It must match PKs in the Table attribute.

@@ -163,8 +163,8 @@ namespace CRM3_0.Model
 			}
 		}
 	
-		// DataContract deserialization does not run constructors, so these assignments do not
-		// happen for deserialized instances.
+		// SysbaseModel also runs this constructor for an instance built by DataContract
+		// deserialization.
 		public EB_GROUP()
 		{
 			EnumType=typeof(PropertiesEnum);

@@ -48,8 +48,7 @@ namespace CRM3_0.Model
 			// must be set before any setter runs.
 			EnumType = typeof (PropertiesEnum);
 			Field = new FieldPro();
-			// Created here so setters can call Contains and Add without a null check; a
-			// deserialized instance that skips the constructor will not have it.
+			// Created here so setters can call Contains and Add without a null check.
 			updateProperties=new List<string>();
 		}
         ///<summary>

@@ -56,6 +56,14 @@ namespace CRM3_0.Model
             updateProperties = new List<string>();
         }
 
+        // The data contract serializer skips constructors and field initializers, so the model's
+        // own constructor is run on the new instance before its members are set.
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            GetType().GetConstructor(Type.EmptyTypes).Invoke(this, null);
+        }
+
         /// <summary>
         /// 获取更新的字段
         /// </summary>

@@ -642,8 +642,7 @@ namespace CRM3_0.Model
         #endregion
         #region init
         // DataContractSerializer creates objects without running constructors or field
-        // initializers. After that kind of deserialization, updateProperties, _getbox and _setbox
-        // are not set by this class.
+        // initializers, so SysbaseModel runs this constructor before the members are set.
         public XF_BONUSWORTH()
         {
             // Records the flag enum type for the base class, which uses it to read

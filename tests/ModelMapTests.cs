@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using EB_CORE;
 using Xunit;
 
@@ -53,6 +55,13 @@ namespace CRM3_0.Model.Tests
                         }
                         catch (Exception e) { Fail(f + ": " + e.GetType().Name + " " + e.Message); }
                     }
+                    // A record received through the data contract serializer maps its columns like a built one.
+                    var stream = new MemoryStream();
+                    new DataContractSerializer(t).WriteObject(stream, m);
+                    stream.Position = 0;
+                    var copy = (SysbaseModel)new DataContractSerializer(t).ReadObject(stream);
+                    foreach (var f in fields) if (!Equals(m.GetValue(f), copy.GetValue(f))) Fail(f + ": deserialized GetValue returns " + copy.GetValue(f));
+                    copy.SetValue(fields[0], m.GetValue(fields[0]));
                     var lost = fields.Where(f => { try { return !m.UpdatePropertiesEnum.HasFlag((Enum)Enum.Parse(m.EnumType, f)); } catch { return false; } });
                     if (lost.Any()) Fail(string.Join(",", lost) + ": flag not kept (not ORed)");
 
