@@ -104,7 +104,7 @@ namespace CRM3_0.Model.Tests
             Assert.Null(rows["k2"].EB_DESC);
         }
 
-        // Job 8 and issue 3: update one record; creator columns are never written; the
+        // Job 8: update one record; creator columns are never written; the
         // last-modified check passes a fresh record (twice in a row) and refuses a stale copy.
         [Fact]
         public void Job8_UpdateOneRecord()
