@@ -40,7 +40,7 @@ namespace CRM3_0.Model
 
                 // Values are read in the same order as the columns, which keeps each "?" matched
                 // to its column.
-                List<dsParams> param = NH.getParam(ds.ToList().Select(p => { var tmp = tlist[i]; return convertValue(tmp.GetValue(p)); }).ToArray());
+                List<dsParams> param = NH.getParam(ds.ToList().Select(p => convertValue(tlist[i].GetValue(p))).ToArray());
                 if (errmsg != null)
                 {
                     list.Add(new TransParams(strSql, param, false, errmsg, CommandType.Text));
@@ -125,8 +125,7 @@ namespace CRM3_0.Model
             // combined flag value of the model's enum type.
             if (PKFields == null)
             {
-                T mo = tlist[0];
-                PKFieldsList = mo.GetPK();
+                PKFieldsList = tlist[0].GetPK();
                 EX.Error(PKFieldsList.Count == 0, "未设置主键无法使用该方法！", "1", "表:[" + attr.TableName + "]", null, "DataBaseModel");
                 PKFieldsEnum = Enum.Parse(type, string.Join(",", PKFieldsList)) as Enum;
             }

@@ -158,8 +158,7 @@ namespace CRM3_0.Model
             T m = Activator.CreateInstance<T>();
             string where = m.GetPK(1)[0] + "=?";
             var listParam = NH.getParam(id);
-            T model = Get(where, listParam, Fields == null ? null : Fields.GetStr().Split(',').ToList());
-            return model;
+            return Get(where, listParam, Fields == null ? null : Fields.GetStr().Split(',').ToList());
         }
 
         /// <summary>
