@@ -67,9 +67,9 @@ namespace CRM3_0.Model.Tests
 
                     var pk = m.GetPK();
                     var table = (TableAttribute)t.GetCustomAttributes(typeof(TableAttribute), false).Single();
-                    var isPk = t.GetProperties().Where(p => p.GetCustomAttribute<ColumnAttribute>()?.IsPK == true).Select(p => p.Name);
+                    var pkColumns = t.GetProperties().Where(p => p.GetCustomAttribute<ColumnAttribute>()?.IsPK == true).Select(p => p.Name);
                     if (!Same(pk, table.PKs ?? new string[0])) Fail("GetPK [" + string.Join(",", pk) + "] differs from [Table] PKs [" + string.Join(",", table.PKs ?? new string[0]) + "]");
-                    if (!Same(pk, isPk)) Fail("GetPK [" + string.Join(",", pk) + "] differs from IsPK columns [" + string.Join(",", isPk) + "]");
+                    if (!Same(pk, pkColumns)) Fail("GetPK [" + string.Join(",", pk) + "] differs from IsPK columns [" + string.Join(",", pkColumns) + "]");
                     var want = pk.Count == 0 ? "未能找到主键,无法使用该方法！" : pk.Count > 1 ? "多主键不能使用该方法" : null;
                     string got = null;
                     try { if (!m.GetPK(pk.Count == 0 ? 2 : 1).SequenceEqual(pk)) Fail("GetPK(int) differs from GetPK()"); }
