@@ -294,12 +294,12 @@ namespace CRM3_0.Model
         // value goes through Convert.ToString.
         private Dictionary<string, Action<EB_AI_REGRESSION_SQL, object>> _setbox = new Dictionary<string, Action<EB_AI_REGRESSION_SQL, object>>()
         {
-            {"EB_REGRESSION_ID", (m, v) => m.EB_REGRESSION_ID = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_REGRESSION_SQL", (m, v) => m.EB_REGRESSION_SQL = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_SQL_DESC", (m, v) => m.EB_SQL_DESC = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_REGRESSION_ID", (m, v) => m.EB_REGRESSION_ID = v == null ? null : Convert.ToString(v)},
+            {"EB_REGRESSION_SQL", (m, v) => m.EB_REGRESSION_SQL = v == null ? null : Convert.ToString(v)},
+            {"EB_SQL_DESC", (m, v) => m.EB_SQL_DESC = v == null ? null : Convert.ToString(v)},
             {"EB_SQL_SEQ", (m, v) => m.EB_SQL_SEQ = Convert.ToDecimal(v)},
-            {"EB_REGRESSION_SQL_ID", (m, v) => m.EB_REGRESSION_SQL_ID = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_FIELDS", (m, v) => m.EB_FIELDS = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_REGRESSION_SQL_ID", (m, v) => m.EB_REGRESSION_SQL_ID = v == null ? null : Convert.ToString(v)},
+            {"EB_FIELDS", (m, v) => m.EB_FIELDS = v == null ? null : Convert.ToString(v)},
         };
 
         public override void SetValue(string field, object value)

@@ -47,12 +47,12 @@ namespace CRM3_0.Model
         // Convert.ToDecimal turns null into 0, and an unconvertible value throws. Each entry goes
         // through the property setter, so it also marks the field as changed.
         private Dictionary<string,Action< EB_AI_RF_SQL,object>> _setbox = new Dictionary<string,Action< EB_AI_RF_SQL,object>>(){
-	        {"EB_RF_ID",(m,v)=>m.EB_RF_ID=v==null?(string)null:Convert.ToString(v)},
-	        {"EB_RF_SQL",(m,v)=>m.EB_RF_SQL=v==null?(string)null:Convert.ToString(v)},
-	        {"EB_RF_SQL_DESC",(m,v)=>m.EB_RF_SQL_DESC=v==null?(string)null:Convert.ToString(v)},
+	        {"EB_RF_ID",(m,v)=>m.EB_RF_ID=v==null?null:Convert.ToString(v)},
+	        {"EB_RF_SQL",(m,v)=>m.EB_RF_SQL=v==null?null:Convert.ToString(v)},
+	        {"EB_RF_SQL_DESC",(m,v)=>m.EB_RF_SQL_DESC=v==null?null:Convert.ToString(v)},
 	        {"EB_SQL_SEQ",(m,v)=>m.EB_SQL_SEQ=Convert.ToDecimal(v)},
-	        {"EB_FIELDS",(m,v)=>m.EB_FIELDS=v==null?(string)null:Convert.ToString(v)},
-	        {"EB_RF_SQL_ID",(m,v)=>m.EB_RF_SQL_ID=v==null?(string)null:Convert.ToString(v)}		 };
+	        {"EB_FIELDS",(m,v)=>m.EB_FIELDS=v==null?null:Convert.ToString(v)},
+	        {"EB_RF_SQL_ID",(m,v)=>m.EB_RF_SQL_ID=v==null?null:Convert.ToString(v)}		 };
 
         // Throws KeyNotFoundException for a name not in _setbox. The name match is case-sensitive.
         public override void SetValue(string field,object value){

@@ -392,22 +392,22 @@ namespace CRM3_0.Model
         // the public property, so a generic set is recorded as changed exactly like a direct
         // assignment.
         Dictionary<string, Action<EB_APITEST_DETAIL_HISTORY, Object>> _setbox = new Dictionary<string, Action<EB_APITEST_DETAIL_HISTORY, Object>>{
-							{"EB_APITEST_ID", (m, v) => m.EB_APITEST_ID =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_APITEST_DETAIL_ID", (m, v) => m.EB_APITEST_DETAIL_ID =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_DESC", (m, v) => m.EB_DESC =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_REQUEST", (m, v) => m.EB_REQUEST =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_ASSERT", (m, v) => m.EB_ASSERT =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_REMARK", (m, v) => m.EB_REMARK =   v == null ? (string)null : Convert.ToString(v) }
+							{"EB_APITEST_ID", (m, v) => m.EB_APITEST_ID =   v == null ? null : Convert.ToString(v) }
+							,{"EB_APITEST_DETAIL_ID", (m, v) => m.EB_APITEST_DETAIL_ID =   v == null ? null : Convert.ToString(v) }
+							,{"EB_DESC", (m, v) => m.EB_DESC =   v == null ? null : Convert.ToString(v) }
+							,{"EB_REQUEST", (m, v) => m.EB_REQUEST =   v == null ? null : Convert.ToString(v) }
+							,{"EB_ASSERT", (m, v) => m.EB_ASSERT =   v == null ? null : Convert.ToString(v) }
+							,{"EB_REMARK", (m, v) => m.EB_REMARK =   v == null ? null : Convert.ToString(v) }
 							,{"EB_VERSION", (m, v) => m.EB_VERSION =  Convert.ToDecimal(v) }
 							,{"EB_SORT_NO", (m, v) => m.EB_SORT_NO =  Convert.ToDecimal(v) }
-							,{"EB_CREATEBY", (m, v) => m.EB_CREATEBY =   v == null ? (string)null : Convert.ToString(v) }
+							,{"EB_CREATEBY", (m, v) => m.EB_CREATEBY =   v == null ? null : Convert.ToString(v) }
 							,{"EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME =  Convert.ToDateTime(v) }
-							,{"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY =   v == null ? (string)null : Convert.ToString(v) }
+							,{"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY =   v == null ? null : Convert.ToString(v) }
 							,{"EB_LASTMODIFY_DATETIME", (m, v) => m.EB_LASTMODIFY_DATETIME =  Convert.ToDateTime(v) }
-							,{"EB_METHOD", (m, v) => m.EB_METHOD =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_PARENT_ID", (m, v) => m.EB_PARENT_ID =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_PATH", (m, v) => m.EB_PATH =   v == null ? (string)null : Convert.ToString(v) }
-							,{"EB_PARENT_BIND", (m, v) => m.EB_PARENT_BIND =   v == null ? (string)null : Convert.ToString(v) }
+							,{"EB_METHOD", (m, v) => m.EB_METHOD =   v == null ? null : Convert.ToString(v) }
+							,{"EB_PARENT_ID", (m, v) => m.EB_PARENT_ID =   v == null ? null : Convert.ToString(v) }
+							,{"EB_PATH", (m, v) => m.EB_PATH =   v == null ? null : Convert.ToString(v) }
+							,{"EB_PARENT_BIND", (m, v) => m.EB_PARENT_BIND =   v == null ? null : Convert.ToString(v) }
 							,{"EB_BIND_ERROR", (m, v) => m.EB_BIND_ERROR =  Convert.ToDecimal(v) }
 						};
 

@@ -390,21 +390,21 @@ namespace CRM3_0.Model
            new Dictionary<string, Action<EB_APITEST_LOG_ACTION, object>>()
         {
 						{
-				 @"EB_APITEST_ACTION_ID",(m,v)=> m.EB_APITEST_ACTION_ID = v==null?(string)null:Convert.ToString(v)
+				 @"EB_APITEST_ACTION_ID",(m,v)=> m.EB_APITEST_ACTION_ID = v==null?null:Convert.ToString(v)
 			} ,			{
-				 @"EB_DESC",(m,v)=> m.EB_DESC = v==null?(string)null:Convert.ToString(v)
+				 @"EB_DESC",(m,v)=> m.EB_DESC = v==null?null:Convert.ToString(v)
 			} ,			{
 				 @"EB_RECORD_COUNT",(m,v)=> m.EB_RECORD_COUNT = Convert.ToDecimal(v)
 			} ,			{
-				 @"EB_STATE",(m,v)=> m.EB_STATE = v==null?(string)null:Convert.ToString(v)
+				 @"EB_STATE",(m,v)=> m.EB_STATE = v==null?null:Convert.ToString(v)
 			} ,			{
-				 @"EB_USER_IP",(m,v)=> m.EB_USER_IP = v==null?(string)null:Convert.ToString(v)
+				 @"EB_USER_IP",(m,v)=> m.EB_USER_IP = v==null?null:Convert.ToString(v)
 			} ,			{
 				 @"EB_CREATE_DATETIME",(m,v)=> m.EB_CREATE_DATETIME = Convert.ToDateTime(v)
 			} ,			{
-				 @"EB_CREATEBY",(m,v)=> m.EB_CREATEBY = v==null?(string)null:Convert.ToString(v)
+				 @"EB_CREATEBY",(m,v)=> m.EB_CREATEBY = v==null?null:Convert.ToString(v)
 			} ,			{
-				 @"EB_APITEST_ID",(m,v)=> m.EB_APITEST_ID = v==null?(string)null:Convert.ToString(v)
+				 @"EB_APITEST_ID",(m,v)=> m.EB_APITEST_ID = v==null?null:Convert.ToString(v)
 			} 			        };
 		#endregion
 		#region get对象

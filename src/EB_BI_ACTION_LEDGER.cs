@@ -33,13 +33,13 @@ namespace CRM3_0.Model
 		// SetValue throw KeyNotFoundException. Non-string values are converted with Convert, so a
 		// failing conversion throws from here.
 		private Dictionary<string,Action<EB_BI_ACTION_LEDGER,Object>> _setbox=new Dictionary<string,Action<EB_BI_ACTION_LEDGER,Object>>{
-			{"EB_ACTION_ID",(m,v)=>m.EB_ACTION_ID=v==null ? (string)null : Convert.ToString(v)},
-			{"EB_ACTION_PK",(m,v)=>m.EB_ACTION_PK=v==null ? (string)null : Convert.ToString(v)},
+			{"EB_ACTION_ID",(m,v)=>m.EB_ACTION_ID=v==null ? null : Convert.ToString(v)},
+			{"EB_ACTION_PK",(m,v)=>m.EB_ACTION_PK=v==null ? null : Convert.ToString(v)},
 			{"EB_ACTION_DATE",(m,v)=>m.EB_ACTION_DATE=v==null ? Convert.ToDateTime(null) : Convert.ToDateTime(v)},
-			{"EB_ACTION_STATUS",(m,v)=>m.EB_ACTION_STATUS=v==null ? (string)null : Convert.ToString(v)},
-			{"EB_ACTION_BODY",(m,v)=>m.EB_ACTION_BODY=v==null ? (string)null : Convert.ToString(v)},
-			{"EB_ACTION_TYPE",(m,v)=>m.EB_ACTION_TYPE=v==null ? (string)null : Convert.ToString(v)},
-			{"EB_ACTION_REMARK",(m,v)=>m.EB_ACTION_REMARK=v==null ? (string)null : Convert.ToString(v)},
+			{"EB_ACTION_STATUS",(m,v)=>m.EB_ACTION_STATUS=v==null ? null : Convert.ToString(v)},
+			{"EB_ACTION_BODY",(m,v)=>m.EB_ACTION_BODY=v==null ? null : Convert.ToString(v)},
+			{"EB_ACTION_TYPE",(m,v)=>m.EB_ACTION_TYPE=v==null ? null : Convert.ToString(v)},
+			{"EB_ACTION_REMARK",(m,v)=>m.EB_ACTION_REMARK=v==null ? null : Convert.ToString(v)},
 		};
         public EB_BI_ACTION_LEDGER()
         {

@@ -549,37 +549,37 @@ Dictionary<string, Func<EB_BI_CUBE, object>> _getbox = new Dictionary<string, Fu
 // "5". For decimal and DateTime fields, null becomes 0 or DateTime.MinValue. Text that cannot be
 // parsed, such as "abc", throws a FormatException.
 Dictionary<string, Action<EB_BI_CUBE, object>> _setbox = new Dictionary<string, Action<EB_BI_CUBE, object>>(){{
-        "EB_CUBE_ID", (m, v) => m.EB_CUBE_ID = v == null ? (string)null : Convert.ToString(v)}
+        "EB_CUBE_ID", (m, v) => m.EB_CUBE_ID = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_SQL", (m, v) => m.EB_SQL = v == null ? (string)null : Convert.ToString(v)}
+        "EB_SQL", (m, v) => m.EB_SQL = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_DESC", (m, v) => m.EB_DESC = v == null ? (string)null : Convert.ToString(v)}
+        "EB_DESC", (m, v) => m.EB_DESC = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_ISMEMORY", (m, v) => m.EB_ISMEMORY = v == null ? (string)null : Convert.ToString(v)}
+        "EB_ISMEMORY", (m, v) => m.EB_ISMEMORY = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_ISSIMPLE", (m, v) => m.EB_ISSIMPLE = v == null ? (string)null : Convert.ToString(v)}
+        "EB_ISSIMPLE", (m, v) => m.EB_ISSIMPLE = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_PK", (m, v) => m.EB_PK = v == null ? (string)null : Convert.ToString(v)}
+        "EB_PK", (m, v) => m.EB_PK = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_DATA", (m, v) => m.EB_DATA = v == null ? (string)null : Convert.ToString(v)}
+        "EB_DATA", (m, v) => m.EB_DATA = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_LINK_DATA", (m, v) => m.EB_LINK_DATA = v == null ? (string)null : Convert.ToString(v)}
+        "EB_LINK_DATA", (m, v) => m.EB_LINK_DATA = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_CYCLE", (m, v) => m.EB_CYCLE = v == null ? (string)null : Convert.ToString(v)}
+        "EB_CYCLE", (m, v) => m.EB_CYCLE = v == null ? null : Convert.ToString(v)}
 ,{
         "EB_CYCLE_VECTOR", (m, v) => m.EB_CYCLE_VECTOR = Convert.ToDecimal(v)}
 ,{
         "EB_CAL_ONCE", (m, v) => m.EB_CAL_ONCE = Convert.ToDecimal(v)}
 ,{
-        "EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v)}
+        "EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v)}
 ,{
-        "EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? (string)null : Convert.ToString(v)}
+        "EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v)}
 ,{
         "EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)}
 ,{
         "EB_LASTMODIFY_DATETIME", (m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)}
 ,{
-        "EB_TAG_SQL", (m, v) => m.EB_TAG_SQL = v == null ? (string)null : Convert.ToString(v)}
+        "EB_TAG_SQL", (m, v) => m.EB_TAG_SQL = v == null ? null : Convert.ToString(v)}
 };
         // An unknown field name throws KeyNotFoundException. The keys use the default comparer, so
         // the names are case-sensitive and "eb_sql" does not match.

@@ -47,13 +47,13 @@ namespace CRM3_0.Model
         //缓存Model字段SetValue的方法
         private Dictionary<string, Action<EB_CATALOG, object>> _setbox = new Dictionary<string, Action<EB_CATALOG, object>>()
 		{
-			{ "EB_CREATEBY" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_CREATEBY= v == null ? (string)null : Convert.ToString(v) ) },
+			{ "EB_CREATEBY" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_CREATEBY= v == null ? null : Convert.ToString(v) ) },
 			{ "EB_LASTMODIFY_DATETIME" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_LASTMODIFY_DATETIME=Convert.ToDateTime(v) ) },
-			{ "EB_LASTMODIFYBY" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_LASTMODIFYBY= v == null ? (string)null : Convert.ToString(v) ) },
+			{ "EB_LASTMODIFYBY" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_LASTMODIFYBY= v == null ? null : Convert.ToString(v) ) },
 			{ "EB_CREATE_DATETIME" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_CREATE_DATETIME=Convert.ToDateTime(v) ) },
-			{ "EB_CATALOGID" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_CATALOGID= v == null ? (string)null : Convert.ToString(v) ) },
-			{ "EB_DESC" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_DESC= v == null ? (string)null : Convert.ToString(v) ) },
-			{ "EB_PARENT_ID" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_PARENT_ID= v == null ? (string)null : Convert.ToString(v) ) },
+			{ "EB_CATALOGID" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_CATALOGID= v == null ? null : Convert.ToString(v) ) },
+			{ "EB_DESC" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_DESC= v == null ? null : Convert.ToString(v) ) },
+			{ "EB_PARENT_ID" , new Action<EB_CATALOG,object>( (m, v) =>  m.EB_PARENT_ID= v == null ? null : Convert.ToString(v) ) },
 		};
 
         // The key list here must match the PKs in TableAttribute and the IsPK column

@@ -45,13 +45,13 @@ namespace CRM3_0.Model
         //缓存Model字段SetValue的方法
         private Dictionary<string, Action<EB_CATEGORY, object>> _setbox = new Dictionary<string, Action<EB_CATEGORY, object>>()
 		{
-			{ "EB_CATEGORYID" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_CATEGORYID= v == null ? (string)null : Convert.ToString(v) ) },
-			{ "EB_DESC" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_DESC= v == null ? (string)null : Convert.ToString(v) ) },
-			{ "EB_PARENT_ID" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_PARENT_ID= v == null ? (string)null : Convert.ToString(v) ) },
+			{ "EB_CATEGORYID" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_CATEGORYID= v == null ? null : Convert.ToString(v) ) },
+			{ "EB_DESC" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_DESC= v == null ? null : Convert.ToString(v) ) },
+			{ "EB_PARENT_ID" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_PARENT_ID= v == null ? null : Convert.ToString(v) ) },
 			{ "EB_CREATE_DATETIME" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_CREATE_DATETIME=Convert.ToDateTime(v) ) },
-			{ "EB_CREATEBY" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_CREATEBY= v == null ? (string)null : Convert.ToString(v) ) },
+			{ "EB_CREATEBY" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_CREATEBY= v == null ? null : Convert.ToString(v) ) },
 			{ "EB_LASTMODIFY_DATETIME" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_LASTMODIFY_DATETIME=Convert.ToDateTime(v) ) },
-			{ "EB_LASTMODIFYBY" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_LASTMODIFYBY= v == null ? (string)null : Convert.ToString(v) ) },
+			{ "EB_LASTMODIFYBY" , new Action<EB_CATEGORY,object>( (m, v) =>  m.EB_LASTMODIFYBY= v == null ? null : Convert.ToString(v) ) },
 		};
 
         // This must agree with the TableAttribute PKs and the IsPK flag on EB_CATEGORYID. Each

@@ -360,13 +360,13 @@ namespace CRM3_0.Model
 		// For the two DateTime columns, Convert.ToDateTime(null) yields DateTime.MinValue, and a
 		// string that does not parse as a date throws FormatException.
 		private System.Collections.Generic.Dictionary<string, Action<EB_CHART_DYNAMIC,object>> _setbox = new System.Collections.Generic.Dictionary<string, Action<EB_CHART_DYNAMIC,object>>() {
-		{  "EB_CREATEBY",(m,v)=>  m.EB_CREATEBY =v==null?(string)null:Convert.ToString(v)},
+		{  "EB_CREATEBY",(m,v)=>  m.EB_CREATEBY =v==null?null:Convert.ToString(v)},
 {  "EB_CREATE_DATETIME",(m,v)=>  m.EB_CREATE_DATETIME =Convert.ToDateTime(v)},
-{  "EB_METHOD_ID",(m,v)=>  m.EB_METHOD_ID =v==null?(string)null:Convert.ToString(v)},
-{  "EB_DESC",(m,v)=>  m.EB_DESC =v==null?(string)null:Convert.ToString(v)},
-{  "EB_CHART_ID",(m,v)=>  m.EB_CHART_ID =v==null?(string)null:Convert.ToString(v)},
-{  "EB_LASTMODIFYBY",(m,v)=>  m.EB_LASTMODIFYBY =v==null?(string)null:Convert.ToString(v)},
-{  "EB_CHART_TYPE",(m,v)=>  m.EB_CHART_TYPE =v==null?(string)null:Convert.ToString(v)},
+{  "EB_METHOD_ID",(m,v)=>  m.EB_METHOD_ID =v==null?null:Convert.ToString(v)},
+{  "EB_DESC",(m,v)=>  m.EB_DESC =v==null?null:Convert.ToString(v)},
+{  "EB_CHART_ID",(m,v)=>  m.EB_CHART_ID =v==null?null:Convert.ToString(v)},
+{  "EB_LASTMODIFYBY",(m,v)=>  m.EB_LASTMODIFYBY =v==null?null:Convert.ToString(v)},
+{  "EB_CHART_TYPE",(m,v)=>  m.EB_CHART_TYPE =v==null?null:Convert.ToString(v)},
 {  "EB_LASTMODIFY_DATETIME",(m,v)=>  m.EB_LASTMODIFY_DATETIME =Convert.ToDateTime(v)},
 		};
 		// The assignment goes through the property setter, so the column is flagged as changed. An

@@ -311,13 +311,13 @@ namespace CRM3_0.Model
 		// Every column is a string: null stays null, and anything else goes through
 		// Convert.ToString. For example, the integer 1 becomes "1".
 		private System.Collections.Generic.Dictionary<string, Action<EB_CHART_DYNAMIC_PARAM,object>> _setbox = new System.Collections.Generic.Dictionary<string, Action<EB_CHART_DYNAMIC_PARAM,object>>() {
-		{  "EB_CHART_ID",(m,v)=>  m.EB_CHART_ID =v==null?(string)null:Convert.ToString(v)},
-{  "EB_KEY",(m,v)=>  m.EB_KEY =v==null?(string)null:Convert.ToString(v)},
-{  "EB_DESC",(m,v)=>  m.EB_DESC =v==null?(string)null:Convert.ToString(v)},
-{  "EB_DATATYPE",(m,v)=>  m.EB_DATATYPE =v==null?(string)null:Convert.ToString(v)},
-{  "EB_CONTRALTYPE",(m,v)=>  m.EB_CONTRALTYPE =v==null?(string)null:Convert.ToString(v)},
-{  "EB_NECESSARY",(m,v)=>  m.EB_NECESSARY =v==null?(string)null:Convert.ToString(v)},
-{  "EB_SQL",(m,v)=>  m.EB_SQL =v==null?(string)null:Convert.ToString(v)},
+		{  "EB_CHART_ID",(m,v)=>  m.EB_CHART_ID =v==null?null:Convert.ToString(v)},
+{  "EB_KEY",(m,v)=>  m.EB_KEY =v==null?null:Convert.ToString(v)},
+{  "EB_DESC",(m,v)=>  m.EB_DESC =v==null?null:Convert.ToString(v)},
+{  "EB_DATATYPE",(m,v)=>  m.EB_DATATYPE =v==null?null:Convert.ToString(v)},
+{  "EB_CONTRALTYPE",(m,v)=>  m.EB_CONTRALTYPE =v==null?null:Convert.ToString(v)},
+{  "EB_NECESSARY",(m,v)=>  m.EB_NECESSARY =v==null?null:Convert.ToString(v)},
+{  "EB_SQL",(m,v)=>  m.EB_SQL =v==null?null:Convert.ToString(v)},
 		};
 		// The value is assigned through the setter, so the column is marked as changed. An unknown
 		// field name throws KeyNotFoundException.

@@ -276,13 +276,13 @@ namespace CRM3_0.Model
         // Convert.ToDateTime(null) gives DateTime.MinValue, so a null for EB_SEQ or a date column
         // is stored as those values rather than as null.
         private Dictionary<string, Action<EB_CS_OPTION, object>> _setbox = new Dictionary<string, Action<EB_CS_OPTION, object>>(){
-			{ "EB_OPTION_CODE", (m,v) => m.EB_OPTION_CODE=  v == null ? (string)null : Convert.ToString(v) },
-			{ "EB_QUESTION_CODE", (m,v) => m.EB_QUESTION_CODE=  v == null ? (string)null : Convert.ToString(v) },
-			{ "EB_CONTENT", (m,v) => m.EB_CONTENT=  v == null ? (string)null : Convert.ToString(v) },
+			{ "EB_OPTION_CODE", (m,v) => m.EB_OPTION_CODE=  v == null ? null : Convert.ToString(v) },
+			{ "EB_QUESTION_CODE", (m,v) => m.EB_QUESTION_CODE=  v == null ? null : Convert.ToString(v) },
+			{ "EB_CONTENT", (m,v) => m.EB_CONTENT=  v == null ? null : Convert.ToString(v) },
 			{ "EB_SEQ", (m,v) => m.EB_SEQ=  Convert.ToDecimal(v) },
 			{ "EB_CREATE_DATETIME", (m,v) => m.EB_CREATE_DATETIME=  Convert.ToDateTime(v) },
-			{ "EB_CREATEBY", (m,v) => m.EB_CREATEBY=  v == null ? (string)null : Convert.ToString(v) },
-			{ "EB_LASTMODIFYBY", (m,v) => m.EB_LASTMODIFYBY=  v == null ? (string)null : Convert.ToString(v) },
+			{ "EB_CREATEBY", (m,v) => m.EB_CREATEBY=  v == null ? null : Convert.ToString(v) },
+			{ "EB_LASTMODIFYBY", (m,v) => m.EB_LASTMODIFYBY=  v == null ? null : Convert.ToString(v) },
 			{ "EB_LASTMODIFY_DATETIME", (m,v) => m.EB_LASTMODIFY_DATETIME=  Convert.ToDateTime(v) }
         };
 

@@ -509,27 +509,27 @@ namespace CRM3_0.Model
 		// converted throws FormatException or InvalidCastException before the setter runs, so the
 		// column stays unmarked.
 		private static Dictionary<string, Action<EB_CS_RECEIVE,object>> _setbox = new Dictionary<String, Action<EB_CS_RECEIVE, object>>(){
-			{ "EB_RECEIVE_CODE", (m,v)=>m.EB_RECEIVE_CODE =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_GIFT", (m,v)=>m.EB_GIFT =  v==null?(string  )null:Convert.ToString(v)  },
+			{ "EB_RECEIVE_CODE", (m,v)=>m.EB_RECEIVE_CODE =  v==null?null:Convert.ToString(v)  },
+			{ "EB_GIFT", (m,v)=>m.EB_GIFT =  v==null?null:Convert.ToString(v)  },
 			{ "EB_FOUND_DATETIME", (m,v)=>m.EB_FOUND_DATETIME = Convert.ToDateTime(v)  },
-			{ "EB_FOUND_PEOPLE", (m,v)=>m.EB_FOUND_PEOPLE =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_FOUND_CONTACT", (m,v)=>m.EB_FOUND_CONTACT =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_FOUND_PATH", (m,v)=>m.EB_FOUND_PATH =  v==null?(string  )null:Convert.ToString(v)  },
+			{ "EB_FOUND_PEOPLE", (m,v)=>m.EB_FOUND_PEOPLE =  v==null?null:Convert.ToString(v)  },
+			{ "EB_FOUND_CONTACT", (m,v)=>m.EB_FOUND_CONTACT =  v==null?null:Convert.ToString(v)  },
+			{ "EB_FOUND_PATH", (m,v)=>m.EB_FOUND_PATH =  v==null?null:Convert.ToString(v)  },
 			{ "EB_ISSTORAGE", (m,v)=>m.EB_ISSTORAGE = Convert.ToDecimal(v)  },
 			{ "EB_STORAGE_DATETIME", (m,v)=>m.EB_STORAGE_DATETIME = Convert.ToDateTime(v)  },
 			{ "EB_CREATE_DATETIME", (m,v)=>m.EB_CREATE_DATETIME = Convert.ToDateTime(v)  },
 			{ "EB_RECEIVE_DATETIME", (m,v)=>m.EB_RECEIVE_DATETIME = Convert.ToDateTime(v)  },
-			{ "EB_RECEIVE_SITE", (m,v)=>m.EB_RECEIVE_SITE =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_RECEIVE_PEOPLE", (m,v)=>m.EB_RECEIVE_PEOPLE =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_RECEIVE_ID", (m,v)=>m.EB_RECEIVE_ID =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_RECEIVE_CONTACT", (m,v)=>m.EB_RECEIVE_CONTACT =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_CREATEBY", (m,v)=>m.EB_CREATEBY =  v==null?(string  )null:Convert.ToString(v)  },
+			{ "EB_RECEIVE_SITE", (m,v)=>m.EB_RECEIVE_SITE =  v==null?null:Convert.ToString(v)  },
+			{ "EB_RECEIVE_PEOPLE", (m,v)=>m.EB_RECEIVE_PEOPLE =  v==null?null:Convert.ToString(v)  },
+			{ "EB_RECEIVE_ID", (m,v)=>m.EB_RECEIVE_ID =  v==null?null:Convert.ToString(v)  },
+			{ "EB_RECEIVE_CONTACT", (m,v)=>m.EB_RECEIVE_CONTACT =  v==null?null:Convert.ToString(v)  },
+			{ "EB_CREATEBY", (m,v)=>m.EB_CREATEBY =  v==null?null:Convert.ToString(v)  },
 			{ "EB_LASTMODIFY_DATETIME", (m,v)=>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)  },
-			{ "EB_LASTMODIFYBY", (m,v)=>m.EB_LASTMODIFYBY =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_LOST_CODE", (m,v)=>m.EB_LOST_CODE =  v==null?(string  )null:Convert.ToString(v)  },
-			{ "EB_MALLID", (m,v)=>m.EB_MALLID =  v==null?(string  )null:Convert.ToString(v)  },
+			{ "EB_LASTMODIFYBY", (m,v)=>m.EB_LASTMODIFYBY =  v==null?null:Convert.ToString(v)  },
+			{ "EB_LOST_CODE", (m,v)=>m.EB_LOST_CODE =  v==null?null:Convert.ToString(v)  },
+			{ "EB_MALLID", (m,v)=>m.EB_MALLID =  v==null?null:Convert.ToString(v)  },
 			{ "EB_ISGET", (m,v)=>m.EB_ISGET = Convert.ToDecimal(v)  },
-			{ "EB_CUSTOMER_SIGN", (m,v)=>m.EB_CUSTOMER_SIGN =  v==null?(string  )null:Convert.ToString(v)  },};
+			{ "EB_CUSTOMER_SIGN", (m,v)=>m.EB_CUSTOMER_SIGN =  v==null?null:Convert.ToString(v)  },};
 
 		// The field name must match a key in _setbox exactly, with the same case. An unknown name
 		// throws KeyNotFoundException. The value goes through the public setter, so a value set by

@@ -261,15 +261,15 @@ namespace CRM3_0.Model
         // String columns keep null as null. Any other value goes through Convert.ToString, so an
         // int 5 is stored as "5".
         private Dictionary<string, Action<EB_CS_RENTLEDGER, object>> _setbox = new Dictionary<string, Action<EB_CS_RENTLEDGER, object>>
-        { {@"EB_GRNO", (m,v) => m.EB_GRNO = v == null ? (string)null : Convert.ToString(v)},
-        {@"EB_RENTCODE", (m,v) => m.EB_RENTCODE = v == null ? (string)null : Convert.ToString(v)},
-        {@"EB_TYPE", (m,v) => m.EB_TYPE = v == null ? (string)null : Convert.ToString(v)},
-        {@"EB_ITEMNO", (m,v) => m.EB_ITEMNO = v == null ? (string)null : Convert.ToString(v)},
-        {@"XF_VIPCODE", (m,v) => m.XF_VIPCODE = v == null ? (string)null : Convert.ToString(v)},
-        {@"EB_CREATEBY", (m,v) => m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v)},
+        { {@"EB_GRNO", (m,v) => m.EB_GRNO = v == null ? null : Convert.ToString(v)},
+        {@"EB_RENTCODE", (m,v) => m.EB_RENTCODE = v == null ? null : Convert.ToString(v)},
+        {@"EB_TYPE", (m,v) => m.EB_TYPE = v == null ? null : Convert.ToString(v)},
+        {@"EB_ITEMNO", (m,v) => m.EB_ITEMNO = v == null ? null : Convert.ToString(v)},
+        {@"XF_VIPCODE", (m,v) => m.XF_VIPCODE = v == null ? null : Convert.ToString(v)},
+        {@"EB_CREATEBY", (m,v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v)},
         {@"EB_CREATE_DATETIME", (m,v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
         {@"XF_AMOUT", (m,v) => m.XF_AMOUT = Convert.ToDecimal(v)},
-        {@"XF_ITEMDESCI", (m,v) => m.XF_ITEMDESCI = v == null ? (string)null : Convert.ToString(v)},};
+        {@"XF_ITEMDESCI", (m,v) => m.XF_ITEMDESCI = v == null ? null : Convert.ToString(v)},};
         public override void SetValue(string field, object value)
         {
             // Setting a field by name goes through the property setter, so it marks the field as

@@ -136,9 +136,9 @@ namespace CRM3_0.Model
         // as 42 is stored as "42".
         private Dictionary<string, Action<EB_DATAPERMIT_RULE, object>> _setbox = new Dictionary<string, Action<EB_DATAPERMIT_RULE, object>>
         {
-            {"EB_CONTRALID",(m,v)=>m.EB_CONTRALID=v==null?(string)null:Convert.ToString(v)},
-            {"EB_PERMIT_CODE",(m,v)=>m.EB_PERMIT_CODE=v==null?(string)null:Convert.ToString(v)},
-            {"EB_RULE_CODE",(m,v)=>m.EB_RULE_CODE=v==null?(string)null:Convert.ToString(v)},
+            {"EB_CONTRALID",(m,v)=>m.EB_CONTRALID=v==null?null:Convert.ToString(v)},
+            {"EB_PERMIT_CODE",(m,v)=>m.EB_PERMIT_CODE=v==null?null:Convert.ToString(v)},
+            {"EB_RULE_CODE",(m,v)=>m.EB_RULE_CODE=v==null?null:Convert.ToString(v)},
         };
         // Assigns through the property setter, so a value set by name is tracked as changed just
         // like a direct assignment.

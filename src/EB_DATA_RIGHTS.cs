@@ -214,12 +214,12 @@ namespace CRM3_0.Model
         // EB_ATTR even though those columns are marked not nullable.
         private Dictionary<string, Action<EB_DATA_RIGHTS, object>> _setbox = new Dictionary<string, Action<EB_DATA_RIGHTS, object>>
         {
-            {"EB_ID",(m,v)=>m.EB_ID=v==null?(string)null:Convert.ToString(v)},
-            {"EB_DESC",(m,v)=>m.EB_DESC=v==null?(string)null:Convert.ToString(v)},
-            {"EB_TYPE",(m,v)=>m.EB_TYPE=v==null?(string)null:Convert.ToString(v)},
-            {"EB_STATE",(m,v)=>m.EB_STATE=v==null?(string)null:Convert.ToString(v)},
-            {"EB_ATTR",(m,v)=>m.EB_ATTR=v==null?(string)null:Convert.ToString(v)},
-            {"EB_REMARK",(m,v)=>m.EB_REMARK=v==null?(string)null:Convert.ToString(v)},
+            {"EB_ID",(m,v)=>m.EB_ID=v==null?null:Convert.ToString(v)},
+            {"EB_DESC",(m,v)=>m.EB_DESC=v==null?null:Convert.ToString(v)},
+            {"EB_TYPE",(m,v)=>m.EB_TYPE=v==null?null:Convert.ToString(v)},
+            {"EB_STATE",(m,v)=>m.EB_STATE=v==null?null:Convert.ToString(v)},
+            {"EB_ATTR",(m,v)=>m.EB_ATTR=v==null?null:Convert.ToString(v)},
+            {"EB_REMARK",(m,v)=>m.EB_REMARK=v==null?null:Convert.ToString(v)},
         };
         // Assigns through the property setter, so a value set by name is tracked as changed just
         // like a direct assignment.

@@ -677,38 +677,38 @@ namespace CRM3_0.Model
         private System.Collections.Generic.Dictionary<string, Action<EB_EXCEPTION, object>> _setbox = new System.Collections.Generic.Dictionary<string, Action<EB_EXCEPTION, object>>()
         {
 
-            { "EB_ID",(m,v)=>m.EB_ID=v==null?(string)null:Convert.ToString(v)},
+            { "EB_ID",(m,v)=>m.EB_ID=v==null?null:Convert.ToString(v)},
 
-            { "EB_USER",(m,v)=>m.EB_USER=v==null?(string)null:Convert.ToString(v)},
+            { "EB_USER",(m,v)=>m.EB_USER=v==null?null:Convert.ToString(v)},
 
-            { "EB_CODE",(m,v)=>m.EB_CODE=v==null?(string)null:Convert.ToString(v)},
+            { "EB_CODE",(m,v)=>m.EB_CODE=v==null?null:Convert.ToString(v)},
 
-            { "EB_FUNC",(m,v)=>m.EB_FUNC=v==null?(string)null:Convert.ToString(v)},
+            { "EB_FUNC",(m,v)=>m.EB_FUNC=v==null?null:Convert.ToString(v)},
 
-            { "EB_FUNCCLASS",(m,v)=>m.EB_FUNCCLASS=v==null?(string)null:Convert.ToString(v)},
+            { "EB_FUNCCLASS",(m,v)=>m.EB_FUNCCLASS=v==null?null:Convert.ToString(v)},
 
-            { "EB_ENTRANCE",(m,v)=>m.EB_ENTRANCE=v==null?(string)null:Convert.ToString(v)},
+            { "EB_ENTRANCE",(m,v)=>m.EB_ENTRANCE=v==null?null:Convert.ToString(v)},
 
-            { "EB_TYPE",(m,v)=>m.EB_TYPE=v==null?(string)null:Convert.ToString(v)},
+            { "EB_TYPE",(m,v)=>m.EB_TYPE=v==null?null:Convert.ToString(v)},
 
-            { "EB_EXNAME",(m,v)=>m.EB_EXNAME=v==null?(string)null:Convert.ToString(v)},
+            { "EB_EXNAME",(m,v)=>m.EB_EXNAME=v==null?null:Convert.ToString(v)},
 
-            { "EB_NICKNAME",(m,v)=>m.EB_NICKNAME=v==null?(string)null:Convert.ToString(v)},
+            { "EB_NICKNAME",(m,v)=>m.EB_NICKNAME=v==null?null:Convert.ToString(v)},
 
-            { "EB_GUESS",(m,v)=>m.EB_GUESS=v==null?(string)null:Convert.ToString(v)},
+            { "EB_GUESS",(m,v)=>m.EB_GUESS=v==null?null:Convert.ToString(v)},
 
-            { "EB_SOLUTION",(m,v)=>m.EB_SOLUTION=v==null?(string)null:Convert.ToString(v)},
+            { "EB_SOLUTION",(m,v)=>m.EB_SOLUTION=v==null?null:Convert.ToString(v)},
 
-            { "EB_LEVEL",(m,v)=>m.EB_LEVEL=v==null?(string)null:Convert.ToString(v)},
+            { "EB_LEVEL",(m,v)=>m.EB_LEVEL=v==null?null:Convert.ToString(v)},
 
-            { "EB_PATH",(m,v)=>m.EB_PATH=v==null?(string)null:Convert.ToString(v)},
+            { "EB_PATH",(m,v)=>m.EB_PATH=v==null?null:Convert.ToString(v)},
             { "EB_DATE",(m,v)=>m.EB_DATE=Convert.ToDateTime(v)},
-             { "EB_LOG_ID",(m,v)=>m.EB_LOG_ID=v==null?(string)null:Convert.ToString(v)},
-            { "EB_API_NAME",(m,v)=>m.EB_API_NAME=v==null?(string)null:Convert.ToString(v)},
-            { "EB_GROUP",(m,v)=>m.EB_GROUP=v==null?(string)null:Convert.ToString(v)},
+             { "EB_LOG_ID",(m,v)=>m.EB_LOG_ID=v==null?null:Convert.ToString(v)},
+            { "EB_API_NAME",(m,v)=>m.EB_API_NAME=v==null?null:Convert.ToString(v)},
+            { "EB_GROUP",(m,v)=>m.EB_GROUP=v==null?null:Convert.ToString(v)},
 
-            { "EB_LINE",(m,v)=>m.EB_LINE=v==null?(string)null:Convert.ToString(v)},
-            { "EB_CONTENT",(m,v)=>m.EB_CONTENT=v==null?(string)null:Convert.ToString(v)}
+            { "EB_LINE",(m,v)=>m.EB_LINE=v==null?null:Convert.ToString(v)},
+            { "EB_CONTENT",(m,v)=>m.EB_CONTENT=v==null?null:Convert.ToString(v)}
         };
 
         // Writes a field by column name, for example from a data row. The lookup is

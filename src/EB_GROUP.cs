@@ -214,12 +214,12 @@ updateProperties=new List<string>();
         // Convert.ToDateTime(null) yields DateTime.MinValue rather than null.
         private Dictionary<string, Action<EB_GROUP, object>> _setbox = new Dictionary<string, Action<EB_GROUP, object>>
         {
-            {"EB_GROUPID"   ,(m, v) =>m.EB_GROUPID = v == null ? (string)null:Convert.ToString(v)},
-            {"EB_NAME" ,(m, v) =>m.EB_NAME = v == null ? (string)null:Convert.ToString(v)},
+            {"EB_GROUPID"   ,(m, v) =>m.EB_GROUPID = v == null ? null:Convert.ToString(v)},
+            {"EB_NAME" ,(m, v) =>m.EB_NAME = v == null ? null:Convert.ToString(v)},
             {"EB_CREATE_DATETIME"   ,(m, v) =>m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
-            {"EB_CREATEBY" ,(m, v) =>m.EB_CREATEBY = v == null ? (string)null:Convert.ToString(v)},
+            {"EB_CREATEBY" ,(m, v) =>m.EB_CREATEBY = v == null ? null:Convert.ToString(v)},
             {"EB_LASTMODIFY_DATETIME"   ,(m, v) =>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)},
-            {"EB_LASTMODIFYBY" ,(m, v) =>m.EB_LASTMODIFYBY = v == null ? (string)null:Convert.ToString(v)}
+            {"EB_LASTMODIFYBY" ,(m, v) =>m.EB_LASTMODIFYBY = v == null ? null:Convert.ToString(v)}
 		};
 
 		// Each property returns its own name as the column name, which lets callers refer to

@@ -48,12 +48,12 @@ namespace CRM3_0.Model
 
             = new Dictionary<string, Action<EB_ITEM_SUPPTASKRATE, object>>()
         {
-            {"XF_SUPPCODE", (m,v)=> m.XF_SUPPCODE=v==null?(string)null:Convert.ToString(v)},
+            {"XF_SUPPCODE", (m,v)=> m.XF_SUPPCODE=v==null?null:Convert.ToString(v)},
 			{"XF_EFFECTDATE", (m,v)=> m.XF_EFFECTDATE=Convert.ToDateTime(v)},
 			{"XF_INPUTVAT", (m,v)=> m.XF_INPUTVAT=Convert.ToDecimal(v)},
-			{"EB_CREATEBY", (m,v)=> m.EB_CREATEBY=v==null?(string)null:Convert.ToString(v)},
+			{"EB_CREATEBY", (m,v)=> m.EB_CREATEBY=v==null?null:Convert.ToString(v)},
 			{"EB_CREATE_DATETIME", (m,v)=> m.EB_CREATE_DATETIME=Convert.ToDateTime(v)},
-			{"EB_LASTMODIFYBY", (m,v)=> m.EB_LASTMODIFYBY=v==null?(string)null:Convert.ToString(v)},
+			{"EB_LASTMODIFYBY", (m,v)=> m.EB_LASTMODIFYBY=v==null?null:Convert.ToString(v)},
 			{"EB_LASTMODIFY_DATETIME", (m,v)=> m.EB_LASTMODIFY_DATETIME=Convert.ToDateTime(v)},
         };
 

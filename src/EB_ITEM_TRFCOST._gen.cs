@@ -241,16 +241,16 @@ namespace CRM3_0.Model
         private Dictionary<string,Action<EB_ITEM_TRFCOST,object>> _setbox = new Dictionary<string,Action<EB_ITEM_TRFCOST,object>>() 
         {
             {"XF_AUCOST",(m,v)=>m.XF_AUCOST=Convert.ToDecimal(v)},
-		   {"XF_STYLE",(m,v)=>m.XF_STYLE=v==null?(string)null:Convert.ToString(v)},
-		   {"XF_COLOR",(m,v)=>m.XF_COLOR=v==null?(string)null:Convert.ToString(v)},
-		   {"XF_SIZE",(m,v)=>m.XF_SIZE=v==null?(string)null:Convert.ToString(v)},
+		   {"XF_STYLE",(m,v)=>m.XF_STYLE=v==null?null:Convert.ToString(v)},
+		   {"XF_COLOR",(m,v)=>m.XF_COLOR=v==null?null:Convert.ToString(v)},
+		   {"XF_SIZE",(m,v)=>m.XF_SIZE=v==null?null:Convert.ToString(v)},
 		   {"XF_VARIANCEQTY",(m,v)=>m.XF_VARIANCEQTY=Convert.ToDecimal(v)},
-		   {"XF_TRFOUTSTORE",(m,v)=>m.XF_TRFOUTSTORE=v==null?(string)null:Convert.ToString(v)},
-		   {"XF_TRFOUTNO",(m,v)=>m.XF_TRFOUTNO=v==null?(string)null:Convert.ToString(v)},
-		   {"XF_ITEMLOTNUM",(m,v)=>m.XF_ITEMLOTNUM=v==null?(string)null:Convert.ToString(v)},
+		   {"XF_TRFOUTSTORE",(m,v)=>m.XF_TRFOUTSTORE=v==null?null:Convert.ToString(v)},
+		   {"XF_TRFOUTNO",(m,v)=>m.XF_TRFOUTNO=v==null?null:Convert.ToString(v)},
+		   {"XF_ITEMLOTNUM",(m,v)=>m.XF_ITEMLOTNUM=v==null?null:Convert.ToString(v)},
 		   {"XF_SELUPRICE",(m,v)=>m.XF_SELUPRICE=Convert.ToDecimal(v)},
 		   {"XF_LASTUPLOADTIME",(m,v)=>m.XF_LASTUPLOADTIME=Convert.ToDateTime(v)},
-		   {"XF_PLU",(m,v)=>m.XF_PLU=v==null?(string)null:Convert.ToString(v)},
+		   {"XF_PLU",(m,v)=>m.XF_PLU=v==null?null:Convert.ToString(v)},
 		   {"XF_LASTMODTIME",(m,v)=>m.XF_LASTMODTIME=Convert.ToDateTime(v)},
         };
 

@@ -387,13 +387,13 @@ namespace CRM3_0.Model
         private Dictionary<string, Action<EB_ITEM_TRFOUTD, object>> _setbox =
             new Dictionary<string, Action<EB_ITEM_TRFOUTD, object>>
             {
-                {@"XF_TRFOUTSTORE", (m, v) => m.XF_TRFOUTSTORE = v == null ? (string) null : Convert.ToString(v)},
-                {@"XF_TRFOUTNO", (m, v) => m.XF_TRFOUTNO = v == null ? (string) null : Convert.ToString(v)},
-                {@"XF_PLU", (m, v) => m.XF_PLU = v == null ? (string) null : Convert.ToString(v)},
-                {@"XF_ITEMLOTNUM", (m, v) => m.XF_ITEMLOTNUM = v == null ? (string) null : Convert.ToString(v)},
+                {@"XF_TRFOUTSTORE", (m, v) => m.XF_TRFOUTSTORE = v == null ? null : Convert.ToString(v)},
+                {@"XF_TRFOUTNO", (m, v) => m.XF_TRFOUTNO = v == null ? null : Convert.ToString(v)},
+                {@"XF_PLU", (m, v) => m.XF_PLU = v == null ? null : Convert.ToString(v)},
+                {@"XF_ITEMLOTNUM", (m, v) => m.XF_ITEMLOTNUM = v == null ? null : Convert.ToString(v)},
                 {@"XF_ORGOUTQTY", (m, v) => m.XF_ORGOUTQTY = Convert.ToDecimal(v)},
                 {@"XF_ACTOUTQTY", (m, v) => m.XF_ACTOUTQTY = Convert.ToDecimal(v)},
-                {@"XF_TRFINSTORE", (m, v) => m.XF_TRFINSTORE = v == null ? (string) null : Convert.ToString(v)},
+                {@"XF_TRFINSTORE", (m, v) => m.XF_TRFINSTORE = v == null ? null : Convert.ToString(v)},
             };
 
         // An unknown field name throws KeyNotFoundException. The value is converted to the field's

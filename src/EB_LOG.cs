@@ -88,20 +88,20 @@ namespace CRM3_0.Model
         // DateTime.MinValue instead of failing; text that is not a number or date throws
         // FormatException.
         private Dictionary<string, Action<EB_LOG, object>> _setbox = new Dictionary<string, Action<EB_LOG, object>>{
-{ "EB_ERRCODE",(m, v) => m.EB_ERRCODE = v != null ? Convert.ToString(v) : (string)null}
-, { "EB_RESPONSE_OBJ",(m, v) => m.EB_RESPONSE_OBJ = v != null ? Convert.ToString(v) : (string)null}
-, { "EB_REQUEST_OBJ",(m, v) => m.EB_REQUEST_OBJ = v != null ? Convert.ToString(v) : (string)null}
+{ "EB_ERRCODE",(m, v) => m.EB_ERRCODE = v != null ? Convert.ToString(v) : null}
+, { "EB_RESPONSE_OBJ",(m, v) => m.EB_RESPONSE_OBJ = v != null ? Convert.ToString(v) : null}
+, { "EB_REQUEST_OBJ",(m, v) => m.EB_REQUEST_OBJ = v != null ? Convert.ToString(v) : null}
 , { "EB_DATA_SIZE",(m, v) => m.EB_DATA_SIZE = Convert.ToDecimal(v)}
-, { "EB_IPADDRESS",(m, v) => m.EB_IPADDRESS = v != null ? Convert.ToString(v) : (string)null}
-, { "EB_METHOD",(m, v) => m.EB_METHOD = v != null ? Convert.ToString(v) : (string)null}
+, { "EB_IPADDRESS",(m, v) => m.EB_IPADDRESS = v != null ? Convert.ToString(v) : null}
+, { "EB_METHOD",(m, v) => m.EB_METHOD = v != null ? Convert.ToString(v) : null}
 , { "EB_DB_TIME_COST",(m, v) => m.EB_DB_TIME_COST = Convert.ToDecimal(v)}
-, { "EB_EXTERNAL_DATA",(m, v) => m.EB_EXTERNAL_DATA = v != null ? Convert.ToString(v) : (string)null}
+, { "EB_EXTERNAL_DATA",(m, v) => m.EB_EXTERNAL_DATA = v != null ? Convert.ToString(v) : null}
 , { "EB_TIME_COST",(m, v) => m.EB_TIME_COST = Convert.ToDecimal(v)}
-, { "EB_USERID",(m, v) => m.EB_USERID = v != null ? Convert.ToString(v) : (string)null}
-, { "EB_REQUEST_EXT",(m, v) => m.EB_REQUEST_EXT = v != null ? Convert.ToString(v) : (string)null}
+, { "EB_USERID",(m, v) => m.EB_USERID = v != null ? Convert.ToString(v) : null}
+, { "EB_REQUEST_EXT",(m, v) => m.EB_REQUEST_EXT = v != null ? Convert.ToString(v) : null}
 , { "EB_DATE",(m, v) => m.EB_DATE = Convert.ToDateTime(v)}
-, { "EB_MODULE",(m, v) => m.EB_MODULE = v != null ? Convert.ToString(v) : (string)null}
-, { "EB_LOG_ID",(m, v) => m.EB_LOG_ID = v != null ? Convert.ToString(v) : (string)null}
+, { "EB_MODULE",(m, v) => m.EB_MODULE = v != null ? Convert.ToString(v) : null}
+, { "EB_LOG_ID",(m, v) => m.EB_LOG_ID = v != null ? Convert.ToString(v) : null}
 };
 
 		#region Model

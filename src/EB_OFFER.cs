@@ -551,27 +551,27 @@ namespace CRM3_0.Model
                 {
                     { "EB_LASTMODIFY_DATETIME",  (m,v)=>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v) },
             
-                    { "EB_OFFER_IMG",  (m,v)=>m.EB_OFFER_IMG = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_OFFER_IMG",  (m,v)=>m.EB_OFFER_IMG = v==null?null: Convert.ToString(v) },
             
-                    { "EB_EFFECTIVE_DATE",  (m,v)=>m.EB_EFFECTIVE_DATE = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_EFFECTIVE_DATE",  (m,v)=>m.EB_EFFECTIVE_DATE = v==null?null: Convert.ToString(v) },
             
-                    { "EB_CREATEBY",  (m,v)=>m.EB_CREATEBY = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_CREATEBY",  (m,v)=>m.EB_CREATEBY = v==null?null: Convert.ToString(v) },
             
-                    { "EB_OFFER_IMG_DETAIL",  (m,v)=>m.EB_OFFER_IMG_DETAIL = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_OFFER_IMG_DETAIL",  (m,v)=>m.EB_OFFER_IMG_DETAIL = v==null?null: Convert.ToString(v) },
             
-                    { "EB_LASTMODIFYBY",  (m,v)=>m.EB_LASTMODIFYBY = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_LASTMODIFYBY",  (m,v)=>m.EB_LASTMODIFYBY = v==null?null: Convert.ToString(v) },
             
-                    { "EB_EXPIRY_DATE",  (m,v)=>m.EB_EXPIRY_DATE = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_EXPIRY_DATE",  (m,v)=>m.EB_EXPIRY_DATE = v==null?null: Convert.ToString(v) },
             
-                    { "EB_OFFER_NAME",  (m,v)=>m.EB_OFFER_NAME = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_OFFER_NAME",  (m,v)=>m.EB_OFFER_NAME = v==null?null: Convert.ToString(v) },
             
                     { "EB_CREATE_DATETIME",  (m,v)=>m.EB_CREATE_DATETIME = Convert.ToDateTime(v) },
             
-                    { "EB_SHOP_ID",  (m,v)=>m.EB_SHOP_ID = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_SHOP_ID",  (m,v)=>m.EB_SHOP_ID = v==null?null: Convert.ToString(v) },
             
-                    { "EB_OFFER_DESC",  (m,v)=>m.EB_OFFER_DESC = v==null?(string)null: Convert.ToString(v) },
+                    { "EB_OFFER_DESC",  (m,v)=>m.EB_OFFER_DESC = v==null?null: Convert.ToString(v) },
             
-                    { "EB_OFFER_ID",  (m,v)=>m.EB_OFFER_ID = v==null?(string)null: Convert.ToString(v) }
+                    { "EB_OFFER_ID",  (m,v)=>m.EB_OFFER_ID = v==null?null: Convert.ToString(v) }
 
                 };
     }

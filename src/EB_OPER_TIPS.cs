@@ -233,7 +233,7 @@ namespace CRM3_0.Model
         // height, so those columns cannot be cleared to null this way.
         private Dictionary<string, Action<EB_OPER_TIPS,object>> _setbox = new Dictionary<string,Action<EB_OPER_TIPS,object>>()
 		{
-			{"EB_OPER_TIPS_ID",(m,v)=>{m.EB_OPER_TIPS_ID=v==null?(string)null:System.Convert.ToString(v);}},			{"EB_DESC",(m,v)=>{m.EB_DESC=v==null?(string)null:System.Convert.ToString(v);}},			{"EB_CONTENT",(m,v)=>{m.EB_CONTENT=v==null?(string)null:System.Convert.ToString(v);}},			{"EB_TYPE_ID",(m,v)=>{m.EB_TYPE_ID=v==null?(string)null:System.Convert.ToString(v);}},			{"EB_SHOW_TYPE",(m,v)=>{m.EB_SHOW_TYPE=v==null?(string)null:System.Convert.ToString(v);}},			{"EB_STATUS",(m,v)=>{m.EB_STATUS=v==null?(string)null:System.Convert.ToString(v);}},			{"EB_WIDTH",(m,v)=>{m.EB_WIDTH=System.Convert.ToDecimal(v);}},			{"EB_HEIGHT",(m,v)=>{m.EB_HEIGHT=System.Convert.ToDecimal(v);}},		};
+			{"EB_OPER_TIPS_ID",(m,v)=>{m.EB_OPER_TIPS_ID=v==null?null:System.Convert.ToString(v);}},			{"EB_DESC",(m,v)=>{m.EB_DESC=v==null?null:System.Convert.ToString(v);}},			{"EB_CONTENT",(m,v)=>{m.EB_CONTENT=v==null?null:System.Convert.ToString(v);}},			{"EB_TYPE_ID",(m,v)=>{m.EB_TYPE_ID=v==null?null:System.Convert.ToString(v);}},			{"EB_SHOW_TYPE",(m,v)=>{m.EB_SHOW_TYPE=v==null?null:System.Convert.ToString(v);}},			{"EB_STATUS",(m,v)=>{m.EB_STATUS=v==null?null:System.Convert.ToString(v);}},			{"EB_WIDTH",(m,v)=>{m.EB_WIDTH=System.Convert.ToDecimal(v);}},			{"EB_HEIGHT",(m,v)=>{m.EB_HEIGHT=System.Convert.ToDecimal(v);}},		};
         
 
 		// An unknown column name throws KeyNotFoundException from the dictionary lookup; callers

@@ -199,15 +199,15 @@ namespace CRM3_0.Model
 		// null date becomes that value and is still marked as changed.
 		private Dictionary<string, Action<EB_PAGE_PUZZLE,object>> _setbox = new Dictionary<string, Action<EB_PAGE_PUZZLE,object>>()
 		{
-			{"EB_PAGE_PUZZLE_ID", (m,v) => m.EB_PAGE_PUZZLE_ID= v==null?(string)null:Convert.ToString(v)},
-			{"EB_DESC", (m,v) => m.EB_DESC= v==null?(string)null:Convert.ToString(v)},
-			{"EB_SHOW", (m,v) => m.EB_SHOW= v==null?(string)null:Convert.ToString(v)},
-			{"EB_MENU_ID", (m,v) => m.EB_MENU_ID= v==null?(string)null:Convert.ToString(v)},
-			{"EB_CREATEBY", (m,v) => m.EB_CREATEBY= v==null?(string)null:Convert.ToString(v)},
+			{"EB_PAGE_PUZZLE_ID", (m,v) => m.EB_PAGE_PUZZLE_ID= v==null?null:Convert.ToString(v)},
+			{"EB_DESC", (m,v) => m.EB_DESC= v==null?null:Convert.ToString(v)},
+			{"EB_SHOW", (m,v) => m.EB_SHOW= v==null?null:Convert.ToString(v)},
+			{"EB_MENU_ID", (m,v) => m.EB_MENU_ID= v==null?null:Convert.ToString(v)},
+			{"EB_CREATEBY", (m,v) => m.EB_CREATEBY= v==null?null:Convert.ToString(v)},
 			{"EB_CREATE_DATETIME", (m,v) => m.EB_CREATE_DATETIME= Convert.ToDateTime(v)},
-			{"EB_LASTMODIFYBY", (m,v) => m.EB_LASTMODIFYBY= v==null?(string)null:Convert.ToString(v)},
+			{"EB_LASTMODIFYBY", (m,v) => m.EB_LASTMODIFYBY= v==null?null:Convert.ToString(v)},
 			{"EB_LASTMODIFY_DATETIME", (m,v) => m.EB_LASTMODIFY_DATETIME= Convert.ToDateTime(v)},
-			{"EB_CONFIG", (m,v) => m.EB_CONFIG= v==null?(string)null:Convert.ToString(v)},
+			{"EB_CONFIG", (m,v) => m.EB_CONFIG= v==null?null:Convert.ToString(v)},
 		};
 		// This goes through the property setter, so setting a field by name also marks it as
 		// changed. An unknown or wrongly cased name throws KeyNotFoundException.

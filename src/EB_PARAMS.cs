@@ -90,9 +90,9 @@ namespace CRM3_0.Model
 		};
 		private Dictionary<string, Action<EB_PARAMS,object>> _setbox = new Dictionary<string, Action<EB_PARAMS,object>>()
 		{
-			{"STR_VALUE", (m,v) => m.STR_VALUE= v==null?(string)null:Convert.ToString(v)},
-			{"STR_KEY", (m,v) => m.STR_KEY= v==null?(string)null:Convert.ToString(v)},
-			{"STR_DESC", (m,v) => m.STR_DESC= v==null?(string)null:Convert.ToString(v)},
+			{"STR_VALUE", (m,v) => m.STR_VALUE= v==null?null:Convert.ToString(v)},
+			{"STR_KEY", (m,v) => m.STR_KEY= v==null?null:Convert.ToString(v)},
+			{"STR_DESC", (m,v) => m.STR_DESC= v==null?null:Convert.ToString(v)},
 		};
 		// This uses the property setter, so a value set by name is tracked the same way. An
 		// unknown name throws KeyNotFoundException.

@@ -241,12 +241,12 @@ namespace CRM3_0.Model{
         private Dictionary<string, Action<EB_PIVOT_DIMENSION_DETAIL_MLE, object>> _setbox =
             new Dictionary<string, Action<EB_PIVOT_DIMENSION_DETAIL_MLE, object>>()
             {
-                {"EB_DESC",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_DESC=v == null ? (string)null : Convert.ToString(v))},
+                {"EB_DESC",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_DESC=v == null ? null : Convert.ToString(v))},
                 {"EB_MAX",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_MAX=Convert.ToDecimal(v))},
-                {"EB_CONDITION",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_CONDITION=v == null ? (string)null : Convert.ToString(v))},
+                {"EB_CONDITION",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_CONDITION=v == null ? null : Convert.ToString(v))},
                 {"EB_MIN",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_MIN=Convert.ToDecimal(v))},
                 {"EB_SEQ",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_SEQ=Convert.ToDecimal(v))},
-                {"EB_DIMENSION_ID",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_DIMENSION_ID=v == null ? (string)null : Convert.ToString(v))},
+                {"EB_DIMENSION_ID",new Action<EB_PIVOT_DIMENSION_DETAIL_MLE,object>((m,v)=>m.EB_DIMENSION_ID=v == null ? null : Convert.ToString(v))},
             };
 
 		public override void SetValue(string field,object value)

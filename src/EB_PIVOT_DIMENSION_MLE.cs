@@ -39,15 +39,15 @@ namespace CRM3_0.Model
 		// Maps each column name to a writer. Each writer goes through the property setter, so a
 		// write by name is also recorded as a change.
 		Dictionary<string, Action<EB_PIVOT_DIMENSION_MLE, object>> _setbox = new Dictionary<string, Action<EB_PIVOT_DIMENSION_MLE, object>>{
-			{"EB_MDBFIELD" , (m,v)=>m.EB_MDBFIELD= v==null?(string)null:Convert.ToString(v) },
-			{"EB_SOURCE_TABLE" , (m,v)=>m.EB_SOURCE_TABLE= v==null?(string)null:Convert.ToString(v) },
-			{"EB_NAME" , (m,v)=>m.EB_NAME= v==null?(string)null:Convert.ToString(v) },
-			{"EB_SQL" , (m,v)=>m.EB_SQL= v==null?(string)null:Convert.ToString(v) },
-			{"EB_FIELD" , (m,v)=>m.EB_FIELD= v==null?(string)null:Convert.ToString(v) },
+			{"EB_MDBFIELD" , (m,v)=>m.EB_MDBFIELD= v==null?null:Convert.ToString(v) },
+			{"EB_SOURCE_TABLE" , (m,v)=>m.EB_SOURCE_TABLE= v==null?null:Convert.ToString(v) },
+			{"EB_NAME" , (m,v)=>m.EB_NAME= v==null?null:Convert.ToString(v) },
+			{"EB_SQL" , (m,v)=>m.EB_SQL= v==null?null:Convert.ToString(v) },
+			{"EB_FIELD" , (m,v)=>m.EB_FIELD= v==null?null:Convert.ToString(v) },
 			{"EB_ISDYNAMIC" , (m,v)=>m.EB_ISDYNAMIC= Convert.ToDecimal(v) },
-			{"EB_DIMENSION_ID" , (m,v)=>m.EB_DIMENSION_ID= v==null?(string)null:Convert.ToString(v) },
+			{"EB_DIMENSION_ID" , (m,v)=>m.EB_DIMENSION_ID= v==null?null:Convert.ToString(v) },
 			{"EB_ISMEASURE" , (m,v)=>m.EB_ISMEASURE= Convert.ToDecimal(v) },
-			{"EB_FUNC_LIST" , (m,v)=>m.EB_FUNC_LIST= v==null?(string)null:Convert.ToString(v) },
+			{"EB_FUNC_LIST" , (m,v)=>m.EB_FUNC_LIST= v==null?null:Convert.ToString(v) },
 		};
 
 		public EB_PIVOT_DIMENSION_MLE()

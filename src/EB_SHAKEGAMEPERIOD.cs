@@ -205,12 +205,12 @@ namespace CRM3_0.Model
         // DateTime.MinValue and 0, because Convert returns those for null. Text that cannot be
         // parsed throws FormatException.
         private Dictionary<string, Action<EB_SHAKEGAMEPERIOD, object>> _setbox = new Dictionary<string, Action<EB_SHAKEGAMEPERIOD, object>>() {
-		{"EB_GAMEID", (m,v) => m.EB_GAMEID = v==null?(string)null:Convert.ToString(v)},
+		{"EB_GAMEID", (m,v) => m.EB_GAMEID = v==null?null:Convert.ToString(v)},
 		{"EB_GAMESTARPERIOD", (m,v) => m.EB_GAMESTARPERIOD = Convert.ToDateTime(v)},
 		{"EB_GAMEENDPERIOD", (m,v) => m.EB_GAMEENDPERIOD = Convert.ToDateTime(v)},
 		{"EB_GAME_RECEIVENUM", (m,v) => m.EB_GAME_RECEIVENUM = Convert.ToDecimal(v)},
 		{"EB_GAME_ISSUEDMONEY", (m,v) => m.EB_GAME_ISSUEDMONEY = Convert.ToDecimal(v)},
-		{"EB_GAMETIMEID", (m,v) => m.EB_GAMETIMEID = v==null?(string)null:Convert.ToString(v)},
+		{"EB_GAMETIMEID", (m,v) => m.EB_GAMETIMEID = v==null?null:Convert.ToString(v)},
 	    };
         // updateProperties must exist before any setter runs, since every setter reads it.
         // EnumType tells the base class which flag enum UpdatePropertiesEnum holds.

@@ -204,11 +204,11 @@ namespace CRM3_0.Model
         // String entries keep a null value as null. EB_GETMONEY converts null to 0 via
         // Convert.ToDecimal, and non-numeric text throws FormatException.
         private Dictionary<string, Action<EB_SHAKEGAME_WATER, object>> _setbox = new Dictionary<string, Action<EB_SHAKEGAME_WATER, object>>() {
-		{"EB_SERIALID", (m,v) => m.EB_SERIALID = v==null?(string)null:Convert.ToString(v)},
-		{"EB_GAMEID", (m,v) => m.EB_GAMEID = v==null?(string)null:Convert.ToString(v)},
-		{"XF_OPENID", (m,v) => m.XF_OPENID = v==null?(string)null:Convert.ToString(v)},
-		{"XF_VIPCODE", (m,v) => m.XF_VIPCODE = v==null?(string)null:Convert.ToString(v)},
-		{"EB_GAMETIMEID", (m,v) => m.EB_GAMETIMEID = v==null?(string)null:Convert.ToString(v)},
+		{"EB_SERIALID", (m,v) => m.EB_SERIALID = v==null?null:Convert.ToString(v)},
+		{"EB_GAMEID", (m,v) => m.EB_GAMEID = v==null?null:Convert.ToString(v)},
+		{"XF_OPENID", (m,v) => m.XF_OPENID = v==null?null:Convert.ToString(v)},
+		{"XF_VIPCODE", (m,v) => m.XF_VIPCODE = v==null?null:Convert.ToString(v)},
+		{"EB_GAMETIMEID", (m,v) => m.EB_GAMETIMEID = v==null?null:Convert.ToString(v)},
 		{"EB_GETMONEY", (m,v) => m.EB_GETMONEY = Convert.ToDecimal(v)},
 	    };
         // The list is created here because every setter calls Contains and Add on it.

@@ -223,11 +223,11 @@ namespace CRM3_0.Model
         private readonly Dictionary<string, Action<EB_STD_AUDIT_TYPE,object>> _setbox = new Dictionary<string, Action<EB_STD_AUDIT_TYPE,object>>
         {
            
-		    {"EB_STD_AUDIT_TYPE_ID", (m,v) => m.EB_STD_AUDIT_TYPE_ID = v == null ? (string)null : Convert.ToString(v) },
-		    {"EB_DESC", (m,v) => m.EB_DESC = v == null ? (string)null : Convert.ToString(v) },
+		    {"EB_STD_AUDIT_TYPE_ID", (m,v) => m.EB_STD_AUDIT_TYPE_ID = v == null ? null : Convert.ToString(v) },
+		    {"EB_DESC", (m,v) => m.EB_DESC = v == null ? null : Convert.ToString(v) },
 		    {"EB_ORDER", (m,v) => m.EB_ORDER = Convert.ToDecimal(v) },
-		    {"EB_ENABLE", (m,v) => m.EB_ENABLE = v == null ? (string)null : Convert.ToString(v) },
-		    {"EB_MODULE_CONFIG", (m,v) => m.EB_MODULE_CONFIG = v == null ? (string)null : Convert.ToString(v) },
+		    {"EB_ENABLE", (m,v) => m.EB_ENABLE = v == null ? null : Convert.ToString(v) },
+		    {"EB_MODULE_CONFIG", (m,v) => m.EB_MODULE_CONFIG = v == null ? null : Convert.ToString(v) },
         };
         #endregion
 

@@ -62,16 +62,16 @@ namespace CRM3_0.Model
         // the field as changed.
         private Dictionary<string, Action<EB_CONDITION_DETAIL,object>> _setbox=new Dictionary<string, Action<EB_CONDITION_DETAIL, object>>
 		{
-			{ "EB_ID", (m,v) => m.EB_ID = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_PARENT_ID", (m,v) => m.EB_PARENT_ID = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_TYPE", (m,v) => m.EB_TYPE = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_FIELD", (m,v) => m.EB_FIELD = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_VALUE", (m,v) => m.EB_VALUE = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_TREM", (m,v) => m.EB_TREM = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_LOGIC", (m,v) => m.EB_LOGIC = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_ATTTYPE", (m,v) => m.EB_ATTTYPE = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_CONDITION_ID", (m,v) => m.EB_CONDITION_ID = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_NAME", (m,v) => m.EB_NAME = v==null?(string)null:Convert.ToString(v)}
+			{ "EB_ID", (m,v) => m.EB_ID = v==null?null:Convert.ToString(v)},
+			{ "EB_PARENT_ID", (m,v) => m.EB_PARENT_ID = v==null?null:Convert.ToString(v)},
+			{ "EB_TYPE", (m,v) => m.EB_TYPE = v==null?null:Convert.ToString(v)},
+			{ "EB_FIELD", (m,v) => m.EB_FIELD = v==null?null:Convert.ToString(v)},
+			{ "EB_VALUE", (m,v) => m.EB_VALUE = v==null?null:Convert.ToString(v)},
+			{ "EB_TREM", (m,v) => m.EB_TREM = v==null?null:Convert.ToString(v)},
+			{ "EB_LOGIC", (m,v) => m.EB_LOGIC = v==null?null:Convert.ToString(v)},
+			{ "EB_ATTTYPE", (m,v) => m.EB_ATTTYPE = v==null?null:Convert.ToString(v)},
+			{ "EB_CONDITION_ID", (m,v) => m.EB_CONDITION_ID = v==null?null:Convert.ToString(v)},
+			{ "EB_NAME", (m,v) => m.EB_NAME = v==null?null:Convert.ToString(v)}
 		};
             #endregion
 

@@ -141,7 +141,7 @@ namespace CRM3_0.Model
 		
 		private Dictionary<string, Action<EB_TAG_CUSTOM, object>> _setbox = new Dictionary<string, Action<EB_TAG_CUSTOM, object>>()
 		{
-			{"EB_PK", (m,v)=>m.EB_PK =  v == null ? (string)null : Convert.ToString(v)},{"EB_TAG_DESCI", (m,v)=>m.EB_TAG_DESCI =  v == null ? (string)null : Convert.ToString(v)},{"EB_LASTMODIFY_DATETIME", (m,v)=>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)}
+			{"EB_PK", (m,v)=>m.EB_PK =  v == null ? null : Convert.ToString(v)},{"EB_TAG_DESCI", (m,v)=>m.EB_TAG_DESCI =  v == null ? null : Convert.ToString(v)},{"EB_LASTMODIFY_DATETIME", (m,v)=>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)}
 		};
 		
 		public class FieldPro:SysbaseModelField{

@@ -77,7 +77,7 @@ namespace CRM3_0.Model
 		
 		private Dictionary<string, Action<EB_TAG_CUSTOM_DIC, object>> _setbox = new Dictionary<string, Action<EB_TAG_CUSTOM_DIC, object>>()
 		{
-			{"EB_TAG_CUSTOM_DESCI", (m,v)=>m.EB_TAG_CUSTOM_DESCI =  v == null ? (string)null : Convert.ToString(v)}
+			{"EB_TAG_CUSTOM_DESCI", (m,v)=>m.EB_TAG_CUSTOM_DESCI =  v == null ? null : Convert.ToString(v)}
 		};
 		
 		public class FieldPro:SysbaseModelField{

@@ -44,20 +44,20 @@ namespace CRM3_0.Model
         // Convert.ToDecimal(null) gives 0. A null for a date or number column is therefore stored
         // as a real value and still marked as updated.
         Dictionary<string, Action<EB_TAG_DIMENSION, object>> _setbox = new Dictionary<string, Action<EB_TAG_DIMENSION, object>>() {
-            {"EB_TAGTYPE", (m,v)=>m.EB_TAGTYPE = v==null? (string)null : Convert.ToString(v)},
-            {"EB_TAGKEY", (m,v)=>m.EB_TAGKEY = v==null? (string)null : Convert.ToString(v)},
-            {"EB_TAGDESC", (m,v)=>m.EB_TAGDESC = v==null? (string)null : Convert.ToString(v)},
-            {"EB_TAGVIEW", (m,v)=>m.EB_TAGVIEW = v==null? (string)null : Convert.ToString(v)},
-            {"EB_TAGVIEW_PK", (m,v)=>m.EB_TAGVIEW_PK = v==null? (string)null : Convert.ToString(v)},
+            {"EB_TAGTYPE", (m,v)=>m.EB_TAGTYPE = v==null? null : Convert.ToString(v)},
+            {"EB_TAGKEY", (m,v)=>m.EB_TAGKEY = v==null? null : Convert.ToString(v)},
+            {"EB_TAGDESC", (m,v)=>m.EB_TAGDESC = v==null? null : Convert.ToString(v)},
+            {"EB_TAGVIEW", (m,v)=>m.EB_TAGVIEW = v==null? null : Convert.ToString(v)},
+            {"EB_TAGVIEW_PK", (m,v)=>m.EB_TAGVIEW_PK = v==null? null : Convert.ToString(v)},
             {"EB_CREATE_DATETIME", (m,v)=>m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
-            {"EB_CREATEBY", (m,v)=>m.EB_CREATEBY = v==null? (string)null : Convert.ToString(v)},
+            {"EB_CREATEBY", (m,v)=>m.EB_CREATEBY = v==null? null : Convert.ToString(v)},
             {"EB_LASTMODIFY_DATETIME", (m,v)=>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)},
-            {"EB_LASTMODIFYBY", (m,v)=>m.EB_LASTMODIFYBY = v==null? (string)null : Convert.ToString(v)},
-            {"EB_TAG_CYCLE", (m,v)=>m.EB_TAG_CYCLE = v==null? (string)null : Convert.ToString(v)},
+            {"EB_LASTMODIFYBY", (m,v)=>m.EB_LASTMODIFYBY = v==null? null : Convert.ToString(v)},
+            {"EB_TAG_CYCLE", (m,v)=>m.EB_TAG_CYCLE = v==null? null : Convert.ToString(v)},
             {"EB_TAG_CYCLE_VECTOR", (m,v)=>m.EB_TAG_CYCLE_VECTOR = Convert.ToDecimal(v)},
-            {"EB_INTOFIELD", (m,v)=>m.EB_INTOFIELD = v==null? (string)null : Convert.ToString(v)},
-            {"EB_INTOTABLE", (m,v)=>m.EB_INTOTABLE = v==null? (string)null : Convert.ToString(v)},
-            {"EB_INTOKEY", (m,v)=>m.EB_INTOKEY = v==null? (string)null : Convert.ToString(v)},
+            {"EB_INTOFIELD", (m,v)=>m.EB_INTOFIELD = v==null? null : Convert.ToString(v)},
+            {"EB_INTOTABLE", (m,v)=>m.EB_INTOTABLE = v==null? null : Convert.ToString(v)},
+            {"EB_INTOKEY", (m,v)=>m.EB_INTOKEY = v==null? null : Convert.ToString(v)},
             {"EB_CAL_ONCE", (m,v)=>m.EB_CAL_ONCE = Convert.ToDecimal(v)},
 		};
 

@@ -286,13 +286,13 @@ namespace CRM3_0.Model
         // property setter, so it is recorded as a change.
         private Dictionary<string, Action<EB_TEST_BIGDATA, object>> _setbox = new Dictionary<string, Action<EB_TEST_BIGDATA, object>>()
         {
-            { "EB_AIHAO", (m,v) => m.EB_AIHAO = v == null?(string) null:Convert.ToString(v) },
-            { "EB_SHENG", (m,v) => m.EB_SHENG = v == null?(string) null:Convert.ToString(v) },
-            { "EB_AGE", (m,v) => m.EB_AGE = v == null?(string) null:Convert.ToString(v) },
-            { "EB_ZHIYE", (m,v) => m.EB_ZHIYE = v == null?(string) null:Convert.ToString(v) },
+            { "EB_AIHAO", (m,v) => m.EB_AIHAO = v == null?null:Convert.ToString(v) },
+            { "EB_SHENG", (m,v) => m.EB_SHENG = v == null?null:Convert.ToString(v) },
+            { "EB_AGE", (m,v) => m.EB_AGE = v == null?null:Convert.ToString(v) },
+            { "EB_ZHIYE", (m,v) => m.EB_ZHIYE = v == null?null:Convert.ToString(v) },
             { "EB_COUNT", (m,v) => m.EB_COUNT = Convert.ToDecimal(v) },
             { "EB_SALES", (m,v) => m.EB_SALES = Convert.ToDecimal(v) },
-            { "EB_SEX", (m,v) => m.EB_SEX = v == null?(string) null:Convert.ToString(v) }
+            { "EB_SEX", (m,v) => m.EB_SEX = v == null?null:Convert.ToString(v) }
         };
 
         private Dictionary<string, Func<EB_TEST_BIGDATA, object>> _getbox = new Dictionary<string, Func<EB_TEST_BIGDATA, object>>()

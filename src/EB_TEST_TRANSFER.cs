@@ -196,8 +196,8 @@ namespace CRM3_0.Model
         {
             { "EB_DATE", (m,v) => m.EB_DATE = Convert.ToDateTime(v) },
             { "EB_NUMBER", (m,v) => m.EB_NUMBER = Convert.ToDecimal(v) },
-            { "EB_TEXT", (m,v) => m.EB_TEXT = v == null?(string) null:Convert.ToString(v) },
-            { "EB_ID", (m,v) => m.EB_ID = v == null?(string) null:Convert.ToString(v) }
+            { "EB_TEXT", (m,v) => m.EB_TEXT = v == null?null:Convert.ToString(v) },
+            { "EB_ID", (m,v) => m.EB_ID = v == null?null:Convert.ToString(v) }
         };
 
         private Dictionary<string, Func<EB_TEST_TRANSFER, object>> _getbox = new Dictionary<string, Func<EB_TEST_TRANSFER, object>>()

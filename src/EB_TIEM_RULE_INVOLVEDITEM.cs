@@ -99,7 +99,7 @@ namespace CRM3_0.Model
         // through the setter, so it is marked as changed.
         private Dictionary<string, Action<EB_TIEM_RULE_INVOLVEDITEM, object>> _setbox = new Dictionary<string, Action<EB_TIEM_RULE_INVOLVEDITEM, object>>()
         {
-            { "EB_ITEMRULEID", (m,v) => m.EB_ITEMRULEID = v == null?(string) null:Convert.ToString(v) }
+            { "EB_ITEMRULEID", (m,v) => m.EB_ITEMRULEID = v == null?null:Convert.ToString(v) }
         };
 
         private Dictionary<string, Func<EB_TIEM_RULE_INVOLVEDITEM, object>> _getbox = new Dictionary<string, Func<EB_TIEM_RULE_INVOLVEDITEM, object>>()

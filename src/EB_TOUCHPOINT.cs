@@ -131,8 +131,8 @@ namespace CRM3_0.Model
         // Convert.ToString.
         private Dictionary<string, Action<EB_TOUCHPOINT, object>> _setbox = new Dictionary<string, Action<EB_TOUCHPOINT, object>>()
         {
-            { "EB_TOUCHPOINT_ID", (m,v) => m.EB_TOUCHPOINT_ID = v == null?(string) null:Convert.ToString(v) },
-            { "EB_DESC", (m,v) => m.EB_DESC = v == null?(string) null:Convert.ToString(v) }
+            { "EB_TOUCHPOINT_ID", (m,v) => m.EB_TOUCHPOINT_ID = v == null?null:Convert.ToString(v) },
+            { "EB_DESC", (m,v) => m.EB_DESC = v == null?null:Convert.ToString(v) }
         };
 
         private Dictionary<string, Func<EB_TOUCHPOINT, object>> _getbox = new Dictionary<string, Func<EB_TOUCHPOINT, object>>()

@@ -142,9 +142,9 @@ namespace CRM3_0.Model
         // Convert.ToString, so a number 5 is stored as "5".
         Dictionary<String, Action<EB_TRANSDATA_D, Object>> _setbox = new Dictionary<String, Action<EB_TRANSDATA_D, Object>>
         {
-            { "EB_SOURCE_SQL" ,(m,v)=>m.EB_SOURCE_SQL =v==null ?(String)null: Convert.ToString(v)}, 
-            { "EB_LOCAL_TABLE" ,(m,v)=>m.EB_LOCAL_TABLE =v==null ?(String)null: Convert.ToString(v)}, 
-            { "EB_TRANSDATA_ID" ,(m,v)=>m.EB_TRANSDATA_ID =v==null ?(String)null: Convert.ToString(v)}
+            { "EB_SOURCE_SQL" ,(m,v)=>m.EB_SOURCE_SQL =v==null ?null: Convert.ToString(v)}, 
+            { "EB_LOCAL_TABLE" ,(m,v)=>m.EB_LOCAL_TABLE =v==null ?null: Convert.ToString(v)}, 
+            { "EB_TRANSDATA_ID" ,(m,v)=>m.EB_TRANSDATA_ID =v==null ?null: Convert.ToString(v)}
         };
 
         public override void SetValue(String field, Object value)

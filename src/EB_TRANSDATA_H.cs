@@ -196,11 +196,11 @@ namespace CRM3_0.Model
         // for EB_TRANS_TYPE is stored as "1".
         Dictionary<String, Action<EB_TRANSDATA_H, Object>> _setbox = new Dictionary<String, Action<EB_TRANSDATA_H, Object>>
         {
-            { "EB_TRANSDATA_ID" ,(m,v)=>m.EB_TRANSDATA_ID =v==null ?(String)null: Convert.ToString(v)}, 
-            { "EB_SOURCE_DBTYPE" ,(m,v)=>m.EB_SOURCE_DBTYPE =v==null ?(String)null: Convert.ToString(v)}, 
-            { "EB_SOURCE_DBCONNECTIONTYPE" ,(m,v)=>m.EB_SOURCE_DBCONNECTIONTYPE =v==null ?(String)null: Convert.ToString(v)}, 
-            { "EB_SOURCE_DBCONNECTIONSTRING" ,(m,v)=>m.EB_SOURCE_DBCONNECTIONSTRING =v==null ?(String)null: Convert.ToString(v)}, 
-            { "EB_TRANS_TYPE" ,(m,v)=>m.EB_TRANS_TYPE =v==null ?(String)null: Convert.ToString(v)}
+            { "EB_TRANSDATA_ID" ,(m,v)=>m.EB_TRANSDATA_ID =v==null ?null: Convert.ToString(v)}, 
+            { "EB_SOURCE_DBTYPE" ,(m,v)=>m.EB_SOURCE_DBTYPE =v==null ?null: Convert.ToString(v)}, 
+            { "EB_SOURCE_DBCONNECTIONTYPE" ,(m,v)=>m.EB_SOURCE_DBCONNECTIONTYPE =v==null ?null: Convert.ToString(v)}, 
+            { "EB_SOURCE_DBCONNECTIONSTRING" ,(m,v)=>m.EB_SOURCE_DBCONNECTIONSTRING =v==null ?null: Convert.ToString(v)}, 
+            { "EB_TRANS_TYPE" ,(m,v)=>m.EB_TRANS_TYPE =v==null ?null: Convert.ToString(v)}
         };
 
         public override void SetValue(String field, Object value)

@@ -39,7 +39,7 @@ namespace CRM3_0.Model
         // When v is null, string fields get null. Convert.ToDateTime(null) gives DateTime.MinValue
         // and Convert.ToDecimal(null) gives 0, so the two value-type columns never receive null. A
         // value that cannot be converted throws.
-        Dictionary<string,Action<EB_WEB_UNIQUE_CHECK,object>> _setbox =new Dictionary<string, Action<EB_WEB_UNIQUE_CHECK, object>>{{ "EB_UNIQUE_ID", (m,v) => m.EB_UNIQUE_ID = v==null?(string)null:Convert.ToString(v)}, { "EB_USERID", (m,v) => m.EB_USERID = v==null?(string)null:Convert.ToString(v)}, { "EB_CREATE_DATETIME", (m,v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)}, { "EB_METHOD", (m,v) => m.EB_METHOD = v==null?(string)null:Convert.ToString(v)}, { "EB_RESULT", (m,v) => m.EB_RESULT = Convert.ToDecimal(v)}};
+        Dictionary<string,Action<EB_WEB_UNIQUE_CHECK,object>> _setbox =new Dictionary<string, Action<EB_WEB_UNIQUE_CHECK, object>>{{ "EB_UNIQUE_ID", (m,v) => m.EB_UNIQUE_ID = v==null?null:Convert.ToString(v)}, { "EB_USERID", (m,v) => m.EB_USERID = v==null?null:Convert.ToString(v)}, { "EB_CREATE_DATETIME", (m,v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)}, { "EB_METHOD", (m,v) => m.EB_METHOD = v==null?null:Convert.ToString(v)}, { "EB_RESULT", (m,v) => m.EB_RESULT = Convert.ToDecimal(v)}};
         private string eb_unique_id_;
         /// <summary>
         ///唯一请求的校验码

@@ -109,29 +109,29 @@ namespace CRM3_0.Model
 		// stored as its text form.
 		Dictionary<string ,Action<EB_WECHAT_COUPON , object>> _setbox = new Dictionary<string, Action<EB_WECHAT_COUPON , object>>()
 		{
-			{ "EB_SHOP_ID"			, (m ,v) => m.EB_SHOP_ID = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_SHOP_ID"			, (m ,v) => m.EB_SHOP_ID = v==null ? null : Convert.ToString(v) }
 			,
-			{ "EB_COUPON_IMAGE"			, (m ,v) => m.EB_COUPON_IMAGE = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_COUPON_IMAGE"			, (m ,v) => m.EB_COUPON_IMAGE = v==null ? null : Convert.ToString(v) }
 			,
 			{ "EB_CREATE_DATETIME"			, (m ,v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v) }
 			,
-			{ "EB_COUPON_NAME"			, (m ,v) => m.EB_COUPON_NAME = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_COUPON_NAME"			, (m ,v) => m.EB_COUPON_NAME = v==null ? null : Convert.ToString(v) }
 			,
-			{ "EVRAZO_TICKETBATCH"			, (m ,v) => m.EVRAZO_TICKETBATCH = v==null ? (String)null : Convert.ToString(v) }
+			{ "EVRAZO_TICKETBATCH"			, (m ,v) => m.EVRAZO_TICKETBATCH = v==null ? null : Convert.ToString(v) }
 			,
-			{ "EB_IS_HIDDEN"			, (m ,v) => m.EB_IS_HIDDEN = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_IS_HIDDEN"			, (m ,v) => m.EB_IS_HIDDEN = v==null ? null : Convert.ToString(v) }
 			,
 			{ "EB_ONLINE_DATE"			, (m ,v) => m.EB_ONLINE_DATE = Convert.ToDateTime(v) }
 			,
-			{ "EB_INSTRUCTIONBOOK"			, (m ,v) => m.EB_INSTRUCTIONBOOK = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_INSTRUCTIONBOOK"			, (m ,v) => m.EB_INSTRUCTIONBOOK = v==null ? null : Convert.ToString(v) }
 			,
-			{ "EB_WECAHT_CARD_ID"			, (m ,v) => m.EB_WECAHT_CARD_ID = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_WECAHT_CARD_ID"			, (m ,v) => m.EB_WECAHT_CARD_ID = v==null ? null : Convert.ToString(v) }
 			,
 			{ "EB_LASTMODIFY_DATETIME"			, (m ,v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v) }
 			,
-			{ "EB_LASTMODIFYBY"			, (m ,v) => m.EB_LASTMODIFYBY = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_LASTMODIFYBY"			, (m ,v) => m.EB_LASTMODIFYBY = v==null ? null : Convert.ToString(v) }
 			,
-			{ "EB_CREATEBY"			, (m ,v) => m.EB_CREATEBY = v==null ? (String)null : Convert.ToString(v) }
+			{ "EB_CREATEBY"			, (m ,v) => m.EB_CREATEBY = v==null ? null : Convert.ToString(v) }
 			,
 		};
 

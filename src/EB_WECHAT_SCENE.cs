@@ -252,15 +252,15 @@ namespace CRM3_0.Model
     // DateTime.MinValue and Convert.ToDecimal(null) gives 0, so a null date or delete flag arrives
     // as a real value and is still marked changed.
     private Dictionary<String, Action<EB_WECHAT_SCENE, object>> _setbox = new Dictionary<String, Action<EB_WECHAT_SCENE, object>>{
-            {"EB_WECHAT_SCENE_ID", (m, v) => m.EB_WECHAT_SCENE_ID = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_WECHAT_SCENE_ID", (m, v) => m.EB_WECHAT_SCENE_ID = v == null ? null : Convert.ToString(v)},
+            {"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v)},
             {"EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
             {"EB_LASTMODIFY_DATETIME", (m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)},
-            {"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v)},
             {"EB_ISDELETE", (m, v) => m.EB_ISDELETE = Convert.ToDecimal(v)},
-            {"EB_WECHAT_SCENE_STR", (m, v) => m.EB_WECHAT_SCENE_STR = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_WECHAT_SCENE_DESC", (m, v) => m.EB_WECHAT_SCENE_DESC = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_WECHAT_SCENE_QRCODEURL", (m, v) => m.EB_WECHAT_SCENE_QRCODEURL = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_WECHAT_SCENE_STR", (m, v) => m.EB_WECHAT_SCENE_STR = v == null ? null : Convert.ToString(v)},
+            {"EB_WECHAT_SCENE_DESC", (m, v) => m.EB_WECHAT_SCENE_DESC = v == null ? null : Convert.ToString(v)},
+            {"EB_WECHAT_SCENE_QRCODEURL", (m, v) => m.EB_WECHAT_SCENE_QRCODEURL = v == null ? null : Convert.ToString(v)},
         };
     // Values are routed through the public property setters, so every SetValue call marks its
     // field as changed in both the flag and the name list. A name missing from _setbox throws

@@ -517,21 +517,21 @@ namespace CRM3_0.Model
 		private Dictionary<string, Action<EB_WECHAT_USER, object>> _setbox = new Dictionary<string, Action<EB_WECHAT_USER, object>>()
 				{
 
-		                            { "EB_OPENID",(p, v) => p.EB_OPENID = (v==null)?(string)null:Convert.ToString(v)}
+		                            { "EB_OPENID",(p, v) => p.EB_OPENID = (v==null)?null:Convert.ToString(v)}
 		                            ,{ "EB_SUBSCRIBE",(p, v) => p.EB_SUBSCRIBE = Convert.ToDecimal(v)}
-		                            ,{ "EB_NICKNAME",(p, v) => p.EB_NICKNAME = (v==null)?(string)null:Convert.ToString(v)}
+		                            ,{ "EB_NICKNAME",(p, v) => p.EB_NICKNAME = (v==null)?null:Convert.ToString(v)}
 		                            ,{ "EB_SEX",(p, v) => p.EB_SEX = Convert.ToDecimal(v)}
-		                            ,{ "EB_CITY",(p, v) => p.EB_CITY = (v==null)?(string)null:Convert.ToString(v)}
-		                            ,{ "EB_COUNTRY",(p, v) => p.EB_COUNTRY = (v==null)?(string)null:Convert.ToString(v)}
-		                            ,{ "EB_PROVINCE",(p, v) => p.EB_PROVINCE = (v==null)?(string)null:Convert.ToString(v)}
-		                            ,{ "EB_LANGUAGE",(p, v) => p.EB_LANGUAGE = (v==null)?(string)null:Convert.ToString(v)}
-		                            ,{ "HEADIMGURL",(p, v) => p.HEADIMGURL = (v==null)?(string)null:Convert.ToString(v)}
+		                            ,{ "EB_CITY",(p, v) => p.EB_CITY = (v==null)?null:Convert.ToString(v)}
+		                            ,{ "EB_COUNTRY",(p, v) => p.EB_COUNTRY = (v==null)?null:Convert.ToString(v)}
+		                            ,{ "EB_PROVINCE",(p, v) => p.EB_PROVINCE = (v==null)?null:Convert.ToString(v)}
+		                            ,{ "EB_LANGUAGE",(p, v) => p.EB_LANGUAGE = (v==null)?null:Convert.ToString(v)}
+		                            ,{ "HEADIMGURL",(p, v) => p.HEADIMGURL = (v==null)?null:Convert.ToString(v)}
 		                            ,{ "EB_SUBSCRIBE_TIME",(p, v) => p.EB_SUBSCRIBE_TIME = Convert.ToDateTime(v)}
-		                            ,{ "EB_REMARK",(p, v) => p.EB_REMARK = (v==null)?(string)null:Convert.ToString(v)}
-		                            ,{ "EB_GROUPID",(p, v) => p.EB_GROUPID = (v==null)?(string)null:Convert.ToString(v)}
+		                            ,{ "EB_REMARK",(p, v) => p.EB_REMARK = (v==null)?null:Convert.ToString(v)}
+		                            ,{ "EB_GROUPID",(p, v) => p.EB_GROUPID = (v==null)?null:Convert.ToString(v)}
 		                            ,{ "EB_UPDATE_TIME",(p, v) => p.EB_UPDATE_TIME = Convert.ToDateTime(v)}
-		                            ,{ "EB_WS_ID",(p, v) => p.EB_WS_ID = (v==null)?(string)null:Convert.ToString(v)}
-		                            ,{ "EB_UNIONID",(p, v) => p.EB_UNIONID = (v==null)?(string)null:Convert.ToString(v)}
+		                            ,{ "EB_WS_ID",(p, v) => p.EB_WS_ID = (v==null)?null:Convert.ToString(v)}
+		                            ,{ "EB_UNIONID",(p, v) => p.EB_UNIONID = (v==null)?null:Convert.ToString(v)}
 
 				};
 

@@ -68,10 +68,10 @@ namespace CRM3_0.Model
         /// </summary>
         private Dictionary<string, Action<EB_WORKFLOW_H,object>> _setbox = new Dictionary<string, Action<EB_WORKFLOW_H, object>>()
         {
-             {"EB_TABLE", (m,v) => m.EB_TABLE = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_PK_FIELD", (m,v) => m.EB_PK_FIELD = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_FLOW_ID", (m,v) => m.EB_FLOW_ID = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_FLOW_DESCI", (m,v) => m.EB_FLOW_DESCI = v==null?(string)null:Convert.ToString(v) }
+             {"EB_TABLE", (m,v) => m.EB_TABLE = v==null?null:Convert.ToString(v) }
+            ,{"EB_PK_FIELD", (m,v) => m.EB_PK_FIELD = v==null?null:Convert.ToString(v) }
+            ,{"EB_FLOW_ID", (m,v) => m.EB_FLOW_ID = v==null?null:Convert.ToString(v) }
+            ,{"EB_FLOW_DESCI", (m,v) => m.EB_FLOW_DESCI = v==null?null:Convert.ToString(v) }
         };
 
 		#region 字段与属性

@@ -72,12 +72,12 @@ namespace CRM3_0.Model
         /// </summary>
         private Dictionary<string, Action<EB_WORKFLOW_LEDGER,object>> _setbox = new Dictionary<string, Action<EB_WORKFLOW_LEDGER, object>>()
         {
-             {"EB_FLOW_ID", (m,v) => m.EB_FLOW_ID = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_ORIGINAL_STEP", (m,v) => m.EB_ORIGINAL_STEP = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_ORIGINAL_VALUE", (m,v) => m.EB_ORIGINAL_VALUE = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_TARGET_STEP", (m,v) => m.EB_TARGET_STEP = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_TARGET_VALUE", (m,v) => m.EB_TARGET_VALUE = v==null?(string)null:Convert.ToString(v) }
-            ,{"EB_RECORD_ID", (m,v) => m.EB_RECORD_ID = v==null?(string)null:Convert.ToString(v) }
+             {"EB_FLOW_ID", (m,v) => m.EB_FLOW_ID = v==null?null:Convert.ToString(v) }
+            ,{"EB_ORIGINAL_STEP", (m,v) => m.EB_ORIGINAL_STEP = v==null?null:Convert.ToString(v) }
+            ,{"EB_ORIGINAL_VALUE", (m,v) => m.EB_ORIGINAL_VALUE = v==null?null:Convert.ToString(v) }
+            ,{"EB_TARGET_STEP", (m,v) => m.EB_TARGET_STEP = v==null?null:Convert.ToString(v) }
+            ,{"EB_TARGET_VALUE", (m,v) => m.EB_TARGET_VALUE = v==null?null:Convert.ToString(v) }
+            ,{"EB_RECORD_ID", (m,v) => m.EB_RECORD_ID = v==null?null:Convert.ToString(v) }
             ,{"EB_CREATE_DATE", (m,v) => m.EB_CREATE_DATE = Convert.ToDateTime(v) }
         };
 

@@ -66,7 +66,7 @@ namespace CRM3_0.Model
         // Convert.ToString.
         Dictionary<string,Action<EVRAZO_MESSAGE_VIP,object>> _setbox=new Dictionary<string,Action<EVRAZO_MESSAGE_VIP,object>>
         {
-         {"EB_READ_DATE",(m,v)=>{m.EB_READ_DATE=Convert.ToDateTime(v);}},{"EB_LASTMODIFY_DATETIME",(m,v)=>{m.EB_LASTMODIFY_DATETIME=Convert.ToDateTime(v);}},{"EB_MESSAGE_ID",(m,v)=>{m.EB_MESSAGE_ID=v==null?(string)null:Convert.ToString(v);}},{"EB_ISDELETE",(m,v)=>{m.EB_ISDELETE=v==null?(string)null:Convert.ToString(v);}},{"EB_ISREAD",(m,v)=>{m.EB_ISREAD=v==null?(string)null:Convert.ToString(v);}},{"XF_VIPCODE",(m,v)=>{m.XF_VIPCODE=v==null?(string)null:Convert.ToString(v);}},{"EB_CREATEBY",(m,v)=>{m.EB_CREATEBY=v==null?(string)null:Convert.ToString(v);}},{"EB_CREATE_DATETIME",(m,v)=>{m.EB_CREATE_DATETIME=Convert.ToDateTime(v);}},{"EB_LASTMODIFYBY",(m,v)=>{m.EB_LASTMODIFYBY=v==null?(string)null:Convert.ToString(v);}},
+         {"EB_READ_DATE",(m,v)=>{m.EB_READ_DATE=Convert.ToDateTime(v);}},{"EB_LASTMODIFY_DATETIME",(m,v)=>{m.EB_LASTMODIFY_DATETIME=Convert.ToDateTime(v);}},{"EB_MESSAGE_ID",(m,v)=>{m.EB_MESSAGE_ID=v==null?null:Convert.ToString(v);}},{"EB_ISDELETE",(m,v)=>{m.EB_ISDELETE=v==null?null:Convert.ToString(v);}},{"EB_ISREAD",(m,v)=>{m.EB_ISREAD=v==null?null:Convert.ToString(v);}},{"XF_VIPCODE",(m,v)=>{m.XF_VIPCODE=v==null?null:Convert.ToString(v);}},{"EB_CREATEBY",(m,v)=>{m.EB_CREATEBY=v==null?null:Convert.ToString(v);}},{"EB_CREATE_DATETIME",(m,v)=>{m.EB_CREATE_DATETIME=Convert.ToDateTime(v);}},{"EB_LASTMODIFYBY",(m,v)=>{m.EB_LASTMODIFYBY=v==null?null:Convert.ToString(v);}},
         };
         #endregion
 

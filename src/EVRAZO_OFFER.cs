@@ -56,7 +56,7 @@ namespace CRM3_0.Model
         // Convert.ToString, for example an integer 5 is stored as "5".
         Dictionary<string,Action<EVRAZO_OFFER,object>> _setbox=new Dictionary<string,Action<EVRAZO_OFFER,object>>
         {
-         {"EB_OFFER_SETTING",(m,v)=>{m.EB_OFFER_SETTING=v==null?(string)null:Convert.ToString(v);}},{"EB_OFFER_ID",(m,v)=>{m.EB_OFFER_ID=v==null?(string)null:Convert.ToString(v);}},{"EB_OFFER_TYPE",(m,v)=>{m.EB_OFFER_TYPE=v==null?(string)null:Convert.ToString(v);}},{"EB_DESC",(m,v)=>{m.EB_DESC=v==null?(string)null:Convert.ToString(v);}},
+         {"EB_OFFER_SETTING",(m,v)=>{m.EB_OFFER_SETTING=v==null?null:Convert.ToString(v);}},{"EB_OFFER_ID",(m,v)=>{m.EB_OFFER_ID=v==null?null:Convert.ToString(v);}},{"EB_OFFER_TYPE",(m,v)=>{m.EB_OFFER_TYPE=v==null?null:Convert.ToString(v);}},{"EB_DESC",(m,v)=>{m.EB_DESC=v==null?null:Convert.ToString(v);}},
         };
         #endregion
 

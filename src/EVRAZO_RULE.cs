@@ -81,13 +81,13 @@ Dictionary<string,Func<EVRAZO_RULE, object>> _getbox = new Dictionary<string, Fu
 
         Dictionary<string, Action<EVRAZO_RULE, object>> _setbox = new Dictionary<string, Action<EVRAZO_RULE, object>>() {
 		//=>EB_RULE_ID
-		{ "EB_RULE_ID", (m, v) => m.EB_RULE_ID = v==null ? (string)null : Convert.ToString(v)}, 
+		{ "EB_RULE_ID", (m, v) => m.EB_RULE_ID = v==null ? null : Convert.ToString(v)}, 
 		//=>EB_OFFER_ID
-		{ "EB_OFFER_ID", (m, v) => m.EB_OFFER_ID = v==null ? (string)null : Convert.ToString(v)}, 
+		{ "EB_OFFER_ID", (m, v) => m.EB_OFFER_ID = v==null ? null : Convert.ToString(v)}, 
 		//=>EB_RULE_TYPE
-		{ "EB_RULE_TYPE", (m, v) => m.EB_RULE_TYPE = v==null ? (string)null : Convert.ToString(v)}, 
+		{ "EB_RULE_TYPE", (m, v) => m.EB_RULE_TYPE = v==null ? null : Convert.ToString(v)}, 
 		//=>EB_RULE_CONDITION
-		{ "EB_RULE_CONDITION", (m, v) => m.EB_RULE_CONDITION = v==null ? (string)null : Convert.ToString(v)}, 
+		{ "EB_RULE_CONDITION", (m, v) => m.EB_RULE_CONDITION = v==null ? null : Convert.ToString(v)}, 
 		
 		};
 		/// <summary>

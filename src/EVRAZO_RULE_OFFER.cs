@@ -58,9 +58,9 @@ Dictionary<string,Func<EVRAZO_RULE_OFFER, object>> _getbox = new Dictionary<stri
 
         Dictionary<string, Action<EVRAZO_RULE_OFFER, object>> _setbox = new Dictionary<string, Action<EVRAZO_RULE_OFFER, object>>() {
 		//=>EB_RULE_ID
-		{ "EB_RULE_ID", (m, v) => m.EB_RULE_ID = v==null ? (string)null : Convert.ToString(v)}, 
+		{ "EB_RULE_ID", (m, v) => m.EB_RULE_ID = v==null ? null : Convert.ToString(v)}, 
 		//=>EB_OFFER_ID
-		{ "EB_OFFER_ID", (m, v) => m.EB_OFFER_ID = v==null ? (string)null : Convert.ToString(v)}, 
+		{ "EB_OFFER_ID", (m, v) => m.EB_OFFER_ID = v==null ? null : Convert.ToString(v)}, 
 		
 		};
 		/// <summary>

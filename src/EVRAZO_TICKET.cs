@@ -187,17 +187,17 @@ namespace CRM3_0.Model
          // then left unchanged and unmarked.
          private Dictionary<string, Action<EVRAZO_TICKET, object>> _setbox = new Dictionary<string, Action<EVRAZO_TICKET, object>>()
         { 
-           { "XF_ITEMNO", (m, v) => m.XF_ITEMNO = v == null ? (string)null : Convert.ToString(v) }  , 
-           { "EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v) }  , 
-           { "EB_IMGURL", (m, v) => m.EB_IMGURL = v == null ? (string)null : Convert.ToString(v) }  , 
-           { "EB_ISDELETE", (m, v) => m.EB_ISDELETE = v == null ? (string)null : Convert.ToString(v) }  , 
-           { "EB_TICKET_ID", (m, v) => m.EB_TICKET_ID = v == null ? (string)null : Convert.ToString(v) }  , 
+           { "XF_ITEMNO", (m, v) => m.XF_ITEMNO = v == null ? null : Convert.ToString(v) }  , 
+           { "EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v) }  , 
+           { "EB_IMGURL", (m, v) => m.EB_IMGURL = v == null ? null : Convert.ToString(v) }  , 
+           { "EB_ISDELETE", (m, v) => m.EB_ISDELETE = v == null ? null : Convert.ToString(v) }  , 
+           { "EB_TICKET_ID", (m, v) => m.EB_TICKET_ID = v == null ? null : Convert.ToString(v) }  , 
            { "EB_LASTMODIFY_DATETIME", (m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v) }  , 
-           { "EB_DESC", (m, v) => m.EB_DESC = v == null ? (string)null : Convert.ToString(v) }  , 
+           { "EB_DESC", (m, v) => m.EB_DESC = v == null ? null : Convert.ToString(v) }  , 
            { "EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v) }  , 
-           { "XF_TYPE", (m, v) => m.XF_TYPE = v == null ? (string)null : Convert.ToString(v) }  , 
-           { "XF_ACTION", (m, v) => m.XF_ACTION = v == null ? (string)null : Convert.ToString(v) }  , 
-           { "EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? (string)null : Convert.ToString(v) }  , 
+           { "XF_TYPE", (m, v) => m.XF_TYPE = v == null ? null : Convert.ToString(v) }  , 
+           { "XF_ACTION", (m, v) => m.XF_ACTION = v == null ? null : Convert.ToString(v) }  , 
+           { "EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v) }  , 
            { "EB_AMOUNT", (m, v) => m.EB_AMOUNT = Convert.ToDecimal(v) }  , 
            { "XF_AMOUNT", (m, v) => m.XF_AMOUNT = Convert.ToDecimal(v) }
 

@@ -96,24 +96,24 @@ namespace CRM3_0.Model
 		// value, not rejected. DBNull.Value reaching a decimal or date entry throws
 		// InvalidCastException, while a string entry turns it into an empty string.
 		private Dictionary<string, Action<EVRAZO_TICKET_LEDGER, object>> _setbox = new Dictionary<string, Action<EVRAZO_TICKET_LEDGER, object>>(){
-			{"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? (string) null : Convert.ToString(v)},
-			{"XF_MALLID", (m, v) => m.XF_MALLID = v == null ? (string) null : Convert.ToString(v)},
+			{"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v)},
+			{"XF_MALLID", (m, v) => m.XF_MALLID = v == null ? null : Convert.ToString(v)},
 			{"XF_BONUS", (m, v) => m.XF_BONUS = Convert.ToDecimal(v)},
-			{"XF_TILLID", (m, v) => m.XF_TILLID = v == null ? (string) null : Convert.ToString(v)},
-			{"XF_ACTION", (m, v) => m.XF_ACTION = v == null ? (string) null : Convert.ToString(v)},
-			{"XF_STORECODE", (m, v) => m.XF_STORECODE = v == null ? (string) null : Convert.ToString(v)},
+			{"XF_TILLID", (m, v) => m.XF_TILLID = v == null ? null : Convert.ToString(v)},
+			{"XF_ACTION", (m, v) => m.XF_ACTION = v == null ? null : Convert.ToString(v)},
+			{"XF_STORECODE", (m, v) => m.XF_STORECODE = v == null ? null : Convert.ToString(v)},
 			{"EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
-			{"XF_VIPCODE", (m, v) => m.XF_VIPCODE = v == null ? (string) null : Convert.ToString(v)},
+			{"XF_VIPCODE", (m, v) => m.XF_VIPCODE = v == null ? null : Convert.ToString(v)},
 			{"XF_TXDATE", (m, v) => m.XF_TXDATE = Convert.ToDateTime(v)},
-			{"XF_DOCNO", (m, v) => m.XF_DOCNO = v == null ? (string) null : Convert.ToString(v)},
-			{"EB_LEDGER_ID", (m, v) => m.EB_LEDGER_ID = v == null ? (string) null : Convert.ToString(v)},
+			{"XF_DOCNO", (m, v) => m.XF_DOCNO = v == null ? null : Convert.ToString(v)},
+			{"EB_LEDGER_ID", (m, v) => m.EB_LEDGER_ID = v == null ? null : Convert.ToString(v)},
 			{"EB_QTY", (m, v) => m.EB_QTY = Convert.ToDecimal(v)},
-			{"XF_PRINT", (m, v) => m.XF_PRINT = v == null ? (string) null : Convert.ToString(v)},
-			{"EB_BATCH_ID", (m, v) => m.EB_BATCH_ID = v == null ? (string) null : Convert.ToString(v)},
-			{"XF_DOCSERIAL", (m, v) => m.XF_DOCSERIAL = v == null ? (string) null : Convert.ToString(v)},
+			{"XF_PRINT", (m, v) => m.XF_PRINT = v == null ? null : Convert.ToString(v)},
+			{"EB_BATCH_ID", (m, v) => m.EB_BATCH_ID = v == null ? null : Convert.ToString(v)},
+			{"XF_DOCSERIAL", (m, v) => m.XF_DOCSERIAL = v == null ? null : Convert.ToString(v)},
 			{"EB_LASTMODIFY_DATETIME", (m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)},
-			{"EB_SERIAL_ID", (m, v) => m.EB_SERIAL_ID = v == null ? (string) null : Convert.ToString(v)},
-			{"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? (string) null : Convert.ToString(v)},		};
+			{"EB_SERIAL_ID", (m, v) => m.EB_SERIAL_ID = v == null ? null : Convert.ToString(v)},
+			{"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v)},		};
 		
 		// Every assignment goes through the property setter, so setting a value by name also marks
 		// that field as changed.

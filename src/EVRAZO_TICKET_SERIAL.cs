@@ -46,12 +46,12 @@ namespace CRM3_0.Model
 		// told apart from that value.
 		private Dictionary<string, Action<EVRAZO_TICKET_SERIAL, object>> _setbox = new Dictionary<string, Action<EVRAZO_TICKET_SERIAL, object>>
 		{
-		    {"EB_SERIAL_ID", (m, v) => m.EB_SERIAL_ID = v == null ? (string)null : Convert.ToString(v)},
-		    {"XF_VIPCODE", (m, v) => m.XF_VIPCODE = v == null ? (string)null : Convert.ToString(v)},
-		    {"XF_ACTIVE", (m, v) => m.XF_ACTIVE = v == null ? (string)null : Convert.ToString(v)},
+		    {"EB_SERIAL_ID", (m, v) => m.EB_SERIAL_ID = v == null ? null : Convert.ToString(v)},
+		    {"XF_VIPCODE", (m, v) => m.XF_VIPCODE = v == null ? null : Convert.ToString(v)},
+		    {"XF_ACTIVE", (m, v) => m.XF_ACTIVE = v == null ? null : Convert.ToString(v)},
 		    {"EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
-		    {"EB_BATCH_ID", (m, v) => m.EB_BATCH_ID = v == null ? (string)null : Convert.ToString(v)},
-		    {"XF_PRINT", (m, v) => m.XF_PRINT = v == null ? (string)null : Convert.ToString(v)}
+		    {"EB_BATCH_ID", (m, v) => m.EB_BATCH_ID = v == null ? null : Convert.ToString(v)},
+		    {"XF_PRINT", (m, v) => m.XF_PRINT = v == null ? null : Convert.ToString(v)}
 		};
 
 		// Every setter writes to updateProperties, so it must exist before any property is

@@ -44,9 +44,9 @@ namespace CRM3_0.Model
 		private Dictionary<string, Action<EVRAZO_TICKET_VIPGRADE, object>> _setbox = new Dictionary<string, Action<EVRAZO_TICKET_VIPGRADE, object>>
 		{
 		    {"EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
-		    {"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v)},
-		    {"XF_GRADE", (m, v) => m.XF_GRADE = v == null ? (string)null : Convert.ToString(v)},
-		    {"EB_TICKET_ID", (m, v) => m.EB_TICKET_ID = v == null ? (string)null : Convert.ToString(v)},
+		    {"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v)},
+		    {"XF_GRADE", (m, v) => m.XF_GRADE = v == null ? null : Convert.ToString(v)},
+		    {"EB_TICKET_ID", (m, v) => m.EB_TICKET_ID = v == null ? null : Convert.ToString(v)},
 		    {"XF_BONUS", (m, v) => m.XF_BONUS = Convert.ToDecimal(v)}
 		};
 

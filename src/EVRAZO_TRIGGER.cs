@@ -35,8 +35,8 @@ namespace CRM3_0.Model
 		// Both columns are strings, so null passes through as null instead of being converted.
 		private Dictionary<string, Action<EVRAZO_TRIGGER, object>> _setbox = new Dictionary<string, Action<EVRAZO_TRIGGER, object>>
 		{
-		    {"EB_TRIGGER_ID", (m, v) => m.EB_TRIGGER_ID = v == null ? (string)null : Convert.ToString(v)},
-		    {"EB_TRIGGER_DESC", (m, v) => m.EB_TRIGGER_DESC = v == null ? (string)null : Convert.ToString(v)}
+		    {"EB_TRIGGER_ID", (m, v) => m.EB_TRIGGER_ID = v == null ? null : Convert.ToString(v)},
+		    {"EB_TRIGGER_DESC", (m, v) => m.EB_TRIGGER_DESC = v == null ? null : Convert.ToString(v)}
 		};
 
 		// Creates updateProperties before any property is set, since each setter adds to it.

@@ -276,10 +276,10 @@ namespace CRM3_0.Model
 		// String columns map null to null. Convert.ToDecimal turns null into 0 and throws on
 		// DBNull.Value or on text that isn't a number.
 		private System.Collections.Generic.Dictionary<string, Action<RENRANIX_CONTENT_H, object>> _setbox = new System.Collections.Generic.Dictionary<string, Action<RENRANIX_CONTENT_H, object>>() {
-			{"EB_PAGE_ID", (m, v) => m.EB_PAGE_ID = v==null ? (string)null : Convert.ToString(v) },
-			{"EB_PAGE_DESC", (m, v) => m.EB_PAGE_DESC = v==null ? (string)null : Convert.ToString(v) },
-			{"EB_MALLID", (m, v) => m.EB_MALLID = v==null ? (string)null : Convert.ToString(v) },
-			{"EB_PAGE_KEY", (m, v) => m.EB_PAGE_KEY = v==null ? (string)null : Convert.ToString(v) },
+			{"EB_PAGE_ID", (m, v) => m.EB_PAGE_ID = v==null ? null : Convert.ToString(v) },
+			{"EB_PAGE_DESC", (m, v) => m.EB_PAGE_DESC = v==null ? null : Convert.ToString(v) },
+			{"EB_MALLID", (m, v) => m.EB_MALLID = v==null ? null : Convert.ToString(v) },
+			{"EB_PAGE_KEY", (m, v) => m.EB_PAGE_KEY = v==null ? null : Convert.ToString(v) },
 			{"EB_PAGE_VERSION", (m, v) => m.EB_PAGE_VERSION = Convert.ToDecimal(v) },
 		};
 

@@ -487,16 +487,16 @@ namespace CRM3_0.Model
 		// String columns map null to null. Convert.ToDateTime turns null into DateTime.MinValue
 		// and throws on DBNull.Value or on text it can't parse as a date.
 		private System.Collections.Generic.Dictionary<string, Action<RENRANIX_EXPEND_TRADE, object>> _setbox = new System.Collections.Generic.Dictionary<string, Action<RENRANIX_EXPEND_TRADE, object>>() {
-			{"EB_TRADE_ID", (m, v) => m.EB_TRADE_ID = v==null ? (string)null : Convert.ToString(v) },
-			{"EB_GIFT_NAME", (m, v) => m.EB_GIFT_NAME = v==null ? (string)null : Convert.ToString(v) },
-			{"EB_GIFT_IMG", (m, v) => m.EB_GIFT_IMG = v==null ? (string)null : Convert.ToString(v) },
+			{"EB_TRADE_ID", (m, v) => m.EB_TRADE_ID = v==null ? null : Convert.ToString(v) },
+			{"EB_GIFT_NAME", (m, v) => m.EB_GIFT_NAME = v==null ? null : Convert.ToString(v) },
+			{"EB_GIFT_IMG", (m, v) => m.EB_GIFT_IMG = v==null ? null : Convert.ToString(v) },
 			{"EB_TRADE_DATE", (m, v) => m.EB_TRADE_DATE = Convert.ToDateTime(v) },
-			{"EB_EXPLAIN", (m, v) => m.EB_EXPLAIN = v==null ? (string)null : Convert.ToString(v) },
-			{"EB_TICKET_ID", (m, v) => m.EB_TICKET_ID = v==null ? (string)null : Convert.ToString(v) },
-			{"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v==null ? (string)null : Convert.ToString(v) },
+			{"EB_EXPLAIN", (m, v) => m.EB_EXPLAIN = v==null ? null : Convert.ToString(v) },
+			{"EB_TICKET_ID", (m, v) => m.EB_TICKET_ID = v==null ? null : Convert.ToString(v) },
+			{"EB_CREATEBY", (m, v) => m.EB_CREATEBY = v==null ? null : Convert.ToString(v) },
 			{"EB_CREATE_DATETIME", (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v) },
 			{"EB_LASTMODIFY_DATETIME", (m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v) },
-			{"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v==null ? (string)null : Convert.ToString(v) },
+			{"EB_LASTMODIFYBY", (m, v) => m.EB_LASTMODIFYBY = v==null ? null : Convert.ToString(v) },
 		};
 
 		/// <summary>

@@ -489,17 +489,17 @@ using EB_CORE;
         // for an unparseable string. Setters go through the properties, so every assignment made
         // here is recorded as a change.
         private Dictionary<string, Action<RENRANIX_POINTS_TRADE, object>> _setbox = new Dictionary<string, Action<RENRANIX_POINTS_TRADE, object>> {
-            {"EB_TRADE_ID", (m,v)=>m.EB_TRADE_ID = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_GIFT_NAME", (m,v)=>m.EB_GIFT_NAME = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_TRADE_ID", (m,v)=>m.EB_TRADE_ID = v == null ? null : Convert.ToString(v)},
+            {"EB_GIFT_NAME", (m,v)=>m.EB_GIFT_NAME = v == null ? null : Convert.ToString(v)},
             {"EB_TRADE_DATE", (m,v)=>m.EB_TRADE_DATE = Convert.ToDateTime(v)},
-            {"EB_GIFT_DESC", (m,v)=>m.EB_GIFT_DESC = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_ATTENTION", (m,v)=>m.EB_ATTENTION = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_TICKET_ID", (m,v)=>m.EB_TICKET_ID = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_CREATEBY", (m,v)=>m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_GIFT_DESC", (m,v)=>m.EB_GIFT_DESC = v == null ? null : Convert.ToString(v)},
+            {"EB_ATTENTION", (m,v)=>m.EB_ATTENTION = v == null ? null : Convert.ToString(v)},
+            {"EB_TICKET_ID", (m,v)=>m.EB_TICKET_ID = v == null ? null : Convert.ToString(v)},
+            {"EB_CREATEBY", (m,v)=>m.EB_CREATEBY = v == null ? null : Convert.ToString(v)},
             {"EB_CREATE_DATETIME", (m,v)=>m.EB_CREATE_DATETIME = Convert.ToDateTime(v)},
             {"EB_LASTMODIFY_DATETIME", (m,v)=>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)},
-            {"EB_LASTMODIFYBY", (m,v)=>m.EB_LASTMODIFYBY = v == null ? (string)null : Convert.ToString(v)},
-            {"EB_GIFT_IMG", (m,v)=>m.EB_GIFT_IMG = v == null ? (string)null : Convert.ToString(v)},
+            {"EB_LASTMODIFYBY", (m,v)=>m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v)},
+            {"EB_GIFT_IMG", (m,v)=>m.EB_GIFT_IMG = v == null ? null : Convert.ToString(v)},
         };
 
         // Assigns a column by its name through _setbox. An unknown or differently cased name

@@ -207,17 +207,17 @@ namespace CRM3_0.Model
         private Dictionary<string, Action<XF_GIFTBAG,object>> _setbox = new Dictionary<string, Action<XF_GIFTBAG,object>>()
             {
                 { "EB_CREATE_DATETIME", ((m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v))},
-                { "EB_CREATEBY", ((m, v) => m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v))},
+                { "EB_CREATEBY", ((m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v))},
                 { "EB_LASTMODIFY_DATETIME", ((m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v))},
-                { "EB_LASTMODIFYBY", ((m, v) => m.EB_LASTMODIFYBY = v == null ? (string)null : Convert.ToString(v))},
-                { "XF_REMARK", ((m, v) => m.XF_REMARK = v == null ? (string)null : Convert.ToString(v))},
-                { "EB_ISDELETE", ((m, v) => m.EB_ISDELETE = v == null ? (string)null : Convert.ToString(v))},
-                { "XF_GIFTBAGID", ((m, v) => m.XF_GIFTBAGID = v == null ? (string)null : Convert.ToString(v))},
-                { "XF_DESCI", ((m, v) => m.XF_DESCI = v == null ? (string)null : Convert.ToString(v))},
-                { "EB_LOGO_URL", ((m, v) => m.EB_LOGO_URL = v == null ? (string)null : Convert.ToString(v))},
-                { "EB_BANNER_URL", ((m, v) => m.EB_BANNER_URL = v == null ? (string)null : Convert.ToString(v))},
-                { "EB_LIST_DESC", ((m, v) => m.EB_LIST_DESC = v == null ? (string)null : Convert.ToString(v))},
-                { "EB_DETAIL_DESC", ((m, v) => m.EB_DETAIL_DESC = v == null ? (string)null : Convert.ToString(v))},
+                { "EB_LASTMODIFYBY", ((m, v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v))},
+                { "XF_REMARK", ((m, v) => m.XF_REMARK = v == null ? null : Convert.ToString(v))},
+                { "EB_ISDELETE", ((m, v) => m.EB_ISDELETE = v == null ? null : Convert.ToString(v))},
+                { "XF_GIFTBAGID", ((m, v) => m.XF_GIFTBAGID = v == null ? null : Convert.ToString(v))},
+                { "XF_DESCI", ((m, v) => m.XF_DESCI = v == null ? null : Convert.ToString(v))},
+                { "EB_LOGO_URL", ((m, v) => m.EB_LOGO_URL = v == null ? null : Convert.ToString(v))},
+                { "EB_BANNER_URL", ((m, v) => m.EB_BANNER_URL = v == null ? null : Convert.ToString(v))},
+                { "EB_LIST_DESC", ((m, v) => m.EB_LIST_DESC = v == null ? null : Convert.ToString(v))},
+                { "EB_DETAIL_DESC", ((m, v) => m.EB_DETAIL_DESC = v == null ? null : Convert.ToString(v))},
             };
 
         #region 属性 及 设置值处理

@@ -100,10 +100,10 @@ namespace CRM3_0.Model
         // text that is not a number throws.
         private Dictionary<string, Action<XF_GIFTBAG_EXT,object>> _setbox = new Dictionary<string, Action<XF_GIFTBAG_EXT,object>>()
             {
-                { "XF_GIFTBAGID", ((m, v) => m.XF_GIFTBAGID = v == null ? (string)null : Convert.ToString(v))},
-                { "XF_TICKETID", ((m, v) => m.XF_TICKETID = v == null ? (string)null : Convert.ToString(v))},
+                { "XF_GIFTBAGID", ((m, v) => m.XF_GIFTBAGID = v == null ? null : Convert.ToString(v))},
+                { "XF_TICKETID", ((m, v) => m.XF_TICKETID = v == null ? null : Convert.ToString(v))},
                 { "XF_VALUE", ((m, v) => m.XF_VALUE = Convert.ToDecimal(v))},
-                { "XF_TYPE", ((m, v) => m.XF_TYPE = v == null ? (string)null : Convert.ToString(v))},
+                { "XF_TYPE", ((m, v) => m.XF_TYPE = v == null ? null : Convert.ToString(v))},
             };
 
         #region 属性 及 设置值处理

@@ -34,10 +34,10 @@ namespace CRM3_0.Model
         // rejected.
         private Dictionary<string, Action<XF_LEDGER_LINK, object>> _setbox = new Dictionary<string, Action<XF_LEDGER_LINK, object>>()
         {
-        { "EB_ID",(m, v) =>m.EB_ID = v == null ? (string)null : Convert.ToString(v) },
-        { "XF_SALES_TRANSACTIONID",(m, v) =>m.XF_SALES_TRANSACTIONID = v == null ? (string)null : Convert.ToString(v) },
-        { "XF_LEDGERTYPE",(m, v) =>m.XF_LEDGERTYPE = v == null ? (string)null : Convert.ToString(v) },
-        { "EB_LEDGERID",(m, v) =>m.EB_LEDGERID = v == null ? (string)null : Convert.ToString(v) },
+        { "EB_ID",(m, v) =>m.EB_ID = v == null ? null : Convert.ToString(v) },
+        { "XF_SALES_TRANSACTIONID",(m, v) =>m.XF_SALES_TRANSACTIONID = v == null ? null : Convert.ToString(v) },
+        { "XF_LEDGERTYPE",(m, v) =>m.XF_LEDGERTYPE = v == null ? null : Convert.ToString(v) },
+        { "EB_LEDGERID",(m, v) =>m.EB_LEDGERID = v == null ? null : Convert.ToString(v) },
         { "EB_CREATE_DATETIME",(m, v) =>m.EB_CREATE_DATETIME = Convert.ToDateTime(v) }
         };
         // Field and updateProperties must exist before any setter runs, since every setter calls

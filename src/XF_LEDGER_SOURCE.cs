@@ -34,12 +34,12 @@ namespace CRM3_0.Model
         // DateTime.MinValue even though these columns allow null.
         private Dictionary<string, Action<XF_LEDGER_SOURCE, object>> _setbox = new Dictionary<string, Action<XF_LEDGER_SOURCE, object>>()
         {
-        { "XF_SOURCE_ID",(m, v) =>m.XF_SOURCE_ID = v == null ? (string)null : Convert.ToString(v) },
-        { "XF_SOURCE_NAME",(m, v) =>m.XF_SOURCE_NAME = v == null ? (string)null : Convert.ToString(v) },
+        { "XF_SOURCE_ID",(m, v) =>m.XF_SOURCE_ID = v == null ? null : Convert.ToString(v) },
+        { "XF_SOURCE_NAME",(m, v) =>m.XF_SOURCE_NAME = v == null ? null : Convert.ToString(v) },
         { "EB_LASTMODIFY_DATETIME",(m, v) =>m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v) },
         { "EB_CREATE_DATETIME",(m, v) =>m.EB_CREATE_DATETIME = Convert.ToDateTime(v) },
-        { "EB_LASTMODIFYBY",(m, v) =>m.EB_LASTMODIFYBY = v == null ? (string)null : Convert.ToString(v) },
-        { "EB_CREATEBY",(m, v) =>m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v) }
+        { "EB_LASTMODIFYBY",(m, v) =>m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v) },
+        { "EB_CREATEBY",(m, v) =>m.EB_CREATEBY = v == null ? null : Convert.ToString(v) }
         };
 	    // The change list is created here because every setter reads it; replacing or clearing it
 	    // would change which columns count as modified.

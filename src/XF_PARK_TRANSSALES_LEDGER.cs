@@ -167,34 +167,34 @@ namespace CRM3_0.Model
 		// assignment.
 		private Dictionary<string, Action<XF_PARK_TRANSSALES_LEDGER, object>> _setbox = new Dictionary<string, Action<XF_PARK_TRANSSALES_LEDGER, object>>()
 			{
-				{"EB_LEDGERID",(m,v) => m.EB_LEDGERID = v == null ? (string)null : Convert.ToString(v)}
-				,{"XF_TRADENO",(m,v) => m.XF_TRADENO = v == null ? (string)null : Convert.ToString(v)}
+				{"EB_LEDGERID",(m,v) => m.EB_LEDGERID = v == null ? null : Convert.ToString(v)}
+				,{"XF_TRADENO",(m,v) => m.XF_TRADENO = v == null ? null : Convert.ToString(v)}
 				,{"XF_TOTALAMOUNT",(m,v) => m.XF_TOTALAMOUNT = Convert.ToDecimal(v)}
 				,{"XF_PAYAMOUNT",(m,v) => m.XF_PAYAMOUNT = Convert.ToDecimal(v)}
 				,{"XF_PARKDISCOUNT",(m,v) => m.XF_PARKDISCOUNT = Convert.ToDecimal(v)}
 				,{"XF_TXDATE",(m,v) => m.XF_TXDATE = Convert.ToDateTime(v)}
 				,{"XF_TXDATETIME",(m,v) => m.XF_TXDATETIME = Convert.ToDateTime(v)}
 				,{"EB_CREATE_DATETIME",(m,v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v)}
-				,{"EB_CREATEBY",(m,v) => m.EB_CREATEBY = v == null ? (string)null : Convert.ToString(v)}
+				,{"EB_CREATEBY",(m,v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v)}
 				,{"EB_LASTMODIFY_DATETIME",(m,v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v)}
-				,{"EB_LASTMODIFYBY",(m,v) => m.EB_LASTMODIFYBY = v == null ? (string)null : Convert.ToString(v)}
+				,{"EB_LASTMODIFYBY",(m,v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v)}
 				,{"XF_PARKSTARTDATETIME",(m,v) => m.XF_PARKSTARTDATETIME = Convert.ToDateTime(v)}
 				,{"XF_PARKENDDATETIME",(m,v) => m.XF_PARKENDDATETIME = Convert.ToDateTime(v)}
 				,{"XF_PARKDURATION",(m,v) => m.XF_PARKDURATION = Convert.ToDecimal(v)}
-				,{"XF_PARKAREA",(m,v) => m.XF_PARKAREA = v == null ? (string)null : Convert.ToString(v)}
-				,{"EB_GROUP1",(m,v) => m.EB_GROUP1 = v == null ? (string)null : Convert.ToString(v)}
-				,{"EB_GROUP2",(m,v) => m.EB_GROUP2 = v == null ? (string)null : Convert.ToString(v)}
-				,{"EB_GROUP3",(m,v) => m.EB_GROUP3 = v == null ? (string)null : Convert.ToString(v)}
-				,{"EB_GROUP4",(m,v) => m.EB_GROUP4 = v == null ? (string)null : Convert.ToString(v)}
-				,{"EB_GROUP5",(m,v) => m.EB_GROUP5 = v == null ? (string)null : Convert.ToString(v)}
-				,{"XF_REMARK",(m,v) => m.XF_REMARK = v == null ? (string)null : Convert.ToString(v)}
-				,{"XF_PARKID",(m,v) => m.XF_PARKID = v == null ? (string)null : Convert.ToString(v)}
-				,{"XF_VIPCODE",(m,v) => m.XF_VIPCODE = v == null ? (string)null : Convert.ToString(v)}
-				,{"EB_MALLID",(m,v) => m.EB_MALLID = v == null ? (string)null : Convert.ToString(v)}
-				,{"EB_CIRCLEID",(m,v) => m.EB_CIRCLEID = v == null ? (string)null : Convert.ToString(v)}
-				,{"XF_GRADE",(m,v) => m.XF_GRADE = v == null ? (string)null : Convert.ToString(v)}
-				,{"XF_VIPCARDNO",(m,v) => m.XF_VIPCARDNO = v == null ? (string)null : Convert.ToString(v)}
-				,{"XF_CARNUMBER",(m,v) => m.XF_CARNUMBER = v == null ? (string)null : Convert.ToString(v)}
+				,{"XF_PARKAREA",(m,v) => m.XF_PARKAREA = v == null ? null : Convert.ToString(v)}
+				,{"EB_GROUP1",(m,v) => m.EB_GROUP1 = v == null ? null : Convert.ToString(v)}
+				,{"EB_GROUP2",(m,v) => m.EB_GROUP2 = v == null ? null : Convert.ToString(v)}
+				,{"EB_GROUP3",(m,v) => m.EB_GROUP3 = v == null ? null : Convert.ToString(v)}
+				,{"EB_GROUP4",(m,v) => m.EB_GROUP4 = v == null ? null : Convert.ToString(v)}
+				,{"EB_GROUP5",(m,v) => m.EB_GROUP5 = v == null ? null : Convert.ToString(v)}
+				,{"XF_REMARK",(m,v) => m.XF_REMARK = v == null ? null : Convert.ToString(v)}
+				,{"XF_PARKID",(m,v) => m.XF_PARKID = v == null ? null : Convert.ToString(v)}
+				,{"XF_VIPCODE",(m,v) => m.XF_VIPCODE = v == null ? null : Convert.ToString(v)}
+				,{"EB_MALLID",(m,v) => m.EB_MALLID = v == null ? null : Convert.ToString(v)}
+				,{"EB_CIRCLEID",(m,v) => m.EB_CIRCLEID = v == null ? null : Convert.ToString(v)}
+				,{"XF_GRADE",(m,v) => m.XF_GRADE = v == null ? null : Convert.ToString(v)}
+				,{"XF_VIPCARDNO",(m,v) => m.XF_VIPCARDNO = v == null ? null : Convert.ToString(v)}
+				,{"XF_CARNUMBER",(m,v) => m.XF_CARNUMBER = v == null ? null : Convert.ToString(v)}
 				};
 
 		// The field name must match a key exactly, because the dictionary uses the default

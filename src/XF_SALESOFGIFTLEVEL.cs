@@ -34,10 +34,10 @@ namespace CRM3_0.Model
         // Column name to setter. A null string column stays null, but Convert.ToDecimal turns null
         // into 0 for the decimal columns, and a non-numeric string throws FormatException.
         Dictionary<string, Action<XF_SALESOFGIFTLEVEL, object>> _setbox = new Dictionary<string, Action<XF_SALESOFGIFTLEVEL, object>>(){ 
-                { "XF_LEVELID", (m, v) => m.XF_LEVELID = v == null ? (string)null : Convert.ToString(v) }, 
+                { "XF_LEVELID", (m, v) => m.XF_LEVELID = v == null ? null : Convert.ToString(v) }, 
                 { "XF_AMOUNT", (m, v) => m.XF_AMOUNT = Convert.ToDecimal(v) }, 
-                { "XF_SALESOFGIFTID", (m, v) => m.XF_SALESOFGIFTID = v == null ? (string)null : Convert.ToString(v) }, 
-                { "XF_SALESOFGIFT_GIFTTYPEID", (m, v) => m.XF_SALESOFGIFT_GIFTTYPEID = v == null ? (string)null : Convert.ToString(v) }, 
+                { "XF_SALESOFGIFTID", (m, v) => m.XF_SALESOFGIFTID = v == null ? null : Convert.ToString(v) }, 
+                { "XF_SALESOFGIFT_GIFTTYPEID", (m, v) => m.XF_SALESOFGIFT_GIFTTYPEID = v == null ? null : Convert.ToString(v) }, 
                 { "EB_QTY", (m, v) => m.EB_QTY = Convert.ToDecimal(v) }, 
                 { "EB_QOH", (m, v) => m.EB_QOH = Convert.ToDecimal(v) } 
         };

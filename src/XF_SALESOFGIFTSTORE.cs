@@ -23,8 +23,8 @@ namespace CRM3_0.Model
         };
         // Both columns are strings, so a null value stays null instead of failing conversion.
         Dictionary<string, Action<XF_SALESOFGIFTSTORE, object>> _setbox = new Dictionary<string, Action<XF_SALESOFGIFTSTORE, object>>(){ 
-                { "XF_SALESOFGIFTID", (m, v) => m.XF_SALESOFGIFTID = v == null ? (string)null : Convert.ToString(v) }, 
-                { "EB_STOREID", (m, v) => m.EB_STOREID = v == null ? (string)null : Convert.ToString(v) } 
+                { "XF_SALESOFGIFTID", (m, v) => m.XF_SALESOFGIFTID = v == null ? null : Convert.ToString(v) }, 
+                { "EB_STOREID", (m, v) => m.EB_STOREID = v == null ? null : Convert.ToString(v) } 
         };
 
 		// One bit per column, ORed together to record which columns changed.

@@ -73,9 +73,9 @@ namespace CRM3_0.Model
         Dictionary<string, Action<XF_SERVICESTATISTICS, dynamic>> _setbox = new Dictionary<string, Action<XF_SERVICESTATISTICS, dynamic>>()
         { 
 
-            {"XF_SERVICEID",(m,v)=>m.XF_SERVICEID=v == null ? (string)null : Convert.ToString(v)},
+            {"XF_SERVICEID",(m,v)=>m.XF_SERVICEID=v == null ? null : Convert.ToString(v)},
         
-            {"XF_TYPE",(m,v)=>m.XF_TYPE=v == null ? (string)null : Convert.ToString(v)},
+            {"XF_TYPE",(m,v)=>m.XF_TYPE=v == null ? null : Convert.ToString(v)},
         
             {"XF_VALUE",(m,v)=>m.XF_VALUE=Convert.ToDecimal(v)},
         

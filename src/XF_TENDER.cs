@@ -64,13 +64,13 @@ namespace CRM3_0.Model
         Dictionary<string, Action<XF_TENDER, dynamic>> _setbox = new Dictionary<string, Action<XF_TENDER, dynamic>>()
         { 
 
-            {"XF_TENDERID",(m,v)=>m.XF_TENDERID=v == null ? (string)null : Convert.ToString(v)},
+            {"XF_TENDERID",(m,v)=>m.XF_TENDERID=v == null ? null : Convert.ToString(v)},
         
-            {"EB_DESC",(m,v)=>m.EB_DESC=v == null ? (string)null : Convert.ToString(v)},
+            {"EB_DESC",(m,v)=>m.EB_DESC=v == null ? null : Convert.ToString(v)},
         
-            {"EB_ISBONUS",(m,v)=>m.EB_ISBONUS=v == null ? (string)null : Convert.ToString(v)},
+            {"EB_ISBONUS",(m,v)=>m.EB_ISBONUS=v == null ? null : Convert.ToString(v)},
         
-            {"XF_ISSALESGIFT_TICKET",(m,v)=>m.XF_ISSALESGIFT_TICKET=v == null ? (string)null : Convert.ToString(v)},
+            {"XF_ISSALESGIFT_TICKET",(m,v)=>m.XF_ISSALESGIFT_TICKET=v == null ? null : Convert.ToString(v)},
         
         };
 

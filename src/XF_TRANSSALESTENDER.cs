@@ -165,15 +165,15 @@ namespace CRM3_0.Model
         // be converted throws.
         private Dictionary<string, Action<XF_TRANSSALESTENDER, object>> _setbox = new Dictionary<string, Action<XF_TRANSSALESTENDER, object>>()
          {
-             {"XF_TENDERID",(m, v) =>m.XF_TENDERID = v == null ? (string)null : Convert.ToString(v)},
-             {"XF_DOCNO",(m, v) =>m.XF_DOCNO = v == null ? (string)null : Convert.ToString(v)},
+             {"XF_TENDERID",(m, v) =>m.XF_TENDERID = v == null ? null : Convert.ToString(v)},
+             {"XF_DOCNO",(m, v) =>m.XF_DOCNO = v == null ? null : Convert.ToString(v)},
              {"XF_TXDATE",(m, v) =>m.XF_TXDATE = Convert.ToDateTime(v)},
-             {"XF_TILLID",(m, v) =>m.XF_TILLID = v == null ? (string)null : Convert.ToString(v)},
-             {"EB_STOREID",(m, v) =>m.EB_STOREID = v == null ? (string)null : Convert.ToString(v)},
+             {"XF_TILLID",(m, v) =>m.XF_TILLID = v == null ? null : Convert.ToString(v)},
+             {"EB_STOREID",(m, v) =>m.EB_STOREID = v == null ? null : Convert.ToString(v)},
              {"XF_AMOUNT",(m, v) =>m.XF_AMOUNT = Convert.ToDecimal(v)},
-             {"XF_BSCONTRACTSTORECODE",(m, v) =>m.XF_BSCONTRACTSTORECODE = v == null ? (string)null : Convert.ToString(v)},
-             {"XF_EXTENDED",(m, v) =>m.XF_EXTENDED = v == null ? (string)null : Convert.ToString(v)},
-             {"XF_TRANSACTIONID",(m, v) =>m.XF_TRANSACTIONID = v == null ? (string)null : Convert.ToString(v)},
+             {"XF_BSCONTRACTSTORECODE",(m, v) =>m.XF_BSCONTRACTSTORECODE = v == null ? null : Convert.ToString(v)},
+             {"XF_EXTENDED",(m, v) =>m.XF_EXTENDED = v == null ? null : Convert.ToString(v)},
+             {"XF_TRANSACTIONID",(m, v) =>m.XF_TRANSACTIONID = v == null ? null : Convert.ToString(v)},
         };
 
 

@@ -62,8 +62,8 @@ namespace CRM3_0.Model
 		// property, so it also marks the field as changed.
 		private Dictionary<string, Action<XF_VIPBONUSRULECATALOG, object>> _setbox = new Dictionary<string, Action<XF_VIPBONUSRULECATALOG, object>>
 		{
-			{ "XF_RULEID",(m,v)=>m.XF_RULEID = v==null?(string)null:Convert.ToString(v)},
-			{ "XF_CATALOGCODE",(m,v)=>m.XF_CATALOGCODE = v==null?(string)null:Convert.ToString(v)},
+			{ "XF_RULEID",(m,v)=>m.XF_RULEID = v==null?null:Convert.ToString(v)},
+			{ "XF_CATALOGCODE",(m,v)=>m.XF_CATALOGCODE = v==null?null:Convert.ToString(v)},
 			{ "XF_AMOUNT",(m,v)=>m.XF_AMOUNT = Convert.ToDecimal(v)},
 			{ "EB_BONUSRATE",(m,v)=>m.EB_BONUSRATE = Convert.ToDecimal(v)},
 			{ "XF_BONUS",(m,v)=>m.XF_BONUS = Convert.ToDecimal(v)},

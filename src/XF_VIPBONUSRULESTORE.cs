@@ -59,8 +59,8 @@ namespace CRM3_0.Model
 		// Convert.ToDecimal. Assigning through the property marks the field as changed.
 		private Dictionary<string, Action<XF_VIPBONUSRULESTORE, object>> _setbox = new Dictionary<string, Action<XF_VIPBONUSRULESTORE, object>>
 		{
-			{ "XF_RULEID",(m,v)=>m.XF_RULEID = v==null?(string)null:Convert.ToString(v)},
-			{ "EB_STOREID",(m,v)=>m.EB_STOREID = v==null?(string)null:Convert.ToString(v)},
+			{ "XF_RULEID",(m,v)=>m.XF_RULEID = v==null?null:Convert.ToString(v)},
+			{ "EB_STOREID",(m,v)=>m.EB_STOREID = v==null?null:Convert.ToString(v)},
 			{ "XF_AMOUNT",(m,v)=>m.XF_AMOUNT = Convert.ToDecimal(v)},
 			{ "XF_BONUS",(m,v)=>m.XF_BONUS = Convert.ToDecimal(v)},
 			{ "EB_BONUSRATE",(m,v)=>m.EB_BONUSRATE = Convert.ToDecimal(v)},

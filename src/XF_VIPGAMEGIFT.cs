@@ -212,14 +212,14 @@ namespace CRM3_0.Model
         // String columns turn a null input into null, while Convert.ToDateTime turns null into
         // DateTime.MinValue instead.
         private Dictionary<string, Action<XF_VIPGAMEGIFT, object>> _setbox = new Dictionary<string, Action<XF_VIPGAMEGIFT, object>>{
-                    {"XF_GAMEGIFTID", (m,v) => m.XF_GAMEGIFTID=v==null? (string)null : Convert.ToString(v)}, 
-					{"XF_DESCI", (m,v) => m.XF_DESCI=v==null? (string)null : Convert.ToString(v)}, 
-					{"EB_ISDELETE", (m,v) => m.EB_ISDELETE=v==null? (string)null : Convert.ToString(v)}, 
+                    {"XF_GAMEGIFTID", (m,v) => m.XF_GAMEGIFTID=v==null? null : Convert.ToString(v)}, 
+					{"XF_DESCI", (m,v) => m.XF_DESCI=v==null? null : Convert.ToString(v)}, 
+					{"EB_ISDELETE", (m,v) => m.EB_ISDELETE=v==null? null : Convert.ToString(v)}, 
 					{"EB_CREATE_DATETIME", (m,v) => m.EB_CREATE_DATETIME=Convert.ToDateTime(v)}, 
-					{"EB_CREATEBY", (m,v) => m.EB_CREATEBY=v==null? (string)null : Convert.ToString(v)}, 
+					{"EB_CREATEBY", (m,v) => m.EB_CREATEBY=v==null? null : Convert.ToString(v)}, 
 					{"EB_LASTMODIFY_DATETIME", (m,v) => m.EB_LASTMODIFY_DATETIME=Convert.ToDateTime(v)}, 
-					{"EB_LASTMODIFYBY", (m,v) => m.EB_LASTMODIFYBY=v==null? (string)null : Convert.ToString(v)}, 
-					{"XF_REMARK", (m,v) => m.XF_REMARK=v==null? (string)null : Convert.ToString(v)}
+					{"EB_LASTMODIFYBY", (m,v) => m.EB_LASTMODIFYBY=v==null? null : Convert.ToString(v)}, 
+					{"XF_REMARK", (m,v) => m.XF_REMARK=v==null? null : Convert.ToString(v)}
 		};
          
             /// <summary>

@@ -131,10 +131,10 @@ namespace CRM3_0.Model
         // Convert.ToDecimal turns null into 0, so a missing XF_VALUE cannot be told apart from an
         // actual zero.
         private Dictionary<string, Action<XF_VIPGAMEGIFT_EXT, object>> _setbox = new Dictionary<string, Action<XF_VIPGAMEGIFT_EXT, object>>{
-                    {"XF_GAMEGIFTID", (m,v) => m.XF_GAMEGIFTID=v==null? (string)null : Convert.ToString(v)}, 
-					{"XF_TICKETID", (m,v) => m.XF_TICKETID=v==null? (string)null : Convert.ToString(v)}, 
+                    {"XF_GAMEGIFTID", (m,v) => m.XF_GAMEGIFTID=v==null? null : Convert.ToString(v)}, 
+					{"XF_TICKETID", (m,v) => m.XF_TICKETID=v==null? null : Convert.ToString(v)}, 
 					{"XF_VALUE", (m,v) => m.XF_VALUE=Convert.ToDecimal(v)}, 
-					{"XF_TYPE", (m,v) => m.XF_TYPE=v==null? (string)null : Convert.ToString(v)}
+					{"XF_TYPE", (m,v) => m.XF_TYPE=v==null? null : Convert.ToString(v)}
 		};
          
             /// <summary>

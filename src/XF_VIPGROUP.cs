@@ -432,27 +432,27 @@ namespace CRM3_0.Model
         // and the enum member names, because callers look columns up by the same strings.
         private Dictionary<string, Action<XF_VIPGROUP, object>> _setbox = new Dictionary<string, Action<XF_VIPGROUP, object>>()
         {
-           { "XF_VIPCODE", (m,v) => m.XF_VIPCODE =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP01", (m,v) => m.XF_GROUP01 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP02", (m,v) => m.XF_GROUP02 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP03", (m,v) => m.XF_GROUP03 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP04", (m,v) => m.XF_GROUP04 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP05", (m,v) => m.XF_GROUP05 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP06", (m,v) => m.XF_GROUP06 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP07", (m,v) => m.XF_GROUP07 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP08", (m,v) => m.XF_GROUP08 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP09", (m,v) => m.XF_GROUP09 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP10", (m,v) => m.XF_GROUP10 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP11", (m,v) => m.XF_GROUP11 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP12", (m,v) => m.XF_GROUP12 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP13", (m,v) => m.XF_GROUP13 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP14", (m,v) => m.XF_GROUP14 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP15", (m,v) => m.XF_GROUP15 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP16", (m,v) => m.XF_GROUP16 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP17", (m,v) => m.XF_GROUP17 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP18", (m,v) => m.XF_GROUP18 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP19", (m,v) => m.XF_GROUP19 =  v == null?(string)null:Convert.ToString(v) }
-,           { "XF_GROUP20", (m,v) => m.XF_GROUP20 =  v == null?(string)null:Convert.ToString(v) }
+           { "XF_VIPCODE", (m,v) => m.XF_VIPCODE =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP01", (m,v) => m.XF_GROUP01 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP02", (m,v) => m.XF_GROUP02 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP03", (m,v) => m.XF_GROUP03 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP04", (m,v) => m.XF_GROUP04 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP05", (m,v) => m.XF_GROUP05 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP06", (m,v) => m.XF_GROUP06 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP07", (m,v) => m.XF_GROUP07 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP08", (m,v) => m.XF_GROUP08 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP09", (m,v) => m.XF_GROUP09 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP10", (m,v) => m.XF_GROUP10 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP11", (m,v) => m.XF_GROUP11 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP12", (m,v) => m.XF_GROUP12 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP13", (m,v) => m.XF_GROUP13 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP14", (m,v) => m.XF_GROUP14 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP15", (m,v) => m.XF_GROUP15 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP16", (m,v) => m.XF_GROUP16 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP17", (m,v) => m.XF_GROUP17 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP18", (m,v) => m.XF_GROUP18 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP19", (m,v) => m.XF_GROUP19 =  v == null?null:Convert.ToString(v) }
+,           { "XF_GROUP20", (m,v) => m.XF_GROUP20 =  v == null?null:Convert.ToString(v) }
 
         };
 
