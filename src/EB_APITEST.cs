@@ -134,16 +134,16 @@ this._setbox[field](this,value);
         // Keys must match the column names used in GetPK, FieldPro and the setters' change lists
         // exactly; a name missing here throws KeyNotFoundException from GetValue.
         private System.Collections.Generic.Dictionary<string, Func<EB_APITEST, object>> _getbox = new Dictionary<string,Func<EB_APITEST,object>>{
-            	        {"EB_APITEST_ID",(m)=>(object)m.EB_APITEST_ID},
-	        {"EB_DESC",(m)=>(object)m.EB_DESC},
-	        {"EB_ACTION_COUNT",(m)=>(object)m.EB_ACTION_COUNT},
-	        {"EB_LAST_ACTION_TIME",(m)=>(object)m.EB_LAST_ACTION_TIME},
-	        {"EB_STATE",(m)=>(object)m.EB_STATE},
-	        {"EB_CREATEBY",(m)=>(object)m.EB_CREATEBY},
-	        {"EB_CREATE_DATETIME",(m)=>(object)m.EB_CREATE_DATETIME},
-	        {"EB_LASTMODIFYBY",(m)=>(object)m.EB_LASTMODIFYBY},
-	        {"EB_LASTMODIFY_DATETIME",(m)=>(object)m.EB_LASTMODIFY_DATETIME},
-	        {"EB_SORT_NO",(m)=>(object)m.EB_SORT_NO},
+            	        {"EB_APITEST_ID",(m)=>m.EB_APITEST_ID},
+	        {"EB_DESC",(m)=>m.EB_DESC},
+	        {"EB_ACTION_COUNT",(m)=>m.EB_ACTION_COUNT},
+	        {"EB_LAST_ACTION_TIME",(m)=>m.EB_LAST_ACTION_TIME},
+	        {"EB_STATE",(m)=>m.EB_STATE},
+	        {"EB_CREATEBY",(m)=>m.EB_CREATEBY},
+	        {"EB_CREATE_DATETIME",(m)=>m.EB_CREATE_DATETIME},
+	        {"EB_LASTMODIFYBY",(m)=>m.EB_LASTMODIFYBY},
+	        {"EB_LASTMODIFY_DATETIME",(m)=>m.EB_LASTMODIFY_DATETIME},
+	        {"EB_SORT_NO",(m)=>m.EB_SORT_NO},
             };
 
         private System.Collections.Generic.Dictionary<string, Action<EB_APITEST, object>> _setbox = new Dictionary<string,Action<EB_APITEST,object>>{

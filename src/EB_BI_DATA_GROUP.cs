@@ -47,7 +47,7 @@ namespace CRM3_0.Model
 				// flag records that this field was set at some point, even if the value is
 				// unchanged.
 				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum= PropertiesEnum.EB_DATA_GROUP_ID;
-				else UpdatePropertiesEnum= (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_GROUP_ID;
+				else UpdatePropertiesEnum= (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_GROUP_ID;
 				// The Contains check keeps each name listed once, in the order the fields were
 				// first set.
 				if (!updateProperties.Contains("EB_DATA_GROUP_ID"))
@@ -73,7 +73,7 @@ namespace CRM3_0.Model
             set
 			{		
 				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum= PropertiesEnum.EB_DATA_GROUP_DESCI;
-				else UpdatePropertiesEnum= (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_GROUP_DESCI;
+				else UpdatePropertiesEnum= (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_GROUP_DESCI;
 				if (!updateProperties.Contains("EB_DATA_GROUP_DESCI"))
 				{
 					updateProperties.Add("EB_DATA_GROUP_DESCI");
@@ -97,7 +97,7 @@ namespace CRM3_0.Model
             set
 			{		
 				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum= PropertiesEnum.EB_DATA_PK_FIELD;
-				else UpdatePropertiesEnum= (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_PK_FIELD;
+				else UpdatePropertiesEnum= (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_PK_FIELD;
 				if (!updateProperties.Contains("EB_DATA_PK_FIELD"))
 				{
 					updateProperties.Add("EB_DATA_PK_FIELD");
@@ -119,7 +119,7 @@ namespace CRM3_0.Model
             set
 			{		
 				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum= PropertiesEnum.COLUMN1;
-				else UpdatePropertiesEnum= (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.COLUMN1;
+				else UpdatePropertiesEnum= (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.COLUMN1;
 				if (!updateProperties.Contains("COLUMN1"))
 				{
 					updateProperties.Add("COLUMN1");

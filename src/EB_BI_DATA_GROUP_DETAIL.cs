@@ -41,7 +41,7 @@ namespace CRM3_0.Model
 				// A null flag set gets this bit alone; otherwise the bit is ORed in, so the flags
 				// only gather bits and are never cleared here.
 				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum= PropertiesEnum.EB_DATA_GROUP_ID;
-				else UpdatePropertiesEnum= (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_GROUP_ID;
+				else UpdatePropertiesEnum= (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_GROUP_ID;
 				// Keeps updateProperties free of duplicates whenever the same field is set more
 				// than once.
 				if (!updateProperties.Contains("EB_DATA_GROUP_ID"))
@@ -65,7 +65,7 @@ namespace CRM3_0.Model
             set
 			{		
 				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum= PropertiesEnum.EB_DATA_PK_VALUE;
-				else UpdatePropertiesEnum= (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_PK_VALUE;
+				else UpdatePropertiesEnum= (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_PK_VALUE;
 				if (!updateProperties.Contains("EB_DATA_PK_VALUE"))
 				{
 					updateProperties.Add("EB_DATA_PK_VALUE");

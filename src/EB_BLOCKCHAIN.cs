@@ -58,8 +58,8 @@ namespace CRM3_0.Model
             {
                 // The first set starts the flag value from null, and later sets OR in this bit.
                 // After setting EB_INDEX and then EB_HASH the value is 1|4 = 5.
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_INDEX;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_INDEX);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_INDEX;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_INDEX;
 
                 // Checking first keeps each column name in the list once, however many times it is
                 // set, even when the value does not change.
@@ -87,8 +87,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_PREVIOUSHASH;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_PREVIOUSHASH);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_PREVIOUSHASH;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_PREVIOUSHASH;
 
                 if (!this.updateProperties.Contains("EB_PREVIOUSHASH"))
                 {
@@ -114,8 +114,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_HASH;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_HASH);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_HASH;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_HASH;
 
                 if (!this.updateProperties.Contains("EB_HASH"))
                 {
@@ -141,8 +141,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_FK;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_FK);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_FK;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_FK;
 
                 if (!this.updateProperties.Contains("EB_FK"))
                 {

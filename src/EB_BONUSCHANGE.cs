@@ -62,8 +62,8 @@ namespace CRM3_0.Model
             {
                 // The first set starts the flag value from null, and later sets OR in this bit.
                 // After setting XF_VIPCODE and then XF_EXPRIDATE the value is 1|8 = 9.
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_EXPRIDATE;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_EXPRIDATE);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_EXPRIDATE;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_EXPRIDATE;
 
                 // Checking first keeps each column name once in updateProperties, even when the
                 // same value is assigned again.
@@ -90,8 +90,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_REASONCODE;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_REASONCODE);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_REASONCODE;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_REASONCODE;
 
                 if (!this.updateProperties.Contains("XF_REASONCODE"))
                 {
@@ -116,8 +116,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_VIPCODE;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_VIPCODE);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_VIPCODE;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_VIPCODE;
 
                 if (!this.updateProperties.Contains("XF_VIPCODE"))
                 {
@@ -142,8 +142,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_REMARK;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_REMARK);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_REMARK;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_REMARK;
 
                 if (!this.updateProperties.Contains("XF_REMARK"))
                 {
@@ -168,8 +168,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_TXDATE;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_TXDATE);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TXDATE;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_TXDATE;
 
                 if (!this.updateProperties.Contains("XF_TXDATE"))
                 {
@@ -196,8 +196,8 @@ namespace CRM3_0.Model
             {
                 // Changing the key is tracked like any other column. Both the flag and the list
                 // entry are set on every assignment.
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_ID;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_ID);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_ID;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.EB_ID;
 
                 if (!this.updateProperties.Contains("EB_ID"))
                 {
@@ -224,8 +224,8 @@ namespace CRM3_0.Model
             {
                 // XF_BONUS is a non-nullable decimal, so a NULL database value cannot be held here
                 // even though the column allows null. It arrives as 0 through SetValue.
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_BONUS;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_BONUS);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_BONUS;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_BONUS;
 
                 if (!this.updateProperties.Contains("XF_BONUS"))
                 {
@@ -252,8 +252,8 @@ namespace CRM3_0.Model
             {
                 // DateTime cannot hold null. A null passed through SetValue becomes
                 // DateTime.MinValue, because Convert.ToDateTime(null) returns that value.
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_EFFECTDATE;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_EFFECTDATE);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_EFFECTDATE;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_EFFECTDATE;
 
                 if (!this.updateProperties.Contains("XF_EFFECTDATE"))
                 {
@@ -278,8 +278,8 @@ namespace CRM3_0.Model
             }
             set
             {
-                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.XF_TXTIME;
-                else this.UpdatePropertiesEnum = (PropertiesEnum)((PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_TXTIME);
+                if(this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TXTIME;
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum|PropertiesEnum.XF_TXTIME;
 
                 if (!this.updateProperties.Contains("XF_TXTIME"))
                 {

@@ -106,7 +106,7 @@ namespace CRM3_0.Model
 				// starts from the single flag because the value is null until some property is
 				// set. For example, setting EB_MESSAGEID and then EB_STOREID leaves 1 | 8192 =
 				// 8193.
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_MESSAGEID : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGEID);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_MESSAGEID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGEID;
 				// The Contains check keeps each name in updateProperties at most once, however
 				// often the property is set. A field is recorded as changed even when the new
 				// value equals the old one.
@@ -130,7 +130,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.XF_VIPCODE : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_VIPCODE);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.XF_VIPCODE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_VIPCODE;
 				if(!updateProperties.Contains("XF_VIPCODE"))
 				{
 					updateProperties.Add("XF_VIPCODE");
@@ -153,7 +153,7 @@ namespace CRM3_0.Model
 			// null or longer text is accepted here.
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_MESSAGE_CONTENT : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_CONTENT);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_MESSAGE_CONTENT : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_CONTENT;
 				if(!updateProperties.Contains("EB_MESSAGE_CONTENT"))
 				{
 					updateProperties.Add("EB_MESSAGE_CONTENT");
@@ -174,7 +174,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_MESSAGE_IMGURL1 : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL1);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_MESSAGE_IMGURL1 : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL1;
 				if(!updateProperties.Contains("EB_MESSAGE_IMGURL1"))
 				{
 					updateProperties.Add("EB_MESSAGE_IMGURL1");
@@ -195,7 +195,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_MESSAGE_IMGURL2 : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL2);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_MESSAGE_IMGURL2 : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL2;
 				if(!updateProperties.Contains("EB_MESSAGE_IMGURL2"))
 				{
 					updateProperties.Add("EB_MESSAGE_IMGURL2");
@@ -216,7 +216,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_MESSAGE_IMGURL3 : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL3);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_MESSAGE_IMGURL3 : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL3;
 				if(!updateProperties.Contains("EB_MESSAGE_IMGURL3"))
 				{
 					updateProperties.Add("EB_MESSAGE_IMGURL3");
@@ -237,7 +237,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_MESSAGE_IMGURL4 : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL4);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_MESSAGE_IMGURL4 : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MESSAGE_IMGURL4;
 				if(!updateProperties.Contains("EB_MESSAGE_IMGURL4"))
 				{
 					updateProperties.Add("EB_MESSAGE_IMGURL4");
@@ -258,7 +258,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.XF_REMARK : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_REMARK);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.XF_REMARK : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_REMARK;
 				if(!updateProperties.Contains("XF_REMARK"))
 				{
 					updateProperties.Add("XF_REMARK");
@@ -280,7 +280,7 @@ namespace CRM3_0.Model
 			// Assigning any DateTime, including DateTime.MinValue, marks this field as changed.
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_CREATE_DATETIME : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_CREATE_DATETIME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;
 				if(!updateProperties.Contains("EB_CREATE_DATETIME"))
 				{
 					updateProperties.Add("EB_CREATE_DATETIME");
@@ -301,7 +301,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_CREATEBY : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_CREATEBY : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;
 				if(!updateProperties.Contains("EB_CREATEBY"))
 				{
 					updateProperties.Add("EB_CREATEBY");
@@ -322,7 +322,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_LASTMODIFY_DATETIME : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_LASTMODIFY_DATETIME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;
 				if(!updateProperties.Contains("EB_LASTMODIFY_DATETIME"))
 				{
 					updateProperties.Add("EB_LASTMODIFY_DATETIME");
@@ -343,7 +343,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_LASTMODIFYBY : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_LASTMODIFYBY : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;
 				if(!updateProperties.Contains("EB_LASTMODIFYBY"))
 				{
 					updateProperties.Add("EB_LASTMODIFYBY");
@@ -365,7 +365,7 @@ namespace CRM3_0.Model
 			// The column is NOT NULL with length 2. The setter accepts any string.
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_ISDELETE : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ISDELETE);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_ISDELETE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ISDELETE;
 				if(!updateProperties.Contains("EB_ISDELETE"))
 				{
 					updateProperties.Add("EB_ISDELETE");
@@ -386,7 +386,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_STOREID : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_STOREID);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_STOREID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_STOREID;
 				if(!updateProperties.Contains("EB_STOREID"))
 				{
 					updateProperties.Add("EB_STOREID");
@@ -408,7 +408,7 @@ namespace CRM3_0.Model
 			// The column is NOT NULL. The setter accepts null without complaint.
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_MALLID : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MALLID);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_MALLID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MALLID;
 				if(!updateProperties.Contains("EB_MALLID"))
 				{
 					updateProperties.Add("EB_MALLID");
@@ -429,7 +429,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.XF_GRADE : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GRADE);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.XF_GRADE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GRADE;
 				if(!updateProperties.Contains("XF_GRADE"))
 				{
 					updateProperties.Add("XF_GRADE");
@@ -450,7 +450,7 @@ namespace CRM3_0.Model
 		{
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.XF_VIPCARDNO : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_VIPCARDNO);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.XF_VIPCARDNO : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_VIPCARDNO;
 				if(!updateProperties.Contains("XF_VIPCARDNO"))
 				{
 					updateProperties.Add("XF_VIPCARDNO");
@@ -472,7 +472,7 @@ namespace CRM3_0.Model
 			// The column is NOT NULL with length 40. The setter performs no check on the value.
 			set 
 			{
-				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_CIRCLEID : (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CIRCLEID);
+				UpdatePropertiesEnum =  UpdatePropertiesEnum == null ? PropertiesEnum.EB_CIRCLEID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CIRCLEID;
 				if(!updateProperties.Contains("EB_CIRCLEID"))
 				{
 					updateProperties.Add("EB_CIRCLEID");

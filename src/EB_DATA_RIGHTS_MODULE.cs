@@ -51,7 +51,7 @@ namespace CRM3_0.Model
                 // Every setter ORs its flag into the mask, even when the new value equals the old
                 // one, so assigning a value always marks the field as changed. Example: setting
                 // EB_MODULE_ID and then EB_CONDTION gives 2 | 4 = 6.
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_DATA_RIGHTS_ID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_RIGHTS_ID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_DATA_RIGHTS_ID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DATA_RIGHTS_ID;
                 // The Contains check keeps each name in the list once, however many times the
                 // property is set.
                 if (!updateProperties.Contains("EB_DATA_RIGHTS_ID"))
@@ -76,7 +76,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_MODULE_ID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MODULE_ID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_MODULE_ID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MODULE_ID;
                 if (!updateProperties.Contains("EB_MODULE_ID"))
                 {
                     updateProperties.Add("EB_MODULE_ID");
@@ -99,7 +99,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_CONDTION;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CONDTION);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CONDTION;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CONDTION;
                 if (!updateProperties.Contains("EB_CONDTION"))
                 {
                     updateProperties.Add("EB_CONDTION");
@@ -122,7 +122,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_CONDTION_DATA;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CONDTION_DATA);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CONDTION_DATA;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CONDTION_DATA;
                 if (!updateProperties.Contains("EB_CONDTION_DATA"))
                 {
                     updateProperties.Add("EB_CONDTION_DATA");

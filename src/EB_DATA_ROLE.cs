@@ -43,7 +43,7 @@ namespace CRM3_0.Model
             {
                 // Marks EB_ROLE_CODE as changed on every assignment, including when the value has
                 // not changed.
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_ROLE_CODE;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ROLE_CODE);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_ROLE_CODE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ROLE_CODE;
                 if (!updateProperties.Contains("EB_ROLE_CODE"))
                 {
                     updateProperties.Add("EB_ROLE_CODE");
@@ -63,7 +63,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_TEXT;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_TEXT);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_TEXT;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_TEXT;
                 if (!updateProperties.Contains("EB_TEXT"))
                 {
                     updateProperties.Add("EB_TEXT");

@@ -44,7 +44,7 @@ namespace CRM3_0.Model
             set
             {
                 // Every assignment sets this flag and adds the name to the change list once.
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_ROLE_CODE;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ROLE_CODE);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_ROLE_CODE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ROLE_CODE;
                 if (!updateProperties.Contains("EB_ROLE_CODE"))
                 {
                     updateProperties.Add("EB_ROLE_CODE");
@@ -67,7 +67,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_CIRCLEID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CIRCLEID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CIRCLEID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CIRCLEID;
                 if (!updateProperties.Contains("EB_CIRCLEID"))
                 {
                     updateProperties.Add("EB_CIRCLEID");
@@ -90,7 +90,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_MALLID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MALLID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_MALLID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MALLID;
                 if (!updateProperties.Contains("EB_MALLID"))
                 {
                     updateProperties.Add("EB_MALLID");
@@ -113,7 +113,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_BUILDINGID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_BUILDINGID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_BUILDINGID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_BUILDINGID;
                 if (!updateProperties.Contains("EB_BUILDINGID"))
                 {
                     updateProperties.Add("EB_BUILDINGID");
@@ -136,7 +136,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_FLOORID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_FLOORID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_FLOORID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_FLOORID;
                 if (!updateProperties.Contains("EB_FLOORID"))
                 {
                     updateProperties.Add("EB_FLOORID");
@@ -159,7 +159,7 @@ namespace CRM3_0.Model
             }
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_STOREID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_STOREID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_STOREID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_STOREID;
                 if (!updateProperties.Contains("EB_STOREID"))
                 {
                     updateProperties.Add("EB_STOREID");
@@ -182,7 +182,7 @@ namespace CRM3_0.Model
             set
             {
                 // Setting the key also marks it as changed, just like any other column.
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_ID;else UpdatePropertiesEnum = (Enum)((PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ID);
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_ID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ID;
                 if (!updateProperties.Contains("EB_ID"))
                 {
                     updateProperties.Add("EB_ID");

@@ -191,7 +191,7 @@ namespace CRM3_0.Model
                 // For example, setting EB_PARK_NAME (2) and then EB_CAR_PRICE (8) leaves 10. The
                 // same pattern repeats in every setter below.
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_GLOBAL_INFO;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_GLOBAL_INFO);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_GLOBAL_INFO;
 			    // The list keeps each column name once, in the order of its first write. Writing
 			    // the same field again adds no duplicate.
 			    if (!updateProperties.Contains("EB_GLOBAL_INFO"))
@@ -218,7 +218,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_CREATEBY;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;
 			    if (!updateProperties.Contains("EB_CREATEBY"))
 			    {
 			        updateProperties.Add("EB_CREATEBY");
@@ -243,7 +243,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFY_DATETIME;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;
 			    if (!updateProperties.Contains("EB_LASTMODIFY_DATETIME"))
 			    {
 			        updateProperties.Add("EB_LASTMODIFY_DATETIME");
@@ -266,7 +266,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_REGISTER_INFOR5;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_REGISTER_INFOR5);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_REGISTER_INFOR5;
 			    if (!updateProperties.Contains("EB_REGISTER_INFOR5"))
 			    {
 			        updateProperties.Add("EB_REGISTER_INFOR5");
@@ -289,7 +289,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_PARK_NAME;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_NAME);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_NAME;
 			    if (!updateProperties.Contains("EB_PARK_NAME"))
 			    {
 			        updateProperties.Add("EB_PARK_NAME");
@@ -312,7 +312,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_MOTORCYCLE_PRICE;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_MOTORCYCLE_PRICE);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_MOTORCYCLE_PRICE;
 			    if (!updateProperties.Contains("EB_MOTORCYCLE_PRICE"))
 			    {
 			        updateProperties.Add("EB_MOTORCYCLE_PRICE");
@@ -337,7 +337,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_PARK_ID;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_ID);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_ID;
 			    if (!updateProperties.Contains("EB_PARK_ID"))
 			    {
 			        updateProperties.Add("EB_PARK_ID");
@@ -360,7 +360,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_PARK_ADDRESS;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_ADDRESS);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_ADDRESS;
 			    if (!updateProperties.Contains("EB_PARK_ADDRESS"))
 			    {
 			        updateProperties.Add("EB_PARK_ADDRESS");
@@ -383,7 +383,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;
 			    if (!updateProperties.Contains("EB_CREATE_DATETIME"))
 			    {
 			        updateProperties.Add("EB_CREATE_DATETIME");
@@ -408,7 +408,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_RESIDUE_COUNT;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_RESIDUE_COUNT);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_RESIDUE_COUNT;
 			    if (!updateProperties.Contains("EB_RESIDUE_COUNT"))
 			    {
 			        updateProperties.Add("EB_RESIDUE_COUNT");
@@ -432,7 +432,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_CAR_PRICE;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CAR_PRICE);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CAR_PRICE;
 			    if (!updateProperties.Contains("EB_CAR_PRICE"))
 			    {
 			        updateProperties.Add("EB_CAR_PRICE");
@@ -455,7 +455,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_VEHICLE_COUNT;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_VEHICLE_COUNT);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_VEHICLE_COUNT;
 			    if (!updateProperties.Contains("EB_VEHICLE_COUNT"))
 			    {
 			        updateProperties.Add("EB_VEHICLE_COUNT");
@@ -478,7 +478,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_REGISTER_INFOR3;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_REGISTER_INFOR3);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_REGISTER_INFOR3;
 			    if (!updateProperties.Contains("EB_REGISTER_INFOR3"))
 			    {
 			        updateProperties.Add("EB_REGISTER_INFOR3");
@@ -501,7 +501,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_PARK_ADDRESS_IMG;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_ADDRESS_IMG);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_PARK_ADDRESS_IMG;
 			    if (!updateProperties.Contains("EB_PARK_ADDRESS_IMG"))
 			    {
 			        updateProperties.Add("EB_PARK_ADDRESS_IMG");
@@ -524,7 +524,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFYBY;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;
 			    if (!updateProperties.Contains("EB_LASTMODIFYBY"))
 			    {
 			        updateProperties.Add("EB_LASTMODIFYBY");
@@ -547,7 +547,7 @@ namespace CRM3_0.Model
             set 
             {
                 if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_REGISTER_INFOR1;
-                else this.UpdatePropertiesEnum = (Enum)((PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_REGISTER_INFOR1);
+                else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_REGISTER_INFOR1;
 			    if (!updateProperties.Contains("EB_REGISTER_INFOR1"))
 			    {
 			        updateProperties.Add("EB_REGISTER_INFOR1");

@@ -489,19 +489,19 @@ namespace CRM3_0.Model
 		// empty string. Each entry assigns through the public setter, so values loaded this way
 		// are tracked as changes too.
 		private Dictionary<string, Action<EB_ITEM_MOVSTATLOC, object>> _setbox = new Dictionary<string, Action<EB_ITEM_MOVSTATLOC, object>>(){
-			{"XF_STORECODE",(m,v)=>m.XF_STORECODE=(string)(v==null?null:Convert.ToString(v))},
-			{"XF_LASTSTKTKDATE",(m,v)=>m.XF_LASTSTKTKDATE=(DateTime)Convert.ToDateTime(v)},
-			{"XF_LASTAUCOSTDATE",(m,v)=>m.XF_LASTAUCOSTDATE=(DateTime)Convert.ToDateTime(v)},
-			{"XF_COSTBALLASTMODIFY",(m,v)=>m.XF_COSTBALLASTMODIFY=(DateTime)Convert.ToDateTime(v)},
-			{"XF_COSTBALLASTUPDATE",(m,v)=>m.XF_COSTBALLASTUPDATE=(DateTime)Convert.ToDateTime(v)},
-			{"XF_COSTCENTER",(m,v)=>m.XF_COSTCENTER=(string)(v==null?null:Convert.ToString(v))},
-			{"XF_QOHBALLASTMODIFY",(m,v)=>m.XF_QOHBALLASTMODIFY=(DateTime)Convert.ToDateTime(v)},
-			{"XF_LASTMONTHENDDATE",(m,v)=>m.XF_LASTMONTHENDDATE=(DateTime)Convert.ToDateTime(v)},
-			{"XF_COSTBALLASTUPDATE4CONS",(m,v)=>m.XF_COSTBALLASTUPDATE4CONS=(DateTime)Convert.ToDateTime(v)},
-			{"XF_QOHBALLASTUPDATE",(m,v)=>m.XF_QOHBALLASTUPDATE=(DateTime)Convert.ToDateTime(v)},
-			{"XF_COSTBALLASTMODIFY4CONS",(m,v)=>m.XF_COSTBALLASTMODIFY4CONS=(DateTime)Convert.ToDateTime(v)},
-			{"XF_LASTREPLDATE",(m,v)=>m.XF_LASTREPLDATE=(DateTime)Convert.ToDateTime(v)},
-			{"XF_LASTCOSTADJDATE",(m,v)=>m.XF_LASTCOSTADJDATE=(DateTime)Convert.ToDateTime(v)},
+			{"XF_STORECODE",(m,v)=>m.XF_STORECODE=(v==null?null:Convert.ToString(v))},
+			{"XF_LASTSTKTKDATE",(m,v)=>m.XF_LASTSTKTKDATE=Convert.ToDateTime(v)},
+			{"XF_LASTAUCOSTDATE",(m,v)=>m.XF_LASTAUCOSTDATE=Convert.ToDateTime(v)},
+			{"XF_COSTBALLASTMODIFY",(m,v)=>m.XF_COSTBALLASTMODIFY=Convert.ToDateTime(v)},
+			{"XF_COSTBALLASTUPDATE",(m,v)=>m.XF_COSTBALLASTUPDATE=Convert.ToDateTime(v)},
+			{"XF_COSTCENTER",(m,v)=>m.XF_COSTCENTER=(v==null?null:Convert.ToString(v))},
+			{"XF_QOHBALLASTMODIFY",(m,v)=>m.XF_QOHBALLASTMODIFY=Convert.ToDateTime(v)},
+			{"XF_LASTMONTHENDDATE",(m,v)=>m.XF_LASTMONTHENDDATE=Convert.ToDateTime(v)},
+			{"XF_COSTBALLASTUPDATE4CONS",(m,v)=>m.XF_COSTBALLASTUPDATE4CONS=Convert.ToDateTime(v)},
+			{"XF_QOHBALLASTUPDATE",(m,v)=>m.XF_QOHBALLASTUPDATE=Convert.ToDateTime(v)},
+			{"XF_COSTBALLASTMODIFY4CONS",(m,v)=>m.XF_COSTBALLASTMODIFY4CONS=Convert.ToDateTime(v)},
+			{"XF_LASTREPLDATE",(m,v)=>m.XF_LASTREPLDATE=Convert.ToDateTime(v)},
+			{"XF_LASTCOSTADJDATE",(m,v)=>m.XF_LASTCOSTADJDATE=Convert.ToDateTime(v)},
 		};
 ////</field>
 	}

@@ -221,18 +221,18 @@ namespace CRM3_0.Model
         // keys are also the field list that GetFieldList returns.
         private Dictionary<string, Func<EB_ITEM_TRFCOST, object>> _getbox = new Dictionary<string, Func<EB_ITEM_TRFCOST, object>>()
         {
-           {"XF_AUCOST",m=>(object)m.XF_AUCOST},
+           {"XF_AUCOST",m=>m.XF_AUCOST},
 		   {"XF_STYLE",m=>m.XF_STYLE},
 		   {"XF_COLOR",m=>m.XF_COLOR},
 		   {"XF_SIZE",m=>m.XF_SIZE},
-		   {"XF_VARIANCEQTY",m=>(object)m.XF_VARIANCEQTY},
+		   {"XF_VARIANCEQTY",m=>m.XF_VARIANCEQTY},
 		   {"XF_TRFOUTSTORE",m=>m.XF_TRFOUTSTORE},
 		   {"XF_TRFOUTNO",m=>m.XF_TRFOUTNO},
 		   {"XF_ITEMLOTNUM",m=>m.XF_ITEMLOTNUM},
-		   {"XF_SELUPRICE",m=>(object)m.XF_SELUPRICE},
-		   {"XF_LASTUPLOADTIME",m=>(object)m.XF_LASTUPLOADTIME},
+		   {"XF_SELUPRICE",m=>m.XF_SELUPRICE},
+		   {"XF_LASTUPLOADTIME",m=>m.XF_LASTUPLOADTIME},
 		   {"XF_PLU",m=>m.XF_PLU},
-		   {"XF_LASTMODTIME",m=>(object)m.XF_LASTMODTIME},
+		   {"XF_LASTMODTIME",m=>m.XF_LASTMODTIME},
         };
         // Every entry assigns through the property setter, so SetValue marks the column as changed
         // just like a direct assignment. Null becomes 0 for decimal columns and DateTime.MinValue

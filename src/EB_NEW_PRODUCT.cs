@@ -68,7 +68,7 @@ namespace CRM3_0.Model
                 // both the image detail (2048) and sort (1024) gives 3072. The name is added to
                 // updateProperties only once, so setting a field twice leaves one entry. The flag
                 // is raised even when the new value equals the old one.
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_NEW_PRODUCT_IMG_DETAIL; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_IMG_DETAIL;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_IMG_DETAIL"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_NEW_PRODUCT_IMG_DETAIL; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_IMG_DETAIL;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_IMG_DETAIL"))
                 {
                     this.updateProperties.Add("EB_NEW_PRODUCT_IMG_DETAIL");
 
@@ -86,7 +86,7 @@ namespace CRM3_0.Model
             {
                 // A decimal field has no null state, so a record never set still reads 0. Only
                 // this flag tells an unset sort apart from a sort set to 0.
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_NEW_PRODUCT_SORT; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_SORT;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_SORT"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_NEW_PRODUCT_SORT; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_SORT;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_SORT"))
                 {
                     this.updateProperties.Add("EB_NEW_PRODUCT_SORT");
 
@@ -104,7 +104,7 @@ namespace CRM3_0.Model
             {
                 // This field is declared NullAble = false, yet the setter accepts null and marks
                 // it changed. Nothing in this class checks the value.
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_NEW_PRODUCT_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_ID;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_ID"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_NEW_PRODUCT_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_ID;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_ID"))
                 {
                     this.updateProperties.Add("EB_NEW_PRODUCT_ID");
 
@@ -120,7 +120,7 @@ namespace CRM3_0.Model
             get { return this.eb_new_p_category_id_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_NEW_P_CATEGORY_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_P_CATEGORY_ID;                if (!this.updateProperties.Contains("EB_NEW_P_CATEGORY_ID"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_NEW_P_CATEGORY_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_P_CATEGORY_ID;                if (!this.updateProperties.Contains("EB_NEW_P_CATEGORY_ID"))
                 {
                     this.updateProperties.Add("EB_NEW_P_CATEGORY_ID");
 
@@ -136,7 +136,7 @@ namespace CRM3_0.Model
             get { return this.eb_new_product_name_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_NEW_PRODUCT_NAME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_NAME;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_NAME"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_NEW_PRODUCT_NAME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_NAME;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_NAME"))
                 {
                     this.updateProperties.Add("EB_NEW_PRODUCT_NAME");
 
@@ -155,7 +155,7 @@ namespace CRM3_0.Model
                 // DateTime is a value type, so an unset date reads DateTime.MinValue, not null,
                 // even though the column is nullable. Use the change flag to tell whether it was
                 // assigned.
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_CREATE_DATETIME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;                if (!this.updateProperties.Contains("EB_CREATE_DATETIME"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_CREATE_DATETIME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATE_DATETIME;                if (!this.updateProperties.Contains("EB_CREATE_DATETIME"))
                 {
                     this.updateProperties.Add("EB_CREATE_DATETIME");
 
@@ -171,7 +171,7 @@ namespace CRM3_0.Model
             get { return this.eb_lastmodify_datetime_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_LASTMODIFY_DATETIME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;                if (!this.updateProperties.Contains("EB_LASTMODIFY_DATETIME"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFY_DATETIME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFY_DATETIME;                if (!this.updateProperties.Contains("EB_LASTMODIFY_DATETIME"))
                 {
                     this.updateProperties.Add("EB_LASTMODIFY_DATETIME");
 
@@ -187,7 +187,7 @@ namespace CRM3_0.Model
             get { return this.eb_new_product_img_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_NEW_PRODUCT_IMG; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_IMG;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_IMG"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_NEW_PRODUCT_IMG; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_IMG;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_IMG"))
                 {
                     this.updateProperties.Add("EB_NEW_PRODUCT_IMG");
 
@@ -203,7 +203,7 @@ namespace CRM3_0.Model
             get { return this.eb_new_product_desc_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_NEW_PRODUCT_DESC; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_DESC;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_DESC"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_NEW_PRODUCT_DESC; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_NEW_PRODUCT_DESC;                if (!this.updateProperties.Contains("EB_NEW_PRODUCT_DESC"))
                 {
                     this.updateProperties.Add("EB_NEW_PRODUCT_DESC");
 
@@ -219,7 +219,7 @@ namespace CRM3_0.Model
             get { return this.eb_lastmodifyby_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_LASTMODIFYBY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;                if (!this.updateProperties.Contains("EB_LASTMODIFYBY"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_LASTMODIFYBY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_LASTMODIFYBY;                if (!this.updateProperties.Contains("EB_LASTMODIFYBY"))
                 {
                     this.updateProperties.Add("EB_LASTMODIFYBY");
 
@@ -235,7 +235,7 @@ namespace CRM3_0.Model
             get { return this.eb_createby_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_CREATEBY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;                if (!this.updateProperties.Contains("EB_CREATEBY"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_CREATEBY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_CREATEBY;                if (!this.updateProperties.Contains("EB_CREATEBY"))
                 {
                     this.updateProperties.Add("EB_CREATEBY");
 
@@ -251,7 +251,7 @@ namespace CRM3_0.Model
             get { return this.eb_shop_id_; }
             set
             {
-                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = (PropertiesEnum)PropertiesEnum.EB_SHOP_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_SHOP_ID;                if (!this.updateProperties.Contains("EB_SHOP_ID"))
+                if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.EB_SHOP_ID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_SHOP_ID;                if (!this.updateProperties.Contains("EB_SHOP_ID"))
                 {
                     this.updateProperties.Add("EB_SHOP_ID");
 

@@ -59,7 +59,7 @@ namespace CRM3_0.Model
                 // The first changed field assigns the flag directly. Every later field ORs its
                 // flag into the existing value. The same pattern repeats in every setter below.
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_REPORT_ID;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_REPORT_ID;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_REPORT_ID;
                 // The Contains check keeps the name list free of duplicates, so setting a field
                 // twice records it once. A field is marked as changed even when the new value
                 // equals the old one.
@@ -82,7 +82,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP_ID;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP_ID;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP_ID;
                 if (!updateProperties.Contains("EB_GROUP_ID"))
                 {
                     updateProperties.Add("EB_GROUP_ID");
@@ -102,7 +102,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_COLUMN_INDEX;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_COLUMN_INDEX;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_COLUMN_INDEX;
                 if (!updateProperties.Contains("EB_COLUMN_INDEX"))
                 {
                     updateProperties.Add("EB_COLUMN_INDEX");
@@ -122,7 +122,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP_DESCR;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP_DESCR;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP_DESCR;
                 if (!updateProperties.Contains("EB_GROUP_DESCR"))
                 {
                     updateProperties.Add("EB_GROUP_DESCR");
@@ -142,7 +142,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_COLUMN_LASTINDEX;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_COLUMN_LASTINDEX;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_COLUMN_LASTINDEX;
                 if (!updateProperties.Contains("EB_COLUMN_LASTINDEX"))
                 {
                     updateProperties.Add("EB_COLUMN_LASTINDEX");
@@ -162,7 +162,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LEVEL;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL;
                 if (!updateProperties.Contains("EB_LEVEL"))
                 {
                     updateProperties.Add("EB_LEVEL");
@@ -182,7 +182,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_COLUMN_NAME;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_COLUMN_NAME;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_COLUMN_NAME;
                 if (!updateProperties.Contains("EB_COLUMN_NAME"))
                 {
                     updateProperties.Add("EB_COLUMN_NAME");
@@ -202,7 +202,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LEVEL2;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL2;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL2;
                 if (!updateProperties.Contains("EB_LEVEL2"))
                 {
                     updateProperties.Add("EB_LEVEL2");
@@ -222,7 +222,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LEVEL1;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL1;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL1;
                 if (!updateProperties.Contains("EB_LEVEL1"))
                 {
                     updateProperties.Add("EB_LEVEL1");
@@ -242,7 +242,7 @@ namespace CRM3_0.Model
 			set
             {
                 if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_LEVEL3;
-                else UpdatePropertiesEnum = (PropertiesEnum)(object)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL3;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LEVEL3;
                 if (!updateProperties.Contains("EB_LEVEL3"))
                 {
                     updateProperties.Add("EB_LEVEL3");

@@ -98,7 +98,7 @@ namespace CRM3_0.Model
                 // more bits, so the value holds every column set so far. For example, setting
                 // EB_OPENID and then EB_WS_ID gives 1 | 16384 = 16385. A column is marked even
                 // when the new value equals the old one.
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_OPENID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_OPENID;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_OPENID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_OPENID;
                 // The Contains check keeps at most one entry per column, however often the
                 // property is set. Entries stay in the order the columns were first set.
                 if (!updateProperties.Contains("EB_OPENID"))
@@ -125,7 +125,7 @@ namespace CRM3_0.Model
             {
                 // A decimal cannot be null, so an unset value and an explicit 0 are the same here.
                 // Both are still flagged once assigned.
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_SUBSCRIBE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SUBSCRIBE;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_SUBSCRIBE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SUBSCRIBE;
                 if (!updateProperties.Contains("EB_SUBSCRIBE"))
                 {
                     updateProperties.Add("EB_SUBSCRIBE");
@@ -148,7 +148,7 @@ namespace CRM3_0.Model
             get { return eb_nickname_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_NICKNAME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_NICKNAME;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_NICKNAME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_NICKNAME;
                 if (!updateProperties.Contains("EB_NICKNAME"))
                 {
                     updateProperties.Add("EB_NICKNAME");
@@ -172,7 +172,7 @@ namespace CRM3_0.Model
             set
             {
                 // Stored as a decimal code. SetValue turns null into 0 through Convert.ToDecimal.
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_SEX : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SEX;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_SEX : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SEX;
                 if (!updateProperties.Contains("EB_SEX"))
                 {
                     updateProperties.Add("EB_SEX");
@@ -195,7 +195,7 @@ namespace CRM3_0.Model
             get { return eb_city_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_CITY : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CITY;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_CITY : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CITY;
                 if (!updateProperties.Contains("EB_CITY"))
                 {
                     updateProperties.Add("EB_CITY");
@@ -218,7 +218,7 @@ namespace CRM3_0.Model
             get { return eb_country_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_COUNTRY : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_COUNTRY;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_COUNTRY : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_COUNTRY;
                 if (!updateProperties.Contains("EB_COUNTRY"))
                 {
                     updateProperties.Add("EB_COUNTRY");
@@ -241,7 +241,7 @@ namespace CRM3_0.Model
             get { return eb_province_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_PROVINCE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_PROVINCE;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_PROVINCE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_PROVINCE;
                 if (!updateProperties.Contains("EB_PROVINCE"))
                 {
                     updateProperties.Add("EB_PROVINCE");
@@ -264,7 +264,7 @@ namespace CRM3_0.Model
             get { return eb_language_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_LANGUAGE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LANGUAGE;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_LANGUAGE : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_LANGUAGE;
                 if (!updateProperties.Contains("EB_LANGUAGE"))
                 {
                     updateProperties.Add("EB_LANGUAGE");
@@ -287,7 +287,7 @@ namespace CRM3_0.Model
             get { return headimgurl_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.HEADIMGURL : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.HEADIMGURL;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.HEADIMGURL : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.HEADIMGURL;
                 if (!updateProperties.Contains("HEADIMGURL"))
                 {
                     updateProperties.Add("HEADIMGURL");
@@ -312,7 +312,7 @@ namespace CRM3_0.Model
             {
                 // A non-nullable DateTime. A null passed through SetValue becomes
                 // DateTime.MinValue, not null.
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_SUBSCRIBE_TIME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SUBSCRIBE_TIME;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_SUBSCRIBE_TIME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SUBSCRIBE_TIME;
                 if (!updateProperties.Contains("EB_SUBSCRIBE_TIME"))
                 {
                     updateProperties.Add("EB_SUBSCRIBE_TIME");
@@ -335,7 +335,7 @@ namespace CRM3_0.Model
             get { return eb_unionid_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_UNIONID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_UNIONID;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_UNIONID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_UNIONID;
                 if (!updateProperties.Contains("EB_UNIONID"))
                 {
                     updateProperties.Add("EB_UNIONID");
@@ -358,7 +358,7 @@ namespace CRM3_0.Model
             get { return eb_remark_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_REMARK : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_REMARK;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_REMARK : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_REMARK;
                 if (!updateProperties.Contains("EB_REMARK"))
                 {
                     updateProperties.Add("EB_REMARK");
@@ -381,7 +381,7 @@ namespace CRM3_0.Model
             get { return eb_groupid_; }
             set
             {
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_GROUPID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUPID;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_GROUPID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUPID;
                 if (!updateProperties.Contains("EB_GROUPID"))
                 {
                     updateProperties.Add("EB_GROUPID");
@@ -405,7 +405,7 @@ namespace CRM3_0.Model
             set
             {
                 // Like EB_SUBSCRIBE_TIME, a null given by name is stored as DateTime.MinValue.
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_UPDATE_TIME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_UPDATE_TIME;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_UPDATE_TIME : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_UPDATE_TIME;
                 if (!updateProperties.Contains("EB_UPDATE_TIME"))
                 {
                     updateProperties.Add("EB_UPDATE_TIME");
@@ -430,7 +430,7 @@ namespace CRM3_0.Model
             {
                 // Second key column. Setting it flags bit 16384, the highest bit in
                 // PropertiesEnum.
-                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? (Enum)PropertiesEnum.EB_WS_ID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_WS_ID;
+                UpdatePropertiesEnum = UpdatePropertiesEnum == null ? PropertiesEnum.EB_WS_ID : (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_WS_ID;
                 if (!updateProperties.Contains("EB_WS_ID"))
                 {
                     updateProperties.Add("EB_WS_ID");

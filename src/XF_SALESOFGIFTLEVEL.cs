@@ -80,7 +80,7 @@ namespace CRM3_0.Model
 			// Marks the column as changed even when the new value equals the old one.
 			set{
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_LEVELID;
+								UpdatePropertiesEnum = PropertiesEnum.XF_LEVELID;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_LEVELID;
 						
@@ -105,7 +105,7 @@ namespace CRM3_0.Model
 		public  Decimal XF_AMOUNT { 
 			set{
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_AMOUNT;
+								UpdatePropertiesEnum = PropertiesEnum.XF_AMOUNT;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_AMOUNT;
 						
@@ -128,7 +128,7 @@ namespace CRM3_0.Model
 		public  string XF_SALESOFGIFTID { 
 			set{
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_SALESOFGIFTID;
+								UpdatePropertiesEnum = PropertiesEnum.XF_SALESOFGIFTID;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFTID;
 						
@@ -151,7 +151,7 @@ namespace CRM3_0.Model
 		public  string XF_SALESOFGIFT_GIFTTYPEID { 
 			set{
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID;
+								UpdatePropertiesEnum = PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFT_GIFTTYPEID;
 						
@@ -175,7 +175,7 @@ namespace CRM3_0.Model
 			// Total stock, kept apart from EB_QOH below, which holds the remaining stock.
 			set{
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_QTY;
+								UpdatePropertiesEnum = PropertiesEnum.EB_QTY;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_QTY;
 						
@@ -198,7 +198,7 @@ namespace CRM3_0.Model
 		public  Decimal EB_QOH { 
 			set{
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_QOH;
+								UpdatePropertiesEnum = PropertiesEnum.EB_QOH;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_QOH;
 						

@@ -61,7 +61,7 @@ namespace CRM3_0.Model
 				// The bit is set even when the value does not change, so assigning a value always
 				// marks the column for saving.
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.XF_SALESOFGIFTID;
+								UpdatePropertiesEnum = PropertiesEnum.XF_SALESOFGIFTID;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESOFGIFTID;
 						
@@ -84,7 +84,7 @@ namespace CRM3_0.Model
 		public  string EB_STOREID { 
 			set{
 				if (UpdatePropertiesEnum == null)
-								UpdatePropertiesEnum = (Enum)PropertiesEnum.EB_STOREID;
+								UpdatePropertiesEnum = PropertiesEnum.EB_STOREID;
 							else
 								UpdatePropertiesEnum = ( PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_STOREID;
 						
