@@ -189,7 +189,7 @@ namespace CRM3_0.Model
             { 
                 // GMT_SHOP_CREATE has no bit of its own. The mask is set to 0 when null and is
                 // otherwise left unchanged. Only updateProperties records this field.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.GMT_SHOP_CREATE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 // The Contains check keeps each column name at most once, even when the property
                 // is assigned many times. The list stays in first-assignment order.
                 if (!updateProperties.Contains("GMT_SHOP_CREATE"))
@@ -212,7 +212,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // GMT_SHOP_MODIFIED leaves the mask unchanged and is recorded only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.GMT_SHOP_MODIFIED;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("GMT_SHOP_MODIFIED"))
                 {
                     updateProperties.Add("GMT_SHOP_MODIFIED");
@@ -233,7 +233,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // SHOP_TAGS leaves the mask unchanged and is tracked only in updateProperties.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.SHOP_TAGS;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("SHOP_TAGS"))
                 {
                     updateProperties.Add("SHOP_TAGS");
@@ -254,7 +254,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // EB_APPLY_STATE has no bit and leaves the mask unchanged.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_APPLY_STATE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("EB_APPLY_STATE"))
                 {
                     updateProperties.Add("EB_APPLY_STATE");
@@ -275,7 +275,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // EB_APPLY_ID leaves the mask unchanged and is recorded only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_APPLY_ID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("EB_APPLY_ID"))
                 {
                     updateProperties.Add("EB_APPLY_ID");
@@ -296,7 +296,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // EB_CUS_ID leaves the mask unchanged and is tracked only in updateProperties.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_CUS_ID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("EB_CUS_ID"))
                 {
                     updateProperties.Add("EB_CUS_ID");
@@ -317,7 +317,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // OTHER_AUTH_IMAGES leaves the mask unchanged and is recorded only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.OTHER_AUTH_IMAGES;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("OTHER_AUTH_IMAGES"))
                 {
                     updateProperties.Add("OTHER_AUTH_IMAGES");
@@ -1018,9 +1018,9 @@ namespace CRM3_0.Model
             get { return online_image_; }
             set 
             { 
-                // IS_OPERATING_ONLINE is 0, so this starts an empty mask or leaves the existing
+                // ONLINE_IMAGE is 0, so this starts an empty mask or leaves the existing
                 // mask as it is. The change to ONLINE_IMAGE shows up only in updateProperties.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.ONLINE_IMAGE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("ONLINE_IMAGE"))
                 {
                     updateProperties.Add("ONLINE_IMAGE");
@@ -1041,7 +1041,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // OPERATE_NOTIFY_URL leaves the mask unchanged and is tracked only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.OPERATE_NOTIFY_URL;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("OPERATE_NOTIFY_URL"))
                 {
                     updateProperties.Add("OPERATE_NOTIFY_URL");
@@ -1062,7 +1062,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // IMPLEMENT_ID leaves the mask as it is and is tracked by name only.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IMPLEMENT_ID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("IMPLEMENT_ID"))
                 {
                     updateProperties.Add("IMPLEMENT_ID");
@@ -1084,7 +1084,7 @@ namespace CRM3_0.Model
             { 
                 // PAYMENT_ACCOUNT is assignable here even though its comment says it is query-only
                 // on the remote side. The setter only records the change.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.PAYMENT_ACCOUNT;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("PAYMENT_ACCOUNT"))
                 {
                     updateProperties.Add("PAYMENT_ACCOUNT");
@@ -1105,7 +1105,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // QR_CODE leaves the mask unchanged and is recorded only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.QR_CODE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("QR_CODE"))
                 {
                     updateProperties.Add("QR_CODE");
@@ -1126,7 +1126,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // PROCESSED_QR_CODE leaves the mask unchanged and is recorded only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.PROCESSED_QR_CODE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("PROCESSED_QR_CODE"))
                 {
                     updateProperties.Add("PROCESSED_QR_CODE");
@@ -1147,7 +1147,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // This field has no bit of its own and is tracked only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.PROVIDER_XIAOER_UID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("PROVIDER_XIAOER_UID"))
                 {
                     updateProperties.Add("PROVIDER_XIAOER_UID");
@@ -1168,7 +1168,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // NOTIFY_MOBILE leaves the mask unchanged and is tracked only in updateProperties.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.NOTIFY_MOBILE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("NOTIFY_MOBILE"))
                 {
                     updateProperties.Add("NOTIFY_MOBILE");
@@ -1190,7 +1190,7 @@ namespace CRM3_0.Model
             { 
                 // PIC_COLL, up to 4000 characters, has no bit of its own and is tracked only by
                 // name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.PIC_COLL;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("PIC_COLL"))
                 {
                     updateProperties.Add("PIC_COLL");
@@ -1211,7 +1211,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // BUSINESS_CERTIFICATE leaves the mask unchanged and is tracked by name only.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.BUSINESS_CERTIFICATE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("BUSINESS_CERTIFICATE"))
                 {
                     updateProperties.Add("BUSINESS_CERTIFICATE");
@@ -1233,7 +1233,7 @@ namespace CRM3_0.Model
             { 
                 // Expiry dates are plain strings of up to 64 characters. No date format is
                 // checked.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.BUSINESS_CERTIFICATE_EXPIRES;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("BUSINESS_CERTIFICATE_EXPIRES"))
                 {
                     updateProperties.Add("BUSINESS_CERTIFICATE_EXPIRES");
@@ -1254,7 +1254,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // LICENCE_EXPIRES leaves the mask unchanged and is recorded only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.LICENCE_EXPIRES;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("LICENCE_EXPIRES"))
                 {
                     updateProperties.Add("LICENCE_EXPIRES");
@@ -1275,7 +1275,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // PARTNER_ID leaves the mask as it is. Only the name list shows this change.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.PARTNER_ID;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("PARTNER_ID"))
                 {
                     updateProperties.Add("PARTNER_ID");
@@ -1296,7 +1296,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // PAY_TYPE leaves the mask unchanged and is recorded only by name.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.PAY_TYPE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("PAY_TYPE"))
                 {
                     updateProperties.Add("PAY_TYPE");
@@ -1317,7 +1317,7 @@ namespace CRM3_0.Model
             set 
             { 
                 // CREATE_CHANNEL has no bit of its own. Name tracking alone marks it as changed.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.CREATE_CHANNEL;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("CREATE_CHANNEL"))
                 {
                     updateProperties.Add("CREATE_CHANNEL");
@@ -1339,7 +1339,7 @@ namespace CRM3_0.Model
             { 
                 // EB_UPDATE_TIME has no bit in the mask. The mask is only initialised to 0 if
                 // null. The name list is what marks this column as changed.
-                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.IS_OPERATING_ONLINE;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
+                if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_UPDATE_TIME;else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum;
                 if (!updateProperties.Contains("EB_UPDATE_TIME"))
                 {
                     updateProperties.Add("EB_UPDATE_TIME");

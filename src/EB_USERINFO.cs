@@ -971,7 +971,7 @@ namespace CRM3_0.Model
         [Column(Comment = "数据角色",Seq = 34, Length = 100, IsPK = false, NullAble = true, Default = "")]
         public string EB_DATAPERMIT{get{return this.eb_datapermit_;}set
             {
-                if(this.UpdatePropertiesEnum ==null) this.UpdatePropertiesEnum = PropertiesEnum.STR_LASTMODIFYBY; else
+                if(this.UpdatePropertiesEnum ==null) this.UpdatePropertiesEnum = PropertiesEnum.EB_DATAPERMIT; else
                     this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum;
                 if (!this.updateProperties.Contains("EB_DATAPERMIT"))
                 {
@@ -989,7 +989,7 @@ namespace CRM3_0.Model
         [Column(Comment = "登录次数",Seq = 36, Length = 22, IsPK = false, NullAble = true, Default = "10")]
         public decimal EB_LOGINNUM{get{return this.eb_loginnum_;}set
             {
-                if(this.UpdatePropertiesEnum ==null) this.UpdatePropertiesEnum = PropertiesEnum.STR_LASTMODIFYBY; else
+                if(this.UpdatePropertiesEnum ==null) this.UpdatePropertiesEnum = PropertiesEnum.EB_LOGINNUM; else
                     this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum;
                 if (!this.updateProperties.Contains("EB_LOGINNUM"))
                 {
@@ -1076,7 +1076,7 @@ namespace CRM3_0.Model
         [Column(Comment = "",Seq = 35, Length = 100, IsPK = false, NullAble = true, Default = "")]
         public string EB_VIPCODE{get{return this.eb_vipcode_;}set
             {
-                if(this.UpdatePropertiesEnum ==null) this.UpdatePropertiesEnum = PropertiesEnum.STR_LASTMODIFYBY; else
+                if(this.UpdatePropertiesEnum ==null) this.UpdatePropertiesEnum = PropertiesEnum.EB_VIPCODE; else
                     this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum;
                 if (!this.updateProperties.Contains("EB_VIPCODE"))
                 {

@@ -851,9 +851,9 @@ namespace CRM3_0.Model
 			set
 			{
 			    // XF_CURRENTBONUS's flag would be 0, so this line never adds a bit. If the mask is
-			    // null it becomes the 0 value (named XF_CLUB here), and otherwise it keeps its
+			    // null it becomes the 0 value, and otherwise it keeps its
 			    // current bits. The change is recorded only by name in updateProperties.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CURRENTBONUS;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("XF_CURRENTBONUS")) {
 					updateProperties.Add("XF_CURRENTBONUS");
 				}
@@ -919,7 +919,7 @@ namespace CRM3_0.Model
 			    // EB_GROUP14 has no bit of its own, since its enum value is 0. The mask is only
 			    // started at 0 when null, and the column shows up as changed only through
 			    // updateProperties.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP14;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP14")) {
 					updateProperties.Add("EB_GROUP14");
 				}
@@ -957,7 +957,7 @@ namespace CRM3_0.Model
 			get{ return eb_monthamount_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_MONTHAMOUNT;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_MONTHAMOUNT")) {
 					updateProperties.Add("EB_MONTHAMOUNT");
 				}
@@ -978,7 +978,7 @@ namespace CRM3_0.Model
 			{
 			    // EB_ISSPECIAL is a two-character string flag. Per its column comment, the value M
 			    // makes points count as spending.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_ISSPECIAL;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_ISSPECIAL")) {
 					updateProperties.Add("EB_ISSPECIAL");
 				}
@@ -997,7 +997,7 @@ namespace CRM3_0.Model
 			get{ return eb_monthbonus_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_MONTHBONUS;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_MONTHBONUS")) {
 					updateProperties.Add("EB_MONTHBONUS");
 				}
@@ -1035,7 +1035,7 @@ namespace CRM3_0.Model
 			get{ return eb_group19_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP19;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP19")) {
 					updateProperties.Add("EB_GROUP19");
 				}
@@ -1054,7 +1054,7 @@ namespace CRM3_0.Model
 			get{ return eb_group16_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP16;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP16")) {
 					updateProperties.Add("EB_GROUP16");
 				}
@@ -1095,7 +1095,7 @@ namespace CRM3_0.Model
 			get{ return eb_group18_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP18;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP18")) {
 					updateProperties.Add("EB_GROUP18");
 				}
@@ -1133,7 +1133,7 @@ namespace CRM3_0.Model
 			get{ return eb_openid_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_OPENID;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_OPENID")) {
 					updateProperties.Add("EB_OPENID");
 				}
@@ -1154,7 +1154,7 @@ namespace CRM3_0.Model
 			{
 			    // EB_BIRTHMMDD is a string of at most 8 characters and is not derived from the
 			    // other birthday fields here.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_BIRTHMMDD;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_BIRTHMMDD")) {
 					updateProperties.Add("EB_BIRTHMMDD");
 				}
@@ -1175,7 +1175,7 @@ namespace CRM3_0.Model
 			{
 			    // EB_AMOUNT is the total spent. It is a decimal, so a null read from the database
 			    // and set through SetValue becomes 0.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_AMOUNT;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_AMOUNT")) {
 					updateProperties.Add("EB_AMOUNT");
 				}
@@ -1215,7 +1215,7 @@ namespace CRM3_0.Model
 			{
 			    // EB_GROUP13 also holds a purchase count, but as free text in a custom group
 			    // column, separate from EB_COUNT.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP13;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP13")) {
 					updateProperties.Add("EB_GROUP13");
 				}
@@ -1236,7 +1236,7 @@ namespace CRM3_0.Model
 			{
 			    // XF_EFFECTDATE is the points expiry date. If it is loaded through SetValue with
 			    // null, it becomes DateTime.MinValue.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_EFFECTDATE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("XF_EFFECTDATE")) {
 					updateProperties.Add("XF_EFFECTDATE");
 				}
@@ -1255,7 +1255,7 @@ namespace CRM3_0.Model
 			get{ return eb_group2_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP2;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP2")) {
 					updateProperties.Add("EB_GROUP2");
 				}
@@ -1295,7 +1295,7 @@ namespace CRM3_0.Model
 			get{ return eb_group3_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP3;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP3")) {
 					updateProperties.Add("EB_GROUP3");
 				}
@@ -1335,7 +1335,7 @@ namespace CRM3_0.Model
 			get{ return eb_group8_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP8;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP8")) {
 					updateProperties.Add("EB_GROUP8");
 				}
@@ -1373,7 +1373,7 @@ namespace CRM3_0.Model
 			get{ return eb_group15_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP15;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP15")) {
 					updateProperties.Add("EB_GROUP15");
 				}
@@ -1411,7 +1411,7 @@ namespace CRM3_0.Model
 			get{ return eb_effectamount_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_EFFECTAMOUNT;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_EFFECTAMOUNT")) {
 					updateProperties.Add("EB_EFFECTAMOUNT");
 				}
@@ -1430,7 +1430,7 @@ namespace CRM3_0.Model
 			get{ return eb_group12_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP12;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP12")) {
 					updateProperties.Add("EB_GROUP12");
 				}
@@ -1470,7 +1470,7 @@ namespace CRM3_0.Model
 			get{ return eb_isfreeze_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_ISFREEZE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_ISFREEZE")) {
 					updateProperties.Add("EB_ISFREEZE");
 				}
@@ -1489,7 +1489,7 @@ namespace CRM3_0.Model
 			get{ return eb_source_code_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_SOURCE_CODE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_SOURCE_CODE")) {
 					updateProperties.Add("EB_SOURCE_CODE");
 				}
@@ -1508,7 +1508,7 @@ namespace CRM3_0.Model
 			get{ return eb_group4_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP4;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP4")) {
 					updateProperties.Add("EB_GROUP4");
 				}
@@ -1546,7 +1546,7 @@ namespace CRM3_0.Model
 			get{ return eb_group6_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP6;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP6")) {
 					updateProperties.Add("EB_GROUP6");
 				}
@@ -1565,7 +1565,7 @@ namespace CRM3_0.Model
 			get{ return xf_issuestore_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_ISSUESTORE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("XF_ISSUESTORE")) {
 					updateProperties.Add("XF_ISSUESTORE");
 				}
@@ -1584,7 +1584,7 @@ namespace CRM3_0.Model
 			get{ return eb_group9_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP9;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP9")) {
 					updateProperties.Add("EB_GROUP9");
 				}
@@ -1603,7 +1603,7 @@ namespace CRM3_0.Model
 			get{ return eb_group11_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP11;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP11")) {
 					updateProperties.Add("EB_GROUP11");
 				}
@@ -1622,7 +1622,7 @@ namespace CRM3_0.Model
 			get{ return eb_group1_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP1;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP1")) {
 					updateProperties.Add("EB_GROUP1");
 				}
@@ -1641,7 +1641,7 @@ namespace CRM3_0.Model
 			get{ return eb_extend_vipcode_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_EXTEND_VIPCODE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_EXTEND_VIPCODE")) {
 					updateProperties.Add("EB_EXTEND_VIPCODE");
 				}
@@ -1660,7 +1660,7 @@ namespace CRM3_0.Model
 			get{ return eb_customername_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_CUSTOMERNAME;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_CUSTOMERNAME")) {
 					updateProperties.Add("EB_CUSTOMERNAME");
 				}
@@ -1679,7 +1679,7 @@ namespace CRM3_0.Model
 			get{ return eb_customermanager_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_CUSTOMERMANAGER;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_CUSTOMERMANAGER")) {
 					updateProperties.Add("EB_CUSTOMERMANAGER");
 				}
@@ -1736,7 +1736,7 @@ namespace CRM3_0.Model
 			get{ return eb_daybonus_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_DAYBONUS;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_DAYBONUS")) {
 					updateProperties.Add("EB_DAYBONUS");
 				}
@@ -1755,7 +1755,7 @@ namespace CRM3_0.Model
 			get{ return eb_group20_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP20;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP20")) {
 					updateProperties.Add("EB_GROUP20");
 				}
@@ -1935,7 +1935,7 @@ namespace CRM3_0.Model
 			{
 			    // EB_COUNT is the purchase count, kept as a decimal to match the numeric column of
 			    // Length=22.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_COUNT;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_COUNT")) {
 					updateProperties.Add("EB_COUNT");
 				}
@@ -1954,7 +1954,7 @@ namespace CRM3_0.Model
 			get{ return eb_group5_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP5;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP5")) {
 					updateProperties.Add("EB_GROUP5");
 				}
@@ -2051,7 +2051,7 @@ namespace CRM3_0.Model
 			get{ return eb_source_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_SOURCE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_SOURCE")) {
 					updateProperties.Add("EB_SOURCE");
 				}
@@ -2070,7 +2070,7 @@ namespace CRM3_0.Model
 			get{ return eb_extend_usercode_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_EXTEND_USERCODE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_EXTEND_USERCODE")) {
 					updateProperties.Add("EB_EXTEND_USERCODE");
 				}
@@ -2089,7 +2089,7 @@ namespace CRM3_0.Model
 			get{ return eb_group7_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP7;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP7")) {
 					updateProperties.Add("EB_GROUP7");
 				}
@@ -2148,7 +2148,7 @@ namespace CRM3_0.Model
 			get{ return eb_dayamount_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_DAYAMOUNT;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_DAYAMOUNT")) {
 					updateProperties.Add("EB_DAYAMOUNT");
 				}
@@ -2186,7 +2186,7 @@ namespace CRM3_0.Model
 			get{ return eb_effectbonus_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_EFFECTBONUS;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_EFFECTBONUS")) {
 					updateProperties.Add("EB_EFFECTBONUS");
 				}
@@ -2207,7 +2207,7 @@ namespace CRM3_0.Model
 			{
 			    // EB_LASTCONSUME reads as DateTime.MinValue when there has been no purchase or
 			    // when it was set from null.
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_LASTCONSUME;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_LASTCONSUME")) {
 					updateProperties.Add("EB_LASTCONSUME");
 				}
@@ -2226,7 +2226,7 @@ namespace CRM3_0.Model
 			get{ return eb_group10_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP10;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP10")) {
 					updateProperties.Add("EB_GROUP10");
 				}
@@ -2245,7 +2245,7 @@ namespace CRM3_0.Model
 			get{ return eb_group17_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_GROUP17;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_GROUP17")) {
 					updateProperties.Add("EB_GROUP17");
 				}
@@ -2283,7 +2283,7 @@ namespace CRM3_0.Model
 			get{ return eb_status_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_STATUS;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_STATUS")) {
 					updateProperties.Add("EB_STATUS");
 				}
@@ -2302,7 +2302,7 @@ namespace CRM3_0.Model
 			get{ return eb_cardtype_; }
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.XF_CLUB;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = EVRAZO_VIP.PropertiesEnum.EB_CARDTYPE;else UpdatePropertiesEnum = (EVRAZO_VIP.PropertiesEnum)UpdatePropertiesEnum;
 				if(!updateProperties.Contains("EB_CARDTYPE")) {
 					updateProperties.Add("EB_CARDTYPE");
 				}

@@ -699,9 +699,9 @@ namespace CRM3_0.Model
 			get{return this.xf_source_id_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SOURCE_ID;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SOURCE_ID;
 			if (!updateProperties.Contains("XF_SOURCE_ID"))
 			{
 				updateProperties.Add("XF_SOURCE_ID");
@@ -717,9 +717,9 @@ namespace CRM3_0.Model
 			get{return this.xf_ticketid_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_TICKETID;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_TICKETID;
 			if (!updateProperties.Contains("XF_TICKETID"))
 			{
 				updateProperties.Add("XF_TICKETID");
@@ -737,9 +737,9 @@ namespace CRM3_0.Model
 			get{return this.xf_bonusledgerid_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_BONUSLEDGERID;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_BONUSLEDGERID;
 			if (!updateProperties.Contains("XF_BONUSLEDGERID"))
 			{
 				updateProperties.Add("XF_BONUSLEDGERID");
@@ -755,9 +755,9 @@ namespace CRM3_0.Model
 			get{return this.xf_transactionid_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_TRANSACTIONID;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_TRANSACTIONID;
 			if (!updateProperties.Contains("XF_TRANSACTIONID"))
 			{
 				updateProperties.Add("XF_TRANSACTIONID");
@@ -773,9 +773,9 @@ namespace CRM3_0.Model
 			get{return this.xf_parent_transactionid_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_PARENT_TRANSACTIONID;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_PARENT_TRANSACTIONID;
 			if (!updateProperties.Contains("XF_PARENT_TRANSACTIONID"))
 			{
 				updateProperties.Add("XF_PARENT_TRANSACTIONID");
@@ -793,9 +793,9 @@ namespace CRM3_0.Model
 			get{return this.eb_effectdate_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_EFFECTDATE;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_EFFECTDATE;
 			if (!updateProperties.Contains("EB_EFFECTDATE"))
 			{
 				updateProperties.Add("EB_EFFECTDATE");
@@ -811,9 +811,9 @@ namespace CRM3_0.Model
 			get{return this.xf_gradeamount_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_GRADEAMOUNT;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GRADEAMOUNT;
 			if (!updateProperties.Contains("XF_GRADEAMOUNT"))
 			{
 				updateProperties.Add("XF_GRADEAMOUNT");
@@ -829,9 +829,9 @@ namespace CRM3_0.Model
 			get{return this.xf_gradebonus_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_GRADEBONUS;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GRADEBONUS;
 			if (!updateProperties.Contains("XF_GRADEBONUS"))
 			{
 				updateProperties.Add("XF_GRADEBONUS");
@@ -847,9 +847,9 @@ namespace CRM3_0.Model
 			get{return this.eb_outid_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_OUTID;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_OUTID;
 			if (!updateProperties.Contains("EB_OUTID"))
 			{
 				updateProperties.Add("EB_OUTID");
@@ -865,9 +865,9 @@ namespace CRM3_0.Model
 			get{return this.eb_parent_outid_;} 
 			set
 			{
-				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				if(UpdatePropertiesEnum==null)UpdatePropertiesEnum=PropertiesEnum.EB_PARENT_OUTID;
 			else
-				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SALESGIFT_LEDGERID;
+				UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_PARENT_OUTID;
 			if (!updateProperties.Contains("EB_PARENT_OUTID"))
 			{
 				updateProperties.Add("EB_PARENT_OUTID");

@@ -726,9 +726,9 @@ namespace CRM3_0.Model
             set
             {
                 if(this.UpdatePropertiesEnum == null)
-                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ANTIREVIEWBY_DATETIME;
                 else
-                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY_DATETIME;
                 if (!updateProperties.Contains("XF_ANTIREVIEWBY_DATETIME"))
                 {
                     updateProperties.Add("XF_ANTIREVIEWBY_DATETIME");
@@ -750,9 +750,9 @@ namespace CRM3_0.Model
             set
             {
                 if(this.UpdatePropertiesEnum == null)
-                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum=PropertiesEnum.EB_SALES_EFFECTDATE;
                 else
-                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_SALES_EFFECTDATE;
                 if (!updateProperties.Contains("EB_SALES_EFFECTDATE"))
                 {
                     updateProperties.Add("EB_SALES_EFFECTDATE");
@@ -772,9 +772,9 @@ namespace CRM3_0.Model
             set
             {
                 if(this.UpdatePropertiesEnum == null)
-                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum=PropertiesEnum.EB_SALES_EXPIRATIONDATE;
                 else
-                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_SALES_EXPIRATIONDATE;
                 if (!updateProperties.Contains("EB_SALES_EXPIRATIONDATE"))
                 {
                     updateProperties.Add("EB_SALES_EXPIRATIONDATE");
@@ -796,9 +796,9 @@ namespace CRM3_0.Model
             set
             {
                 if(this.UpdatePropertiesEnum == null)
-                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum=PropertiesEnum.EB_QTY;
                 else
-                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_QTY;
                 if (!updateProperties.Contains("EB_QTY"))
                 {
                     updateProperties.Add("EB_QTY");
@@ -818,9 +818,9 @@ namespace CRM3_0.Model
             set
             {
                 if(this.UpdatePropertiesEnum == null)
-                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum=PropertiesEnum.EB_QOH;
                 else
-                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.EB_QOH;
                 if (!updateProperties.Contains("EB_QOH"))
                 {
                     updateProperties.Add("EB_QOH");
@@ -841,9 +841,9 @@ namespace CRM3_0.Model
             set
             {
                 if(this.UpdatePropertiesEnum == null)
-                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum=PropertiesEnum.XF_ISMULTIPLESHEETS;
                 else
-                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY;
+                    this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ISMULTIPLESHEETS;
                 if (!updateProperties.Contains("XF_ISMULTIPLESHEETS"))
                 {
                     updateProperties.Add("XF_ISMULTIPLESHEETS");

@@ -729,7 +729,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_REMARK; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_REMARK;
                     if (!this.updateProperties.Contains("XF_REMARK")) { this.updateProperties.Add("XF_REMARK"); }
                     xf_remark_ = value;
                 }
@@ -750,7 +750,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_SERIALPASSWORD; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_SERIALPASSWORD;
                     if (!this.updateProperties.Contains("XF_SERIALPASSWORD")) { this.updateProperties.Add("XF_SERIALPASSWORD"); }
                     xf_serialpassword_ = value;
                 }
@@ -771,7 +771,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_ISONSHELVES; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ISONSHELVES;
                     if (!this.updateProperties.Contains("XF_ISONSHELVES")) { this.updateProperties.Add("XF_ISONSHELVES"); }
                     xf_isonshelves_ = value;
                 }
@@ -792,7 +792,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_SINGLEMIN_AMOUNT; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_SINGLEMIN_AMOUNT;
                     if (!this.updateProperties.Contains("XF_SINGLEMIN_AMOUNT")) { this.updateProperties.Add("XF_SINGLEMIN_AMOUNT"); }
                     xf_singlemin_amount_ = value;
                 }
@@ -813,7 +813,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_DISAMOUNT; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_DISAMOUNT;
                     if (!this.updateProperties.Contains("XF_DISAMOUNT")) { this.updateProperties.Add("XF_DISAMOUNT"); }
                     xf_disamount_ = value;
                 }
@@ -834,7 +834,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_ISREVIEW; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ISREVIEW;
                     if (!this.updateProperties.Contains("XF_ISREVIEW")) { this.updateProperties.Add("XF_ISREVIEW"); }
                     xf_isreview_ = value;
                 }
@@ -853,7 +853,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_REVIEWBY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_REVIEWBY;
                     if (!this.updateProperties.Contains("XF_REVIEWBY")) { this.updateProperties.Add("XF_REVIEWBY"); }
                     xf_reviewby_ = value;
                 }
@@ -872,7 +872,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_REVIEWBY_DATETIME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_REVIEWBY_DATETIME;
                     if (!this.updateProperties.Contains("XF_REVIEWBY_DATETIME")) { this.updateProperties.Add("XF_REVIEWBY_DATETIME"); }
                     xf_reviewby_datetime_ = value;
                 }
@@ -891,7 +891,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_ANTIREVIEWBY; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY;
                     if (!this.updateProperties.Contains("XF_ANTIREVIEWBY")) { this.updateProperties.Add("XF_ANTIREVIEWBY"); }
                     xf_antireviewby_ = value;
                 }
@@ -910,7 +910,7 @@ namespace CRM3_0.Model
             {
                 set
                 {
-                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_TICKETGROUPID; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_TICKETGROUPID;
+                    if (this.UpdatePropertiesEnum == null) this.UpdatePropertiesEnum = PropertiesEnum.XF_ANTIREVIEWBY_DATETIME; else this.UpdatePropertiesEnum = (PropertiesEnum)this.UpdatePropertiesEnum | PropertiesEnum.XF_ANTIREVIEWBY_DATETIME;
                     if (!this.updateProperties.Contains("XF_ANTIREVIEWBY_DATETIME")) { this.updateProperties.Add("XF_ANTIREVIEWBY_DATETIME"); }
                     xf_antireviewby_datetime_ = value;
                 }

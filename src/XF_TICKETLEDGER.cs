@@ -699,8 +699,8 @@ namespace CRM3_0.Model
         {
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_GAME_LEDGERID;
-                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GAME_LEDGERID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_BATCHID;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_BATCHID;
                 if (!updateProperties.Contains("XF_BATCHID")) { updateProperties.Add("XF_BATCHID"); }
                 this.xf_batchid_ = value;
             }
@@ -718,8 +718,8 @@ namespace CRM3_0.Model
         {
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_GAME_LEDGERID;
-                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GAME_LEDGERID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_USE_EFFECTDATE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_USE_EFFECTDATE;
                 if (!updateProperties.Contains("EB_USE_EFFECTDATE")) { updateProperties.Add("EB_USE_EFFECTDATE"); }
                 this.eb_use_effectdate_ = value;
             }
@@ -737,8 +737,8 @@ namespace CRM3_0.Model
         {
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_GAME_LEDGERID;
-                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GAME_LEDGERID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_USE_EXPIRATIONDATE;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_USE_EXPIRATIONDATE;
                 if (!updateProperties.Contains("EB_USE_EXPIRATIONDATE")) { updateProperties.Add("EB_USE_EXPIRATIONDATE"); }
                 this.eb_use_expirationdate_ = value;
             }
@@ -756,8 +756,8 @@ namespace CRM3_0.Model
         {
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_GAME_LEDGERID;
-                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GAME_LEDGERID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_SOURCE_ID;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_SOURCE_ID;
                 if (!updateProperties.Contains("XF_SOURCE_ID")) { updateProperties.Add("XF_SOURCE_ID"); }
                 this.xf_source_id_ = value;
             }
@@ -775,8 +775,8 @@ namespace CRM3_0.Model
         {
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_GAME_LEDGERID;
-                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GAME_LEDGERID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_OUTID;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_OUTID;
                 if (!updateProperties.Contains("EB_OUTID")) { updateProperties.Add("EB_OUTID"); }
                 this.eb_outid_ = value;
             }
@@ -794,8 +794,8 @@ namespace CRM3_0.Model
         {
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_GAME_LEDGERID;
-                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GAME_LEDGERID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_PARENT_TRANSACTIONID;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_PARENT_TRANSACTIONID;
                 if (!updateProperties.Contains("XF_PARENT_TRANSACTIONID")) { updateProperties.Add("XF_PARENT_TRANSACTIONID"); }
                 this.xf_parent_transactionid_ = value;
             }
@@ -813,8 +813,8 @@ namespace CRM3_0.Model
         {
             set
             {
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_GAME_LEDGERID;
-                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_GAME_LEDGERID;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_PARENT_OUTID;
+                else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_PARENT_OUTID;
                 if (!updateProperties.Contains("EB_PARENT_OUTID")) { updateProperties.Add("EB_PARENT_OUTID"); }
                 this.eb_parent_outid_ = value;
             }

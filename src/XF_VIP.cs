@@ -1238,7 +1238,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP11; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP11;
 
 				if (!updateProperties.Contains("EB_GROUP11"))
                 {
@@ -1261,7 +1261,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+                if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP12; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP12;
 
 			    if (!updateProperties.Contains("EB_GROUP12"))
 			    {
@@ -1284,7 +1284,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP13; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP13;
 
 			    if (!updateProperties.Contains("EB_GROUP13"))
 			    {
@@ -1307,7 +1307,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP14; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP14;
 
 			    if (!updateProperties.Contains("EB_GROUP14"))
 			    {
@@ -1330,7 +1330,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP15; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP15;
 
 			    if (!updateProperties.Contains("EB_GROUP15"))
 			    {
@@ -1353,7 +1353,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP16; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP16;
 
 			    if (!updateProperties.Contains("EB_GROUP16"))
 			    {
@@ -1376,7 +1376,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP17; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP17;
 
 			    if (!updateProperties.Contains("EB_GROUP17"))
 			    {
@@ -1399,7 +1399,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP18; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP18;
 
 			    if (!updateProperties.Contains("EB_GROUP18"))
 			    {
@@ -1422,7 +1422,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP19; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP19;
 
 			    if (!updateProperties.Contains("EB_GROUP19"))
 			    {
@@ -1445,7 +1445,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP20; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP20;
 
 			    if (!updateProperties.Contains("EB_GROUP20"))
 			    {
@@ -1468,7 +1468,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_BIRTHMMDD; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_BIRTHMMDD;
 
 			    if (!updateProperties.Contains("EB_BIRTHMMDD"))
 			    {
@@ -1491,7 +1491,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CARDTYPE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CARDTYPE;
 
 			    if (!updateProperties.Contains("EB_CARDTYPE"))
 			    {
@@ -1514,7 +1514,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_ISSPECIAL; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_ISSPECIAL;
 
 			    if (!updateProperties.Contains("EB_ISSPECIAL"))
 			    {
@@ -1537,7 +1537,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_SOURCE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SOURCE;
 
 			    if (!updateProperties.Contains("EB_SOURCE"))
 			    {
@@ -1562,7 +1562,7 @@ namespace CRM3_0.Model
 			// storage only if the field is listed as changed.
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_ACTIVE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_ACTIVE;
 
 			    if (!updateProperties.Contains("XF_ACTIVE"))
 			    {
@@ -1585,7 +1585,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_DEFAULTMOBILE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_DEFAULTMOBILE;
 
 			    if (!updateProperties.Contains("EB_DEFAULTMOBILE"))
 			    {
@@ -1608,7 +1608,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_CONSTELLATION; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_CONSTELLATION;
 
 			    if (!updateProperties.Contains("XF_CONSTELLATION"))
 			    {
@@ -1631,7 +1631,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_ZODIAC; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_ZODIAC;
 
 			    if (!updateProperties.Contains("XF_ZODIAC"))
 			    {
@@ -1655,7 +1655,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_EDUCATIONLEVEL; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_EDUCATIONLEVEL;
 
 			    if (!updateProperties.Contains("XF_EDUCATIONLEVEL"))
 			    {
@@ -1678,7 +1678,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_JOB; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_JOB;
 
 			    if (!updateProperties.Contains("XF_JOB"))
 			    {
@@ -1701,7 +1701,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_INCOMERANGE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_INCOMERANGE;
 
 			    if (!updateProperties.Contains("XF_INCOMERANGE"))
 			    {
@@ -1724,7 +1724,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_CARNUMBER; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_CARNUMBER;
 
 			    if (!updateProperties.Contains("XF_CARNUMBER"))
 			    {
@@ -1747,7 +1747,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_VIPLABEL; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_VIPLABEL;
 
 			    if (!updateProperties.Contains("EB_VIPLABEL"))
 			    {
@@ -1770,7 +1770,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_MARRIAGE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_MARRIAGE;
 
 			    if (!updateProperties.Contains("EB_MARRIAGE"))
 			    {
@@ -1794,7 +1794,7 @@ namespace CRM3_0.Model
 			// Decimal value type. An unset amount reads as 0.
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_SPEND; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_SPEND;
 
 			    if (!updateProperties.Contains("EB_SPEND"))
 			    {
@@ -1817,7 +1817,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+			    if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_CHILDREN; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_CHILDREN;
 
 			    if (!updateProperties.Contains("EB_CHILDREN"))
 			    {
@@ -1840,7 +1840,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-				if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+				if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_EXTEND_USERCODE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_EXTEND_USERCODE;
 
 				if (!updateProperties.Contains("EB_EXTEND_USERCODE"))
 				{
@@ -1863,7 +1863,7 @@ namespace CRM3_0.Model
 			}
 			set
 			{
-				if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.EB_GROUP10; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.EB_GROUP10;
+				if (UpdatePropertiesEnum == null) UpdatePropertiesEnum = PropertiesEnum.XF_ISSUESTORE; else UpdatePropertiesEnum = (PropertiesEnum)UpdatePropertiesEnum | PropertiesEnum.XF_ISSUESTORE;
 
 				if (!updateProperties.Contains("XF_ISSUESTORE"))
 				{
