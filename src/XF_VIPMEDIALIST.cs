@@ -577,67 +577,67 @@ namespace CRM3_0.Model
 
 		#region GetValue & SetValue
         // Getters return the property as object, so the DateTime columns are boxed on every read.
-        static Func<XF_VIPMEDIALIST, object> _Getm0 = m => m.XF_VIPCODE;
-        static Func<XF_VIPMEDIALIST, object> _Getm1 = m => m.EB_MEDIAID;
-        static Func<XF_VIPMEDIALIST, object> _Getm2 = m => m.XF_TYPE;
-        static Func<XF_VIPMEDIALIST, object> _Getm3 = m => m.XF_REMARK;
-        static Func<XF_VIPMEDIALIST, object> _Getm4 = m => m.EB_CREATEBY;
-        static Func<XF_VIPMEDIALIST, object> _Getm5 = m => m.EB_CREATE_DATETIME;
-        static Func<XF_VIPMEDIALIST, object> _Getm6 = m => m.EB_LASTMODIFYBY;
-        static Func<XF_VIPMEDIALIST, object> _Getm7 = m => m.EB_LASTMODIFY_DATETIME;
-        static Func<XF_VIPMEDIALIST, object> _Getm8 = m => m.EB_GROUP1;
-        static Func<XF_VIPMEDIALIST, object> _Getm9 = m => m.EB_GROUP2;
-        static Func<XF_VIPMEDIALIST, object> _Getm10 = m => m.EB_GROUP3;
-        static Func<XF_VIPMEDIALIST, object> _Getm11 = m => m.EB_GROUP4;
-        static Func<XF_VIPMEDIALIST, object> _Getm12 = m => m.EB_GROUP5;
-        static Func<XF_VIPMEDIALIST, object> _Getm13 = m => m.EB_GROUP6;
-        static Func<XF_VIPMEDIALIST, object> _Getm14 = m => m.EB_GROUP7;
-        static Func<XF_VIPMEDIALIST, object> _Getm15 = m => m.EB_GROUP8;
-        static Func<XF_VIPMEDIALIST, object> _Getm16 = m => m.EB_GROUP9;
-        static Func<XF_VIPMEDIALIST, object> _Getm17 = m => m.EB_GROUP10;
-        static Func<XF_VIPMEDIALIST, object> _Getm18 = m => m.XF_MEDIABUSINESSID;
-        static Func<XF_VIPMEDIALIST, object> _Getm19 = m => m.XF_DISABLED;
-        static Func<XF_VIPMEDIALIST, object> _Getm20 = m => m.EB_MEDIACARDID;
-        static Func<XF_VIPMEDIALIST, object> _Getm21 = m => m.EB_BINDID;
-        static Func<XF_VIPMEDIALIST, object> _Getm22 = m => m.EB_BINDSOURCE;
-        static Func<XF_VIPMEDIALIST, object> _Getm23 = m => m.EB_USERID;
+        static Func<XF_VIPMEDIALIST, object> readXF_VIPCODE = m => m.XF_VIPCODE;
+        static Func<XF_VIPMEDIALIST, object> readEB_MEDIAID = m => m.EB_MEDIAID;
+        static Func<XF_VIPMEDIALIST, object> readXF_TYPE = m => m.XF_TYPE;
+        static Func<XF_VIPMEDIALIST, object> readXF_REMARK = m => m.XF_REMARK;
+        static Func<XF_VIPMEDIALIST, object> readEB_CREATEBY = m => m.EB_CREATEBY;
+        static Func<XF_VIPMEDIALIST, object> readEB_CREATE_DATETIME = m => m.EB_CREATE_DATETIME;
+        static Func<XF_VIPMEDIALIST, object> readEB_LASTMODIFYBY = m => m.EB_LASTMODIFYBY;
+        static Func<XF_VIPMEDIALIST, object> readEB_LASTMODIFY_DATETIME = m => m.EB_LASTMODIFY_DATETIME;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP1 = m => m.EB_GROUP1;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP2 = m => m.EB_GROUP2;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP3 = m => m.EB_GROUP3;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP4 = m => m.EB_GROUP4;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP5 = m => m.EB_GROUP5;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP6 = m => m.EB_GROUP6;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP7 = m => m.EB_GROUP7;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP8 = m => m.EB_GROUP8;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP9 = m => m.EB_GROUP9;
+        static Func<XF_VIPMEDIALIST, object> readEB_GROUP10 = m => m.EB_GROUP10;
+        static Func<XF_VIPMEDIALIST, object> readXF_MEDIABUSINESSID = m => m.XF_MEDIABUSINESSID;
+        static Func<XF_VIPMEDIALIST, object> readXF_DISABLED = m => m.XF_DISABLED;
+        static Func<XF_VIPMEDIALIST, object> readEB_MEDIACARDID = m => m.EB_MEDIACARDID;
+        static Func<XF_VIPMEDIALIST, object> readEB_BINDID = m => m.EB_BINDID;
+        static Func<XF_VIPMEDIALIST, object> readEB_BINDSOURCE = m => m.EB_BINDSOURCE;
+        static Func<XF_VIPMEDIALIST, object> readEB_USERID = m => m.EB_USERID;
         // A null stays null, and any other object is turned into text with Convert.ToString. Going
         // through SetValue therefore also goes through the property setter, so it marks the column
         // as changed.
-        static Action<XF_VIPMEDIALIST, object> _Setm0 = (m, v) => m.XF_VIPCODE = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm1 = (m, v) => m.EB_MEDIAID = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm2 = (m, v) => m.XF_TYPE = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm3 = (m, v) => m.XF_REMARK = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm4 = (m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeXF_VIPCODE = (m, v) => m.XF_VIPCODE = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_MEDIAID = (m, v) => m.EB_MEDIAID = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeXF_TYPE = (m, v) => m.XF_TYPE = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeXF_REMARK = (m, v) => m.XF_REMARK = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_CREATEBY = (m, v) => m.EB_CREATEBY = v == null ? null : Convert.ToString(v);
         // Convert.ToDateTime returns DateTime.MinValue for null, so a null read for this column
         // becomes MinValue instead of staying empty. It still marks the column as changed. A
         // string that cannot be parsed as a date throws FormatException.
-        static Action<XF_VIPMEDIALIST, object> _Setm5 = (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm6 = (m, v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_CREATE_DATETIME = (m, v) => m.EB_CREATE_DATETIME = Convert.ToDateTime(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_LASTMODIFYBY = (m, v) => m.EB_LASTMODIFYBY = v == null ? null : Convert.ToString(v);
         // Same rule as the create time: null becomes DateTime.MinValue and is flagged as changed,
         // and text that is not a date throws.
-        static Action<XF_VIPMEDIALIST, object> _Setm7 = (m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm8 = (m, v) => m.EB_GROUP1 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm9 = (m, v) => m.EB_GROUP2 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm10 = (m, v) => m.EB_GROUP3 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm11 = (m, v) => m.EB_GROUP4 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm12 = (m, v) => m.EB_GROUP5 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm13 = (m, v) => m.EB_GROUP6 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm14 = (m, v) => m.EB_GROUP7 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm15 = (m, v) => m.EB_GROUP8 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm16 = (m, v) => m.EB_GROUP9 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm17 = (m, v) => m.EB_GROUP10 = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm18 = (m, v) => m.XF_MEDIABUSINESSID = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm19 = (m, v) => m.XF_DISABLED = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm20 = (m, v) => m.EB_MEDIACARDID = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm21 = (m, v) => m.EB_BINDID = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm22 = (m, v) => m.EB_BINDSOURCE = v == null ? null : Convert.ToString(v);
-        static Action<XF_VIPMEDIALIST, object> _Setm23 = (m, v) => m.EB_USERID = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_LASTMODIFY_DATETIME = (m, v) => m.EB_LASTMODIFY_DATETIME = Convert.ToDateTime(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP1 = (m, v) => m.EB_GROUP1 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP2 = (m, v) => m.EB_GROUP2 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP3 = (m, v) => m.EB_GROUP3 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP4 = (m, v) => m.EB_GROUP4 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP5 = (m, v) => m.EB_GROUP5 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP6 = (m, v) => m.EB_GROUP6 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP7 = (m, v) => m.EB_GROUP7 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP8 = (m, v) => m.EB_GROUP8 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP9 = (m, v) => m.EB_GROUP9 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_GROUP10 = (m, v) => m.EB_GROUP10 = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeXF_MEDIABUSINESSID = (m, v) => m.XF_MEDIABUSINESSID = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeXF_DISABLED = (m, v) => m.XF_DISABLED = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_MEDIACARDID = (m, v) => m.EB_MEDIACARDID = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_BINDID = (m, v) => m.EB_BINDID = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_BINDSOURCE = (m, v) => m.EB_BINDSOURCE = v == null ? null : Convert.ToString(v);
+        static Action<XF_VIPMEDIALIST, object> writeEB_USERID = (m, v) => m.EB_USERID = v == null ? null : Convert.ToString(v);
         // These maps are built again for every instance, and their keys must match the property
         // names exactly, including case. A property without an entry here cannot be read or
         // written by name, and it is left out of GetFieldList.
-        private Dictionary<string, Func<XF_VIPMEDIALIST, object>> _getbox = new Dictionary<string, Func<XF_VIPMEDIALIST, object>>(){{ "XF_VIPCODE",  _Getm0 }, { "EB_MEDIAID",  _Getm1 }, { "XF_TYPE",  _Getm2 }, { "XF_REMARK",  _Getm3 }, { "EB_CREATEBY",  _Getm4 }, { "EB_CREATE_DATETIME",  _Getm5 }, { "EB_LASTMODIFYBY",  _Getm6 }, { "EB_LASTMODIFY_DATETIME",  _Getm7 }, { "EB_GROUP1",  _Getm8 }, { "EB_GROUP2",  _Getm9 }, { "EB_GROUP3",  _Getm10 }, { "EB_GROUP4",  _Getm11 }, { "EB_GROUP5",  _Getm12 }, { "EB_GROUP6",  _Getm13 }, { "EB_GROUP7",  _Getm14 }, { "EB_GROUP8",  _Getm15 }, { "EB_GROUP9",  _Getm16 }, { "EB_GROUP10",  _Getm17 }, { "XF_MEDIABUSINESSID",  _Getm18 }, { "XF_DISABLED",  _Getm19 }, { "EB_MEDIACARDID",  _Getm20 }, { "EB_BINDID",  _Getm21 }, { "EB_BINDSOURCE",  _Getm22 }, { "EB_USERID",  _Getm23 }};
-        private Dictionary<string, Action<XF_VIPMEDIALIST, object>> _setbox = new Dictionary<string, Action<XF_VIPMEDIALIST, object>>(){{ "XF_VIPCODE",  _Setm0 }, { "EB_MEDIAID",  _Setm1 }, { "XF_TYPE",  _Setm2 }, { "XF_REMARK",  _Setm3 }, { "EB_CREATEBY",  _Setm4 }, { "EB_CREATE_DATETIME",  _Setm5 }, { "EB_LASTMODIFYBY",  _Setm6 }, { "EB_LASTMODIFY_DATETIME",  _Setm7 }, { "EB_GROUP1",  _Setm8 }, { "EB_GROUP2",  _Setm9 }, { "EB_GROUP3",  _Setm10 }, { "EB_GROUP4",  _Setm11 }, { "EB_GROUP5",  _Setm12 }, { "EB_GROUP6",  _Setm13 }, { "EB_GROUP7",  _Setm14 }, { "EB_GROUP8",  _Setm15 }, { "EB_GROUP9",  _Setm16 }, { "EB_GROUP10",  _Setm17 }, { "XF_MEDIABUSINESSID",  _Setm18 }, { "XF_DISABLED",  _Setm19 }, { "EB_MEDIACARDID",  _Setm20 }, { "EB_BINDID",  _Setm21 }, { "EB_BINDSOURCE",  _Setm22 }, { "EB_USERID",  _Setm23 }};
+        private Dictionary<string, Func<XF_VIPMEDIALIST, object>> _getbox = new Dictionary<string, Func<XF_VIPMEDIALIST, object>>(){{ "XF_VIPCODE",  readXF_VIPCODE }, { "EB_MEDIAID",  readEB_MEDIAID }, { "XF_TYPE",  readXF_TYPE }, { "XF_REMARK",  readXF_REMARK }, { "EB_CREATEBY",  readEB_CREATEBY }, { "EB_CREATE_DATETIME",  readEB_CREATE_DATETIME }, { "EB_LASTMODIFYBY",  readEB_LASTMODIFYBY }, { "EB_LASTMODIFY_DATETIME",  readEB_LASTMODIFY_DATETIME }, { "EB_GROUP1",  readEB_GROUP1 }, { "EB_GROUP2",  readEB_GROUP2 }, { "EB_GROUP3",  readEB_GROUP3 }, { "EB_GROUP4",  readEB_GROUP4 }, { "EB_GROUP5",  readEB_GROUP5 }, { "EB_GROUP6",  readEB_GROUP6 }, { "EB_GROUP7",  readEB_GROUP7 }, { "EB_GROUP8",  readEB_GROUP8 }, { "EB_GROUP9",  readEB_GROUP9 }, { "EB_GROUP10",  readEB_GROUP10 }, { "XF_MEDIABUSINESSID",  readXF_MEDIABUSINESSID }, { "XF_DISABLED",  readXF_DISABLED }, { "EB_MEDIACARDID",  readEB_MEDIACARDID }, { "EB_BINDID",  readEB_BINDID }, { "EB_BINDSOURCE",  readEB_BINDSOURCE }, { "EB_USERID",  readEB_USERID }};
+        private Dictionary<string, Action<XF_VIPMEDIALIST, object>> _setbox = new Dictionary<string, Action<XF_VIPMEDIALIST, object>>(){{ "XF_VIPCODE",  writeXF_VIPCODE }, { "EB_MEDIAID",  writeEB_MEDIAID }, { "XF_TYPE",  writeXF_TYPE }, { "XF_REMARK",  writeXF_REMARK }, { "EB_CREATEBY",  writeEB_CREATEBY }, { "EB_CREATE_DATETIME",  writeEB_CREATE_DATETIME }, { "EB_LASTMODIFYBY",  writeEB_LASTMODIFYBY }, { "EB_LASTMODIFY_DATETIME",  writeEB_LASTMODIFY_DATETIME }, { "EB_GROUP1",  writeEB_GROUP1 }, { "EB_GROUP2",  writeEB_GROUP2 }, { "EB_GROUP3",  writeEB_GROUP3 }, { "EB_GROUP4",  writeEB_GROUP4 }, { "EB_GROUP5",  writeEB_GROUP5 }, { "EB_GROUP6",  writeEB_GROUP6 }, { "EB_GROUP7",  writeEB_GROUP7 }, { "EB_GROUP8",  writeEB_GROUP8 }, { "EB_GROUP9",  writeEB_GROUP9 }, { "EB_GROUP10",  writeEB_GROUP10 }, { "XF_MEDIABUSINESSID",  writeXF_MEDIABUSINESSID }, { "XF_DISABLED",  writeXF_DISABLED }, { "EB_MEDIACARDID",  writeEB_MEDIACARDID }, { "EB_BINDID",  writeEB_BINDID }, { "EB_BINDSOURCE",  writeEB_BINDSOURCE }, { "EB_USERID",  writeEB_USERID }};
 		/// <summary>
 		/// 设置属性值通过属性名称
 		/// </summary>
