@@ -90,8 +90,7 @@ namespace CRM3_0.Model
         {
 			// The column list comes from the keys of the getter table. A property that is missing
 			// from _getbox is left out of this list, even if it has a Column attribute.
-			var _list = _getbox.Keys.ToList();
-			return _list;
+			return _getbox.Keys.ToList();
         }
 
         /// <summary>

@@ -90,8 +90,7 @@ namespace CRM3_0.Model
         {
 			// This list is taken from the keys of _getbox, so its order is the order of the
 			// entries in that table.
-			var _list = _getbox.Keys.ToList();
-			return _list;
+			return _getbox.Keys.ToList();
         }
 
         /// <summary>

@@ -28,10 +28,7 @@ namespace CRM3_0.Model
         // get nothing to key an update or delete on.
         public override List<string> GetPK()
         {
-            List<string> tepPk = new List<string>();
-
-
-            return tepPk;
+            return new List<string>();
         }
 
         // Field names come from the getter map, so a column added as a property but left out of

@@ -696,8 +696,7 @@ namespace CRM3_0.Model
         {
             // A column left out of _getbox would be missing from this list and could not be read
             // by name.
-            List<string> strList = _getbox.Keys.ToList();
-            return strList;
+            return _getbox.Keys.ToList();
         }
         /// <summary>
         /// 取得字段的名称内容

@@ -37,8 +37,7 @@ namespace CRM3_0.Model
         // The table declares no key columns, so this list is always empty.
         public override List<string> GetPK()
         {
-            List<string> strlist = new List<string>();
-            return strlist;
+            return new List<string>();
         }
         public override List<string> GetFieldList()
         {

@@ -113,10 +113,7 @@ namespace CRM3_0.Model
         {
             // The view declares no primary key, matching the empty PKs in the Table attribute, so
             // the returned list is always empty and callers get no key columns to match rows on.
-            List<string> keyList = new List<string>();
-            
-            
-            return keyList;
+            return new List<string>();
 
         }
         /// <summary>

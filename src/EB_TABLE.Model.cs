@@ -24,10 +24,9 @@ namespace CRM3_0.Model
         // Returns a new list on each call, so callers may change it without touching this record.
         // It must stay in step with the PKs entry of the Table attribute.
         public override List<string> GetPK() {
-            var list =  new List<string> {
+            return new List<string> {
 				"EB_ID"
 			};
-            return list;
         }
 
         // Field names come from the getter map in the order they are listed there, so that order

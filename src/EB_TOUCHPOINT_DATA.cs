@@ -163,8 +163,7 @@ namespace CRM3_0.Model
 			// The table declares no primary key (PKs is empty on the Table attribute), so this
 			// always returns an empty list. Any caller that builds a WHERE clause from the keys
 			// gets no key columns for this type.
-			List<string> pklist = new List<string>();
-			return pklist;
+			return new List<string>();
 		}
 
 		/// <summary>

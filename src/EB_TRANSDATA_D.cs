@@ -27,8 +27,7 @@ namespace CRM3_0.Model
         {
             // The table declares no primary key (PKs is empty), so this always returns an empty
             // list.
-            List<string> l = new List<string>();
-            return l;
+            return new List<string>();
         }
 
         public override List<string> GetFieldList()

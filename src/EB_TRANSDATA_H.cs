@@ -26,8 +26,7 @@ namespace CRM3_0.Model
         public override List<string> GetPK()
         {
             // No primary key is declared for this table, so this always returns an empty list.
-            List<string> l = new List<string>();
-            return l;
+            return new List<string>();
         }
 
         public override List<string> GetFieldList()

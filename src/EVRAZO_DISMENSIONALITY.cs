@@ -338,7 +338,7 @@ namespace CRM3_0.Model
         // list is built on each call, so callers may change it freely.
         public override List<string> GetFieldList()
         {
-            List<string> fieldList = new List<string>(){
+            return new List<string>(){
                                     "EB_LEVEL",
                                     "EB_CREATEBY",
                                     "EB_ROOT_CODE",
@@ -352,7 +352,6 @@ namespace CRM3_0.Model
                                     "EB_DELETEABLE",
                                     "EB_CREATE_DATETIME",
                                     "EB_LASTMODIFY_DATETIME"};
-            return fieldList;
         }
 
 

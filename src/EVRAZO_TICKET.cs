@@ -210,8 +210,7 @@ namespace CRM3_0.Model
         // this record.
         public override List<string> GetPK()
         {
-            List<string> pklist = new List<string>();
-                return pklist;
+            return new List<string>();
         }
 
         // The names come from _getbox, so a field missing from that table is also missing from

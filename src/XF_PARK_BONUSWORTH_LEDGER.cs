@@ -29,9 +29,7 @@ namespace CRM3_0.Model
 		// build a WHERE clause from it get no key columns.
 		public override List<string> GetPK()
 		{
-			var list = new List<string>();
-			
-			return list;
+			return new List<string>();
 		}
 
 	    // The field list comes from the getter map, so its order follows the dictionary's
