@@ -177,12 +177,12 @@ namespace CRM3_0.Model
             {
                 PKFieldsList = mo1.GetPK();
                 EX.Error(PKFieldsList.Count == 0, "未设置主键无法使用该方法！", "1", "表:[" + attr.TableName + "]", null, "DataBaseModel");
-                int num = 0;
+                long num = 0;
                 for (int i = 0; i < PKFieldsList.Count; i++)
                 {
                     // The key flags are summed into one value; this matches a bitwise OR only
                     // while each key name maps to a separate single bit.
-                    num += (int)Enum.Parse(type, PKFieldsList[i]);
+                    num += Convert.ToInt64(Enum.Parse(type, PKFieldsList[i]));
                 }
                 PKFieldsEnum = (Enum)Enum.ToObject(type, num);
             }

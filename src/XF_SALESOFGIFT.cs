@@ -285,7 +285,7 @@ namespace CRM3_0.Model
         // One bit per column, so several changed columns can be combined with | into one value. A
         // column's flag must not share a bit with another column's flag, or the two columns cannot
         // be told apart.
-        public enum PropertiesEnum : Int32 {
+        public enum PropertiesEnum : Int64 {
             XF_SALESOFGIFTID = 0x00000001,
             XF_DESCI = 0x00000002,
             XF_GIFTTYPE = 0x00000004,
@@ -317,18 +317,14 @@ namespace CRM3_0.Model
             XF_COUNT_MAX = 0x10000000,
             XF_ISREVIEW = 0x20000000,
             XF_REVIEWBY = 0x40000000,
-            /// <summary>
-            /// 0x80000000 does not fit in a signed Int32. unchecked reinterprets it as int.MinValue
-            /// (-2147483648), which still sets only the top bit.
-            /// </summary>
-            XF_REVIEWBY_DATETIME = unchecked((int)0x80000000),
-            XF_ANTIREVIEWBY=0x00000000,
-	XF_ANTIREVIEWBY_DATETIME=0x00000000,
-	EB_SALES_EFFECTDATE=0x00000000,
-	EB_SALES_EXPIRATIONDATE=0x00000000,
-	EB_QTY=0x00000000,
-	EB_QOH=0x00000000,
-	XF_ISMULTIPLESHEETS=0x00000000,
+            XF_REVIEWBY_DATETIME = 0x80000000,
+            XF_ANTIREVIEWBY=0x100000000,
+	XF_ANTIREVIEWBY_DATETIME=0x200000000,
+	EB_SALES_EFFECTDATE=0x400000000,
+	EB_SALES_EXPIRATIONDATE=0x800000000,
+	EB_QTY=0x1000000000,
+	EB_QOH=0x2000000000,
+	XF_ISMULTIPLESHEETS=0x4000000000,
         }
         // Getters by column name, used by GetValue and GetFieldList. Values are returned boxed: a
         // decimal column gives back a boxed decimal and a DateTime column a boxed DateTime. The

@@ -164,7 +164,7 @@ namespace CRM3_0.Model.Tests
             Assert.Equal(0, Db.Count("XF_TICKETVIPGRADE", "XF_TICKETID=?", "T2"));
         }
 
-        // Job 10's batch update: creator columns never reach SET, and key values follow the WHERE's key order.
+        // Job 10's batch update: creator columns never reach SET, columns past the 32nd do, and key values follow the WHERE's key order.
         [Fact]
         public void Job10_BatchUpdateStatementRules()
         {
@@ -174,6 +174,8 @@ namespace CRM3_0.Model.Tests
                 .GetUpdateTransParams(EB_JSONMODEL_H.PropertiesEnum.EB_TYPE).First();
             Assert.Equal("update EB_JSONMODEL_H set EB_TYPE=? where EB_VERSION=? and EB_ID=?", h.sql);
             Assert.Equal(new object[] { "read", 2m, "J1" }, h.l_dp.Select(p => p.Value));
+            var gift = new List<XF_SALESOFGIFT> { new XF_SALESOFGIFT { XF_SALESOFGIFTID = "S1", XF_REVIEWBY_DATETIME = DateTime.Today, EB_QTY = 5 } };
+            Assert.Equal("update XF_SALESOFGIFT set XF_SALESOFGIFTID=?,XF_REVIEWBY_DATETIME=?,EB_QTY=? where XF_SALESOFGIFTID=?", gift.GetUpdateTransParams().First().sql);
         }
 
         // Job 11: OperationSQLTrans for Replace, Update, UpdateNull and Delect, on one record and on a list.
